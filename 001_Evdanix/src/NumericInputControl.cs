@@ -1,0 +1,187 @@
+using System;
+using System.Windows.Forms;
+
+using System.Drawing;
+
+using System.ComponentModel;
+
+
+internal sealed class NumericInputControl : UserControl
+{
+	
+	private EventHandler valueChanged;
+	private IContainer components;
+	private NumericTextBox textBox;
+	private TrayIcon trayIcon;
+	public NumericInputControl()
+	{
+		InitializeComponent();
+		
+	}
+	public double Value()
+	{
+		double result = textBox.GetDoubleValue();
+		return result;
+	}
+	
+	public void Value(double value)
+	{
+		textBox.SetDoubleValue(value);
+	}
+	public int IntegerValue()
+	{
+		int result = textBox.GetIntValue();
+		return result;
+	}
+	public void Value(int value)
+	{
+		textBox.SetIntValue(value);
+	}
+	
+	public double ClampValue(double value)
+	{
+		double result = textBox.ClampValue(value);
+		return result;
+	}
+	public double Maximum()
+	{
+		double result = textBox.GetMaxValue();
+		return result;
+	}
+	public void Maximum(double value)
+	{
+		textBox.SetMaxValue(value);
+	}
+	public double Minimum()
+	{
+		double result = textBox.GetMinValue();
+		return result;
+	}
+	public void Minimum(double value)
+	{
+		textBox.SetMinValue(value);
+	}
+	
+	/// <summary>
+	/// Setting Text goes through the inner box, so a changed value raises the value-changed event.
+	/// </summary>
+	public override string Text
+	{
+		get
+		{
+			return textBox.Text;
+		}
+		set
+		{
+			textBox.Text = value;
+		}
+	}
+	/// <summary>
+	/// Lock-free add: if another thread swapped the handler list between the read and the exchange,
+	/// retry with the newer list so neither change is lost.
+	/// </summary>
+	public void AddValueChangedHandler(EventHandler value)
+	{
+		EventHandler eventHandler = this.valueChanged;
+		EventHandler eventHandler2;
+		do
+		{
+			eventHandler2 = eventHandler;
+			EventHandler eventHandler3 = (EventHandler)System.Delegate.Combine(eventHandler2, value);
+			eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.valueChanged, eventHandler3, eventHandler2);
+		}
+		
+		while (eventHandler != eventHandler2);
+	}
+	/// <summary>
+	/// Same retry loop as adding; removing a handler that was never added leaves the list
+	/// unchanged.
+	/// </summary>
+	public void RemoveValueChangedHandler(EventHandler value)
+	{
+		EventHandler eventHandler = this.valueChanged;
+		EventHandler eventHandler2;
+		do
+		{
+			eventHandler2 = eventHandler;
+			EventHandler eventHandler3 = (EventHandler)System.Delegate.Remove(eventHandler2, value);
+			eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.valueChanged, eventHandler3, eventHandler2);
+		}
+		
+		while (eventHandler != eventHandler2);
+	}
+	
+	private void OnTextBoxTextChanged(object sender, EventArgs e)
+	{
+		if (this.valueChanged != null)
+		{
+			// Handlers receive the inner text box as sender, not this control.
+			this.valueChanged(sender, e);
+		}
+	}
+	public int MaxCharacters()
+	{
+		int maxLength = this.textBox.MaxLength;
+		return maxLength;
+	}
+	public void MaxCharacters(int value)
+	{
+		this.textBox.MaxLength = value;
+	}
+	
+	public object GetTagData()
+	{
+		object tag = this.textBox.Tag;
+		return tag;
+	}
+	public void SetTagData(object value)
+	{
+		this.textBox.Tag = value;
+	}
+	
+	protected override void Dispose(bool disposing)
+	{
+		bool flag = disposing && this.components != null;
+		if (flag)
+		{
+			this.components.Dispose();
+		}
+		base.Dispose(disposing);
+	}
+	
+	/// <summary>
+	/// Limits default to the full double range, with at most 10 characters.
+	/// </summary>
+	private void InitializeComponent()
+	{
+		
+		ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(NumericInputControl));
+		this.textBox = new NumericTextBox();
+		this.trayIcon = new TrayIcon();
+		base.SuspendLayout();
+		this.textBox.Anchor = (((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right);
+		this.textBox.Location = new Point(0, 0);
+		this.textBox.Margin = new Padding(0);
+		this.textBox.SetMaxValue(1.7976931348623157E+308);
+		this.textBox.MaxLength = 10;
+		this.textBox.SetMinValue(-1.7976931348623157E+308);
+		this.textBox.Name = StringTable.Get(-2113283397);
+		this.textBox.Size = new Size(100, 20);
+		this.textBox.TabIndex = 0;
+		this.textBox.Tag = StringTable.Get(-2113283380);
+		this.textBox.Text = StringTable.Get(-2113279718);
+		this.textBox.SetDoubleValue(0.0);
+		this.textBox.SetIntValue(0);
+		this.textBox.TextChanged += new EventHandler(this.OnTextBoxTextChanged);
+		this.trayIcon.SetText(StringTable.Get(-2113337340));
+		this.trayIcon.SetIcon((Icon)componentResourceManager.GetObject(StringTable.Get(-2113283369)));
+		base.AutoScaleDimensions = new SizeF(6f, 13f);
+		base.AutoScaleMode = AutoScaleMode.Font;
+		base.AutoValidate = AutoValidate.EnableAllowFocusChange;
+		base.Controls.Add(this.textBox);
+		base.Name = StringTable.Get(-2113283354);
+		base.Size = new Size(128, 21);
+		base.ResumeLayout(false);
+		base.PerformLayout();
+	}
+}

@@ -1,0 +1,539 @@
+namespace VCF150 {
+    using System.Runtime.InteropServices;
+    using System.Security.Permissions;
+    
+    
+    /// <summary>
+    /// COM view of a cell's formatting. Member order and DispIds must match the type library,
+    /// because calls go through the vtable in declaration order; reordering or removing members
+    /// would dispatch to the wrong native method.
+    /// </summary>
+    [ComImport()]
+    [Guid("13E5103D-A52B-11D0-86DA-00608CB9FBFB")]
+    [TypeLibType(((short)(4304)))]
+    public interface IF1CellFormat {
+        
+        /// <summary>
+        /// Getter and setter share DispId 5 because they are the two halves of one indexed
+        /// property; the border argument selects which edge is read.
+        /// </summary>
+        [DispId(5)]
+        [return: ComAliasName("StdType.OLE_COLOR")]
+        uint get_BorderColor([In()] F1BorderConstants WhichBorder);
+        
+        /// <summary>
+        /// Writes one border edge's colour. The value is passed through unchanged as an OLE_COLOR.
+        /// </summary>
+        [DispId(5)]
+        void set_BorderColor([In()] F1BorderConstants WhichBorder, [In()] [ComAliasName("StdType.OLE_COLOR")] uint pBorderColor);
+        
+        /// <summary>
+        /// hSS is passed to the control as an int handle and never read on the managed side. The
+        /// returned BSTR is marshalled into a managed string and its native copy is released by the
+        /// marshaller.
+        /// </summary>
+        [DispId(14)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_NumberFormat([In()] int hSS);
+        
+        [DispId(14)]
+        void set_NumberFormat([In()] int hSS, [In()] [MarshalAs(UnmanagedType.BStr)] string pNumberFormat);
+        
+        /// <summary>
+        /// The Local variants share the shape of their non-local partners but sit under their own
+        /// DispIds (15 against 14), so the two must not be merged.
+        /// </summary>
+        [DispId(15)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_NumberFormatLocal([In()] int hSS);
+        
+        [DispId(15)]
+        void set_NumberFormatLocal([In()] int hSS, [In()] [MarshalAs(UnmanagedType.BStr)] string pNumberFormatLocal);
+        
+        [DispId(21)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_ValidationRule([In()] int hSS);
+        
+        [DispId(21)]
+        void set_ValidationRule([In()] int hSS, [In()] [MarshalAs(UnmanagedType.BStr)] string pValidationRule);
+        
+        [DispId(22)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_ValidationRuleLocal([In()] int hSS);
+        
+        [DispId(22)]
+        void set_ValidationRuleLocal([In()] int hSS, [In()] [MarshalAs(UnmanagedType.BStr)] string pValidationRuleLocal);
+        
+        /// <summary>
+        /// The RC form takes an explicit row and column in addition to hSS, and has its own DispId
+        /// (23) apart from the plain ValidationRule (21).
+        /// </summary>
+        [DispId(23)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_ValidationRuleRC([In()] int hSS, [In()] int nRow, [In()] int nCol);
+        
+        [DispId(23)]
+        void set_ValidationRuleRC([In()] int hSS, [In()] int nRow, [In()] int nCol, [In()] [MarshalAs(UnmanagedType.BStr)] string pValidationRuleRC);
+        
+        /// <summary>
+        /// The local-language counterpart of ValidationRuleRC. It takes the same row and column
+        /// arguments and sits under DispId 24.
+        /// </summary>
+        [DispId(24)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_ValidationRuleLocalRC([In()] int hSS, [In()] int nRow, [In()] int nCol);
+        
+        [DispId(24)]
+        void set_ValidationRuleLocalRC([In()] int hSS, [In()] int nRow, [In()] int nCol, [In()] [MarshalAs(UnmanagedType.BStr)] string pValidationRuleLocalRC);
+        
+        /// <summary>
+        /// The bool return and argument use the default interop marshalling for bool; changing the
+        /// type would change what crosses the COM boundary.
+        /// </summary>
+        [DispId(26)]
+        bool get_IsDefined([In()] F1CellAttrConstants Attribute);
+        
+        [DispId(26)]
+        void set_IsDefined([In()] F1CellAttrConstants Attribute, [In()] bool pIsDefined);
+        
+        /// <summary>
+        /// Border-specific counterpart of IsDefined, keyed by the same border enum that BorderColor
+        /// takes.
+        /// </summary>
+        [DispId(27)]
+        bool get_IsBorderDefined([In()] F1BorderConstants Border);
+        
+        [DispId(27)]
+        void set_IsBorderDefined([In()] F1BorderConstants Border, [In()] bool pIsBorderDefined);
+    }
+    
+    /// <summary>
+    /// Sink object the control calls back through the DF1Events interface. It is hidden from
+    /// type-library consumers and exposes no class interface, so COM sees it only through
+    /// DF1Events.
+    /// </summary>
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed class DF1Events_SinkHelper : DF1Events {
+        
+        /// <summary>
+        /// Starts at 0, set in the constructor. Nothing shown here assigns it again.
+        /// </summary>
+        private int m_dwCookie;
+        
+        /// <summary>
+        /// One delegate field per event. A null field means no handler, and the matching method
+        /// then returns without doing anything.
+        /// </summary>
+        private F1Book.EventsHandler_ClickEventHandler m_ClickDelegate;
+        
+        private F1Book.EventsHandler_DblClickEventHandler m_DblClickDelegate;
+        
+        private F1Book.EventsHandler_CancelEditEventHandler m_CancelEditDelegate;
+        
+        private F1Book.EventsHandler_SelChangeEventHandler m_SelChangeDelegate;
+        
+        private F1Book.EventsHandler_StartEditEventHandler m_StartEditDelegate;
+        
+        private F1Book.EventsHandler_SafeStartEditEventHandler m_SafeStartEditDelegate;
+        
+        private F1Book.EventsHandler_EndEditEventHandler m_EndEditDelegate;
+        
+        private F1Book.EventsHandler_SafeEndEditEventHandler m_SafeEndEditDelegate;
+        
+        private F1Book.EventsHandler_StartRecalcEventHandler m_StartRecalcDelegate;
+        
+        private F1Book.EventsHandler_EndRecalcEventHandler m_EndRecalcDelegate;
+        
+        private F1Book.EventsHandler_TopLeftChangedEventHandler m_TopLeftChangedDelegate;
+        
+        private F1Book.EventsHandler_ObjClickEventHandler m_ObjClickDelegate;
+        
+        private F1Book.EventsHandler_ObjDblClickEventHandler m_ObjDblClickDelegate;
+        
+        private F1Book.EventsHandler_RClickEventHandler m_RClickDelegate;
+        
+        private F1Book.EventsHandler_RDblClickEventHandler m_RDblClickDelegate;
+        
+        private F1Book.EventsHandler_ObjValueChangedEventHandler m_ObjValueChangedDelegate;
+        
+        private F1Book.EventsHandler_ModifiedEventHandler m_ModifiedDelegate;
+        
+        private F1Book.EventsHandler_MouseDownEventHandler m_MouseDownDelegate;
+        
+        private F1Book.EventsHandler_MouseUpEventHandler m_MouseUpDelegate;
+        
+        private F1Book.EventsHandler_MouseMoveEventHandler m_MouseMoveDelegate;
+        
+        private F1Book.EventsHandler_ObjGotFocusEventHandler m_ObjGotFocusDelegate;
+        
+        private F1Book.EventsHandler_ObjLostFocusEventHandler m_ObjLostFocusDelegate;
+        
+        private F1Book.EventsHandler_ValidationFailedEventHandler m_ValidationFailedDelegate;
+        
+        private F1Book.EventsHandler_SafeValidationFailedEventHandler m_SafeValidationFailedDelegate;
+        
+        private F1Book.EventsHandler_KeyPressEventHandler m_KeyPressDelegate;
+        
+        private F1Book.EventsHandler_KeyDownEventHandler m_KeyDownDelegate;
+        
+        private F1Book.EventsHandler_KeyUpEventHandler m_KeyUpDelegate;
+        
+        private F1Book.EventsHandler_FoundEventHandler m_FoundDelegate;
+        
+        private F1Book.EventsHandler_SafeFoundEventHandler m_SafeFoundDelegate;
+        
+        private F1Book.EventsHandler_BeforeReplaceEventHandler m_BeforeReplaceDelegate;
+        
+        private F1Book.EventsHandler_SafeBeforeReplaceEventHandler m_SafeBeforeReplaceDelegate;
+        
+        private F1Book.EventsHandler_ODBCExecuteErrorEventHandler m_ODBCExecuteErrorDelegate;
+        
+        private F1Book.EventsHandler_SafeODBCExecuteErrorEventHandler m_SafeODBCExecuteErrorDelegate;
+        
+        /// <summary>
+        /// Every dispatch method copies the field to a local before the null test. If the field
+        /// were cleared between the test and the call, the local copy still holds the handler, so
+        /// no NullReferenceException can occur there.
+        /// </summary>
+        public void Click(int a, int b) {
+            F1Book.EventsHandler_ClickEventHandler tempDelegate;
+            tempDelegate = this.m_ClickDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(a, b);
+            }
+        }
+        
+        public void DblClick(int a, int b) {
+            F1Book.EventsHandler_DblClickEventHandler tempDelegate;
+            tempDelegate = this.m_DblClickDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(a, b);
+            }
+        }
+        
+        public void CancelEdit() {
+            F1Book.EventsHandler_CancelEditEventHandler tempDelegate;
+            tempDelegate = this.m_CancelEditDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate();
+            }
+        }
+        
+        public void SelChange() {
+            F1Book.EventsHandler_SelChangeEventHandler tempDelegate;
+            tempDelegate = this.m_SelChangeDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate();
+            }
+        }
+        
+        /// <summary>
+        /// a and b are passed by ref, so whatever the handler writes into them reaches the control
+        /// when this method returns. Replacing ref with a by-value pass would silently drop the
+        /// handler's changes.
+        /// </summary>
+        public void StartEdit(ref string a, ref short b) {
+            F1Book.EventsHandler_StartEditEventHandler tempDelegate;
+            tempDelegate = this.m_StartEditDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(ref a, ref b);
+            }
+        }
+        
+        /// <summary>
+        /// The Safe events carry F1EventArg values in place of a raw string or short. They still
+        /// pass them by ref, so a handler's writes propagate back to the control in the same way.
+        /// </summary>
+        public void SafeStartEdit(ref F1EventArg a, ref F1EventArg b) {
+            F1Book.EventsHandler_SafeStartEditEventHandler tempDelegate;
+            tempDelegate = this.m_SafeStartEditDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(ref a, ref b);
+            }
+        }
+        
+        public void EndEdit(ref string a, ref short b) {
+            F1Book.EventsHandler_EndEditEventHandler tempDelegate;
+            tempDelegate = this.m_EndEditDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(ref a, ref b);
+            }
+        }
+        
+        public void SafeEndEdit(ref F1EventArg a, ref F1EventArg b) {
+            F1Book.EventsHandler_SafeEndEditEventHandler tempDelegate;
+            tempDelegate = this.m_SafeEndEditDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(ref a, ref b);
+            }
+        }
+        
+        public void StartRecalc() {
+            F1Book.EventsHandler_StartRecalcEventHandler tempDelegate;
+            tempDelegate = this.m_StartRecalcDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate();
+            }
+        }
+        
+        public void EndRecalc() {
+            F1Book.EventsHandler_EndRecalcEventHandler tempDelegate;
+            tempDelegate = this.m_EndRecalcDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate();
+            }
+        }
+        
+        public void TopLeftChanged() {
+            F1Book.EventsHandler_TopLeftChangedEventHandler tempDelegate;
+            tempDelegate = this.m_TopLeftChangedDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate();
+            }
+        }
+        
+        /// <summary>
+        /// Only the string is by ref here. b is a plain int, so a handler cannot change it.
+        /// </summary>
+        public void ObjClick(ref string a, int b) {
+            F1Book.EventsHandler_ObjClickEventHandler tempDelegate;
+            tempDelegate = this.m_ObjClickDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(ref a, b);
+            }
+        }
+        
+        public void ObjDblClick(ref string a, int b) {
+            F1Book.EventsHandler_ObjDblClickEventHandler tempDelegate;
+            tempDelegate = this.m_ObjDblClickDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(ref a, b);
+            }
+        }
+        
+        public void RClick(int a, int b) {
+            F1Book.EventsHandler_RClickEventHandler tempDelegate;
+            tempDelegate = this.m_RClickDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(a, b);
+            }
+        }
+        
+        public void RDblClick(int a, int b) {
+            F1Book.EventsHandler_RDblClickEventHandler tempDelegate;
+            tempDelegate = this.m_RDblClickDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(a, b);
+            }
+        }
+        
+        public void ObjValueChanged(ref string a, int b) {
+            F1Book.EventsHandler_ObjValueChangedEventHandler tempDelegate;
+            tempDelegate = this.m_ObjValueChangedDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(ref a, b);
+            }
+        }
+        
+        public void Modified() {
+            F1Book.EventsHandler_ModifiedEventHandler tempDelegate;
+            tempDelegate = this.m_ModifiedDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate();
+            }
+        }
+        
+        /// <summary>
+        /// The first two values are shorts and the last two ints. This matches the delegate
+        /// signature, and the parameter types must stay in step with DF1Events.
+        /// </summary>
+        public void MouseDown(short a, short b, int c, int d) {
+            F1Book.EventsHandler_MouseDownEventHandler tempDelegate;
+            tempDelegate = this.m_MouseDownDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(a, b, c, d);
+            }
+        }
+        
+        public void MouseUp(short a, short b, int c, int d) {
+            F1Book.EventsHandler_MouseUpEventHandler tempDelegate;
+            tempDelegate = this.m_MouseUpDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(a, b, c, d);
+            }
+        }
+        
+        public void MouseMove(short a, short b, int c, int d) {
+            F1Book.EventsHandler_MouseMoveEventHandler tempDelegate;
+            tempDelegate = this.m_MouseMoveDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(a, b, c, d);
+            }
+        }
+        
+        public void ObjGotFocus(ref string a, int b) {
+            F1Book.EventsHandler_ObjGotFocusEventHandler tempDelegate;
+            tempDelegate = this.m_ObjGotFocusDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(ref a, b);
+            }
+        }
+        
+        public void ObjLostFocus(ref string a, int b) {
+            F1Book.EventsHandler_ObjLostFocusEventHandler tempDelegate;
+            tempDelegate = this.m_ObjLostFocusDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(ref a, b);
+            }
+        }
+        
+        /// <summary>
+        /// a, e and f are by ref, so a handler can rewrite them and the control sees the new
+        /// values; b, c and d are inputs only.
+        /// </summary>
+        public void ValidationFailed(ref string a, int b, int c, int d, ref string e, ref short f) {
+            F1Book.EventsHandler_ValidationFailedEventHandler tempDelegate;
+            tempDelegate = this.m_ValidationFailedDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(ref a, b, c, d, ref e, ref f);
+            }
+        }
+        
+        public void SafeValidationFailed(ref F1EventArg a, int b, int c, int d, ref F1EventArg e, ref F1EventArg f) {
+            F1Book.EventsHandler_SafeValidationFailedEventHandler tempDelegate;
+            tempDelegate = this.m_SafeValidationFailedDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(ref a, b, c, d, ref e, ref f);
+            }
+        }
+        
+        /// <summary>
+        /// The single short is by ref, so a handler can change or replace the value before the
+        /// control uses it.
+        /// </summary>
+        public void KeyPress(ref short a) {
+            F1Book.EventsHandler_KeyPressEventHandler tempDelegate;
+            tempDelegate = this.m_KeyPressDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(ref a);
+            }
+        }
+        
+        public void KeyDown(ref short a, short b) {
+            F1Book.EventsHandler_KeyDownEventHandler tempDelegate;
+            tempDelegate = this.m_KeyDownDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(ref a, b);
+            }
+        }
+        
+        public void KeyUp(ref short a, short b) {
+            F1Book.EventsHandler_KeyUpEventHandler tempDelegate;
+            tempDelegate = this.m_KeyUpDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(ref a, b);
+            }
+        }
+        
+        /// <summary>
+        /// Only d is writable by the handler; a, b and c are inputs only.
+        /// </summary>
+        public void Found(int a, int b, int c, ref short d) {
+            F1Book.EventsHandler_FoundEventHandler tempDelegate;
+            tempDelegate = this.m_FoundDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(a, b, c, ref d);
+            }
+        }
+        
+        public void SafeFound(int a, int b, int c, ref F1EventArg d) {
+            F1Book.EventsHandler_SafeFoundEventHandler tempDelegate;
+            tempDelegate = this.m_SafeFoundDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(a, b, c, ref d);
+            }
+        }
+        
+        /// <summary>
+        /// Only a and e are written back to the control; b, c and d are inputs only.
+        /// </summary>
+        public void BeforeReplace(ref string a, int b, int c, int d, ref short e) {
+            F1Book.EventsHandler_BeforeReplaceEventHandler tempDelegate;
+            tempDelegate = this.m_BeforeReplaceDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(ref a, b, c, d, ref e);
+            }
+        }
+        
+        public void SafeBeforeReplace(ref F1EventArg a, int b, int c, int d, ref F1EventArg e) {
+            F1Book.EventsHandler_SafeBeforeReplaceEventHandler tempDelegate;
+            tempDelegate = this.m_SafeBeforeReplaceDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(ref a, b, c, d, ref e);
+            }
+        }
+        
+        /// <summary>
+        /// Only c is by ref, so it is the only value a handler's change can send back to the
+        /// control.
+        /// </summary>
+        public void ODBCExecuteError(int a, int b, ref short c) {
+            F1Book.EventsHandler_ODBCExecuteErrorEventHandler tempDelegate;
+            tempDelegate = this.m_ODBCExecuteErrorDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(a, b, ref c);
+            }
+        }
+        
+        public void SafeODBCExecuteError(int a, int b, ref F1EventArg c) {
+            F1Book.EventsHandler_SafeODBCExecuteErrorEventHandler tempDelegate;
+            tempDelegate = this.m_SafeODBCExecuteErrorDelegate;
+            if ((tempDelegate != null)) {
+                tempDelegate(a, b, ref c);
+            }
+        }
+        
+        /// <summary>
+        /// Internal, so only code in this assembly can create the sink. Every handler starts null,
+        /// which means any event raised before a handler is stored is ignored.
+        /// </summary>
+        internal DF1Events_SinkHelper() : 
+                base() {
+            this.m_dwCookie = 0;
+            this.m_ClickDelegate = null;
+            this.m_DblClickDelegate = null;
+            this.m_CancelEditDelegate = null;
+            this.m_SelChangeDelegate = null;
+            this.m_StartEditDelegate = null;
+            this.m_SafeStartEditDelegate = null;
+            this.m_EndEditDelegate = null;
+            this.m_SafeEndEditDelegate = null;
+            this.m_StartRecalcDelegate = null;
+            this.m_EndRecalcDelegate = null;
+            this.m_TopLeftChangedDelegate = null;
+            this.m_ObjClickDelegate = null;
+            this.m_ObjDblClickDelegate = null;
+            this.m_RClickDelegate = null;
+            this.m_RDblClickDelegate = null;
+            this.m_ObjValueChangedDelegate = null;
+            this.m_ModifiedDelegate = null;
+            this.m_MouseDownDelegate = null;
+            this.m_MouseUpDelegate = null;
+            this.m_MouseMoveDelegate = null;
+            this.m_ObjGotFocusDelegate = null;
+            this.m_ObjLostFocusDelegate = null;
+            this.m_ValidationFailedDelegate = null;
+            this.m_SafeValidationFailedDelegate = null;
+            this.m_KeyPressDelegate = null;
+            this.m_KeyDownDelegate = null;
+            this.m_KeyUpDelegate = null;
+            this.m_FoundDelegate = null;
+            this.m_SafeFoundDelegate = null;
+            this.m_BeforeReplaceDelegate = null;
+            this.m_SafeBeforeReplaceDelegate = null;
+            this.m_ODBCExecuteErrorDelegate = null;
+            this.m_SafeODBCExecuteErrorDelegate = null;
+        }
+    }
+}
