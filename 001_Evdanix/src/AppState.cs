@@ -1,0 +1,49 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+///<summary>アプリケーション全体の状態と共通処理</summary>
+internal static class AppState
+{
+	///<summary>メイン画面</summary>
+	public static Form lg;
+
+	///<summary>アプリケーションのデータフォルダ（区切り文字で終わる）</summary>
+	public static string lm = CreateDataFolder();
+
+	///<summary>データフォルダを作成して返す</summary>
+	private static string CreateDataFolder()
+	{
+		string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), typeof(AppState).Assembly.GetName().Name) + Path.DirectorySeparatorChar;
+		Directory.CreateDirectory(folder);
+		return folder;
+	}
+
+	///<summary>初期化（スプラッシュ画面を閉じる）</summary>
+	public static void lu(string filePath)
+	{
+		MainForm main = lg as MainForm;
+		if (main != null && main.Splash != null)
+		{
+			main.Splash.Close();
+		}
+	}
+
+	///<summary>メッセージの表示</summary>
+	public static void lu(string message, MessageBoxIcon icon)
+	{
+		MessageBox.Show(message, Application.ProductName, MessageBoxButtons.OK, icon);
+	}
+
+	///<summary>フォルダの削除</summary>
+	public static void lu(string path, bool recursive)
+	{
+		Directory.Delete(path, recursive);
+	}
+
+	///<summary>例外をログファイルへ記録する</summary>
+	public static void lw(Exception ex)
+	{
+		File.AppendAllText(lm + "error.log", DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " " + ex + Environment.NewLine);
+	}
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+public class StartTests
+{
+	[Fact]
+	public void MainShowsSplashSetsMainFormAndRunsUntilClosed()
+	{
+		bool splashSeen = false;
+		Ui.Sta(() =>
+		{
+			Ui.Poll(() =>
+			{
+				if (!(AppState.lg is MainForm main)) return false;
+				splashSeen = main.Splash != null && main.Splash.IsDisposed;
+				main.Close();
+				return true;
+			});
+			typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+		});
+		Assert.True(splashSeen, "the splash was shown and closed by AppState.lu");
+	}
+
+	[Fact]
+	public void StringTableGivesTheIdsInvariantText()
+	{
+		Assert.Equal("-2113278302", StringTable.se(-2113278302));
+		Assert.Equal(StringTable.se(-2113283369), StringTable.Get(-2113283369));
+	}
+
+	[Fact]
+	public void ArchiveSwitchExtractsEveryEntryIntoTheDataFolder()
+	{
+		string home = Ui.TempFolder();
+		string zip = Path.Combine(home, "in.zip");
+		using (Ionic.Zip.ZipFile archive = new Ionic.Zip.ZipFile())
+		{
+			archive.AddEntry("a.txt", "first");
+			archive.AddEntry("sub/b.txt", "second");
+			archive.Save(zip);
+		}
+		string dataFolder = Path.Combine(home, ".local", "share", "Evdanix");
+		ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + typeof(Program).Assembly.Location + "\" " + StringTable.se(-2113278580) + " \"" + zip + "\"")
+		{
+			UseShellExecute = false,
+		};
+		start.EnvironmentVariables["HOME"] = home;
+		start.EnvironmentVariables.Remove("XDG_DATA_HOME");
+		using (Process app = Process.Start(start))
+		{
+			try
+			{
+				string b = Path.Combine(dataFolder, "sub", "b.txt");
+				DateTime until = DateTime.Now.AddSeconds(60);
+				while (!File.Exists(b) && DateTime.Now < until && !app.HasExited)
+				{
+					System.Threading.Thread.Sleep(200);
+				}
+				System.Threading.Thread.Sleep(500);
+				Assert.Equal("first", File.ReadAllText(Path.Combine(dataFolder, "a.txt")));
+				Assert.Equal("second", File.ReadAllText(b));
+			}
+			finally
+			{
+				if (!app.HasExited) app.Kill();
+			}
+		}
+	}
+}
