@@ -11,6 +11,12 @@ internal static class AppState
 	///<summary>アプリケーションのデータフォルダ（区切り文字で終わる）</summary>
 	public static string lm = CreateDataFolder();
 
+	///<summary>開いているプロジェクトのフルパス（拡張子なし）</summary>
+	public static string PrjFullName { get; set; } = string.Empty;
+
+	///<summary>共通設定（最初の取得時に設定DBから読み込む）</summary>
+	private static Evdanix.VDDefaults defaults;
+
 	///<summary>データフォルダを作成して返す</summary>
 	private static string CreateDataFolder()
 	{
@@ -45,5 +51,21 @@ internal static class AppState
 	public static void lw(Exception ex)
 	{
 		File.AppendAllText(lm + "error.log", DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " " + ex + Environment.NewLine);
+	}
+
+	///<summary>例外をメッセージと共にログファイルへ記録する</summary>
+	public static void LogError(Exception ex, string message)
+	{
+		lw(message == string.Empty ? ex : new Exception(message, ex));
+	}
+
+	///<summary>共通設定の取得（全体で一つのインスタンス）</summary>
+	public static Evdanix.VDDefaults bgb()
+	{
+		if (defaults == null)
+		{
+			defaults = Evdanix.VDDefaults.GetConfig();
+		}
+		return defaults;
 	}
 }

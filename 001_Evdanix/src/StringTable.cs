@@ -14,4 +14,25 @@ internal static class StringTable
 	{
 		return se(id);
 	}
+
+	///<summary>プロジェクトDB（SQLite）の接続文字列の書式（{0}はファイルのパス）</summary>
+	public const string VprjDBConnectionString = "Data Source={0}";
+
+	///<summary>プロジェクトDBファイルの拡張子</summary>
+	public const string DBFileExtension = ".vprj";
+
+	///<summary>プロジェクトDBのパスワード</summary>
+	public const string CryptoPW = "Evdanix-vprj-3f8a1c";
+
+	///<summary>プロジェクトのデータを空にするSQL</summary>
+	public const string ResetDataCommand = "DELETE FROM file; DELETE FROM persData;";
+
+	///<summary>トランザクションエラーのメッセージ（先頭部分）</summary>
+	public const string TransactionErrorMsg = "Transaction error: ";
+
+	///<summary>HTTPの既定のユーザー名</summary>
+	public const string DefaultUserName = "anonymous";
+
+	///<summary>HTTPの既定のパスワード</summary>
+	public const string DefaultPassword = "anonymous";
 }
