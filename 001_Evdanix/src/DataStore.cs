@@ -14,11 +14,27 @@ internal sealed class DataStore : IDisposable
 	public DataStore()
 	{
 		this.dbOp = new DatabaseHelper(DatabaseKind.SQLite, string.Format(StringTable.VprjDBConnectionString, AppState.PrjFullName + StringTable.DBFileExtension), "", StringTable.CryptoPW);
+		this.CreateTablesIfNew(AppState.PrjFullName + StringTable.DBFileExtension);
 	}
 
 	public DataStore(string dbName)
 	{
 		this.dbOp = new DatabaseHelper(DatabaseKind.SQLite, string.Format(StringTable.VprjDBConnectionString, dbName), "", "");
+		this.CreateTablesIfNew(dbName);
+	}
+
+	/// <summary>
+	/// Tables of a new database file. The unique key makes INSERT OR IGNORE in SaveConfigJson
+	/// affect 0 rows for a repeated (key, configtype, machine).
+	/// </summary>
+	private const string SchemaCommand = "CREATE TABLE file (name TEXT, filedata BLOB, parameter TEXT, filetype TEXT); CREATE TABLE persData (key TEXT, configtype INTEGER, config_dat BLOB, machine TEXT, UNIQUE (key, configtype, machine));";
+
+	private void CreateTablesIfNew(string fileName)
+	{
+		if (!File.Exists(fileName))
+		{
+			this.dbOp.ExecuteNonQuery(CommandType.Text, SchemaCommand);
+		}
 	}
 
 	public void Dispose()
