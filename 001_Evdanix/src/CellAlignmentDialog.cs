@@ -392,17 +392,17 @@ public sealed class CellAlignmentDialog: Form {
         try {
             // The lists are cleared first so that a second Load does not duplicate the entries.
             this.horizontalAlignComboBox.Items.Clear();
-            this.horizontalAlignComboBox.Items.Add(new Tuple<string, HorizontalAlignmentType>(EnumDescriptions.jc(HorizontalAlignmentType.Standard, true), HorizontalAlignmentType.Standard));
-            this.horizontalAlignComboBox.Items.Add(new Tuple<string, HorizontalAlignmentType>(EnumDescriptions.jc(HorizontalAlignmentType.Left, true), HorizontalAlignmentType.Left));
-            this.horizontalAlignComboBox.Items.Add(new Tuple<string, HorizontalAlignmentType>(EnumDescriptions.jc(HorizontalAlignmentType.Right, true), HorizontalAlignmentType.Right));
-            this.horizontalAlignComboBox.Items.Add(new Tuple<string, HorizontalAlignmentType>(EnumDescriptions.jc(HorizontalAlignmentType.Center, true), HorizontalAlignmentType.Center));
-            this.horizontalAlignComboBox.Items.Add(new Tuple<string, HorizontalAlignmentType>(EnumDescriptions.jc(HorizontalAlignmentType.Justify, true), HorizontalAlignmentType.Justify));
+            this.horizontalAlignComboBox.Items.Add(new Tuple<string, HorizontalAlignmentType>(EnumDescriptions.TranslatedText(HorizontalAlignmentType.Standard, true), HorizontalAlignmentType.Standard));
+            this.horizontalAlignComboBox.Items.Add(new Tuple<string, HorizontalAlignmentType>(EnumDescriptions.TranslatedText(HorizontalAlignmentType.Left, true), HorizontalAlignmentType.Left));
+            this.horizontalAlignComboBox.Items.Add(new Tuple<string, HorizontalAlignmentType>(EnumDescriptions.TranslatedText(HorizontalAlignmentType.Right, true), HorizontalAlignmentType.Right));
+            this.horizontalAlignComboBox.Items.Add(new Tuple<string, HorizontalAlignmentType>(EnumDescriptions.TranslatedText(HorizontalAlignmentType.Center, true), HorizontalAlignmentType.Center));
+            this.horizontalAlignComboBox.Items.Add(new Tuple<string, HorizontalAlignmentType>(EnumDescriptions.TranslatedText(HorizontalAlignmentType.Justify, true), HorizontalAlignmentType.Justify));
             this.verticalAlignComboBox.Items.Clear();
-            this.verticalAlignComboBox.Items.Add(new Tuple<string, VerticalAlignmentType>(EnumDescriptions.jc(VerticalAlignmentType.Standard, true), VerticalAlignmentType.Standard));
-            this.verticalAlignComboBox.Items.Add(new Tuple<string, VerticalAlignmentType>(EnumDescriptions.jc(VerticalAlignmentType.Top, true), VerticalAlignmentType.Top));
-            this.verticalAlignComboBox.Items.Add(new Tuple<string, VerticalAlignmentType>(EnumDescriptions.jc(VerticalAlignmentType.Middle, true), VerticalAlignmentType.Middle));
-            this.verticalAlignComboBox.Items.Add(new Tuple<string, VerticalAlignmentType>(EnumDescriptions.jc(VerticalAlignmentType.BaseLine, true), VerticalAlignmentType.BaseLine));
-            this.verticalAlignComboBox.Items.Add(new Tuple<string, VerticalAlignmentType>(EnumDescriptions.jc(VerticalAlignmentType.Bottom, true), VerticalAlignmentType.Bottom));
+            this.verticalAlignComboBox.Items.Add(new Tuple<string, VerticalAlignmentType>(EnumDescriptions.TranslatedText(VerticalAlignmentType.Standard, true), VerticalAlignmentType.Standard));
+            this.verticalAlignComboBox.Items.Add(new Tuple<string, VerticalAlignmentType>(EnumDescriptions.TranslatedText(VerticalAlignmentType.Top, true), VerticalAlignmentType.Top));
+            this.verticalAlignComboBox.Items.Add(new Tuple<string, VerticalAlignmentType>(EnumDescriptions.TranslatedText(VerticalAlignmentType.Middle, true), VerticalAlignmentType.Middle));
+            this.verticalAlignComboBox.Items.Add(new Tuple<string, VerticalAlignmentType>(EnumDescriptions.TranslatedText(VerticalAlignmentType.BaseLine, true), VerticalAlignmentType.BaseLine));
+            this.verticalAlignComboBox.Items.Add(new Tuple<string, VerticalAlignmentType>(EnumDescriptions.TranslatedText(VerticalAlignmentType.Bottom, true), VerticalAlignmentType.Bottom));
             this.LoadFromCells();
             // Called again because LoadFromCells does nothing when no cells were added.
             this.UpdateEnabledState();

@@ -195,7 +195,7 @@ public sealed partial class TableSettingsDialog : HelpToolWindow
             for (int i = 0; i < table.rows.length; i++)
             {
                 IHTMLTableRow row = (IHTMLTableRow)table.rows.item(i,i);
-                while (row.cells.length < numCols.Value)
+                while (_numberOfCols(row) < numCols.Value)
                 { IHTMLTableCell newCell = (IHTMLTableCell)row.insertCell(-1);
                   IHTMLElement newCellHTML = (IHTMLElement)newCell;
                   newCellHTML.innerHTML = " ";
@@ -209,13 +209,13 @@ public sealed partial class TableSettingsDialog : HelpToolWindow
         // that moment.
         if(Store2() != null)
         {
-            Store2().Setting(ControlID() + "_" + "RowNumberValue", numRows.Value.ToString(CultureInfo.InvariantCulture));
-            Store2().Setting(ControlID() + "_" + "ColNumberValue", numCols.Value.ToString(CultureInfo.InvariantCulture));
-            Store2().Setting(ControlID() + "_" + "BorderNumberValue", numBorder.Value.ToString(CultureInfo.InvariantCulture));
-            Store2().Setting(ControlID() + "_" + "CellSpaceValue", numCellSpace.Value.ToString(CultureInfo.InvariantCulture));
-            Store2().Setting(ControlID() + "_" + "CellPaddingValue", numCellPadding.Value.ToString(CultureInfo.InvariantCulture));
-            Store2().Setting(ControlID() + "_" + "HorAlignIndex", CBHorAlign.SelectedIndex.ToString(CultureInfo.InvariantCulture));
-            Store2().Setting(ControlID() + "_" + "VertAlignIndex", CBVertAlign.SelectedIndex.ToString(CultureInfo.InvariantCulture));
+            Store2().SaveSetting(ControlID() + "_" + "RowNumberValue", numRows.Value.ToString(CultureInfo.InvariantCulture));
+            Store2().SaveSetting(ControlID() + "_" + "ColNumberValue", numCols.Value.ToString(CultureInfo.InvariantCulture));
+            Store2().SaveSetting(ControlID() + "_" + "BorderNumberValue", numBorder.Value.ToString(CultureInfo.InvariantCulture));
+            Store2().SaveSetting(ControlID() + "_" + "CellSpaceValue", numCellSpace.Value.ToString(CultureInfo.InvariantCulture));
+            Store2().SaveSetting(ControlID() + "_" + "CellPaddingValue", numCellPadding.Value.ToString(CultureInfo.InvariantCulture));
+            Store2().SaveSetting(ControlID() + "_" + "HorAlignIndex", CBHorAlign.SelectedIndex.ToString(CultureInfo.InvariantCulture));
+            Store2().SaveSetting(ControlID() + "_" + "VertAlignIndex", CBVertAlign.SelectedIndex.ToString(CultureInfo.InvariantCulture));
         }
     }
     String HorRowAlign()
@@ -241,7 +241,7 @@ public sealed partial class TableSettingsDialog : HelpToolWindow
         }
         if(String.IsNullOrEmpty(t))
         { return ""; }
-        else { return String.Format("style=\"{0}\"", t); }
+        else { return t; }
     }
     String VertRowAlign()
     {
@@ -265,7 +265,7 @@ public sealed partial class TableSettingsDialog : HelpToolWindow
         }
         if (String.IsNullOrEmpty(t))
         { return ""; }
-        else { return String.Format("valign=\"{0}\"", t); }
+        else { return "v" + t; }
     }
     private void numRows_ValueChanged(object sender, EventArgs e)
     {

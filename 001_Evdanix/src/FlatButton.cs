@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+internal class FlatButton : Button
+{
+    public FlatButton()
+    {
+        FlatStyle = FlatStyle.Flat;
+    }
+}
