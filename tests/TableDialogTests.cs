@@ -1,3 +1,4 @@
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using mshtml;
@@ -38,41 +39,49 @@ public class TableDialogTests
 	[Fact]
 	public void NewTableDialogWritesTheChosenSizesAndAlignmentsAndOffersThemAgain()
 	{
-		Ui.Sta(() =>
+		string dataFolder = AppState.lm;
+		AppState.lm = Ui.TempFolder() + Path.DirectorySeparatorChar;
+		try
 		{
-			SettingsStore store = new EditorContext().oq();
-			string html;
-			using (TableSettingsDialog dialog = new TableSettingsDialog())
+			Ui.Sta(() =>
 			{
-				dialog.Store2(store);
-				dialog.Show();
-				Field<NumericUpDown>(dialog, "numRows").Value = 2;
-				Field<NumericUpDown>(dialog, "numCols").Value = 4;
-				Field<NumericUpDown>(dialog, "numBorder").Value = 2;
-				Field<ComboBox>(dialog, "CBHorAlign").SelectedIndex = 3;
-				Field<ComboBox>(dialog, "CBVertAlign").SelectedIndex = 1;
-				Field<Button>(dialog, "btnAdd").PerformClick();
-				html = dialog.GetGeneratedHtml();
-			}
-			IHTMLDocument2 document = new DomDocument();
-			document.body.innerHTML = html;
-			IHTMLTable table = (IHTMLTable)document.all.item(0, 0);
-			Assert.Equal(2, table.rows.length);
-			Assert.Equal(4, Row(table, 1).cells.length);
-			Assert.Equal("2", table.border);
-			Assert.Equal("center", Cell(table, 1, 3).align);
-			Assert.Equal("top", Cell(table, 1, 3).vAlign);
-			using (TableSettingsDialog again = new TableSettingsDialog())
-			{
-				again.Store2(store);
-				again.Show();
-				Assert.Equal(2, Field<NumericUpDown>(again, "numRows").Value);
-				Assert.Equal(4, Field<NumericUpDown>(again, "numCols").Value);
-				Assert.Equal(2, Field<NumericUpDown>(again, "numBorder").Value);
-				Assert.Equal(3, Field<ComboBox>(again, "CBHorAlign").SelectedIndex);
-				Assert.Equal(1, Field<ComboBox>(again, "CBVertAlign").SelectedIndex);
-			}
-		});
+				string html;
+				using (TableSettingsDialog dialog = new TableSettingsDialog())
+				{
+					dialog.Store2(new EditorContext().oq());
+					dialog.Show();
+					Field<NumericUpDown>(dialog, "numRows").Value = 2;
+					Field<NumericUpDown>(dialog, "numCols").Value = 4;
+					Field<NumericUpDown>(dialog, "numBorder").Value = 2;
+					Field<ComboBox>(dialog, "CBHorAlign").SelectedIndex = 3;
+					Field<ComboBox>(dialog, "CBVertAlign").SelectedIndex = 1;
+					Field<Button>(dialog, "btnAdd").PerformClick();
+					html = dialog.GetGeneratedHtml();
+				}
+				IHTMLDocument2 document = new DomDocument();
+				document.body.innerHTML = html;
+				IHTMLTable table = (IHTMLTable)document.all.item(0, 0);
+				Assert.Equal(2, table.rows.length);
+				Assert.Equal(4, Row(table, 1).cells.length);
+				Assert.Equal("2", table.border);
+				Assert.Equal("center", Cell(table, 1, 3).align);
+				Assert.Equal("top", Cell(table, 1, 3).vAlign);
+				using (TableSettingsDialog again = new TableSettingsDialog())
+				{
+					again.Store2(new EditorContext().oq());
+					again.Show();
+					Assert.Equal(2, Field<NumericUpDown>(again, "numRows").Value);
+					Assert.Equal(4, Field<NumericUpDown>(again, "numCols").Value);
+					Assert.Equal(2, Field<NumericUpDown>(again, "numBorder").Value);
+					Assert.Equal(3, Field<ComboBox>(again, "CBHorAlign").SelectedIndex);
+					Assert.Equal(1, Field<ComboBox>(again, "CBVertAlign").SelectedIndex);
+				}
+			});
+		}
+		finally
+		{
+			AppState.lm = dataFolder;
+		}
 	}
 
 	[Fact]
