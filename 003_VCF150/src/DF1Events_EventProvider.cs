@@ -18,12 +18,12 @@ namespace VCF150
         }
 
         /// <summary>
-        /// Calls Finalize directly, then tells the runtime not to run finalization for this
-        /// instance again during garbage collection.
+        /// Runs the finalizer's cleanup directly, then tells the runtime not to run finalization
+        /// for this instance again during garbage collection.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             GC.SuppressFinalize(this);
         }
 

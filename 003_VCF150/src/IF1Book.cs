@@ -10,7 +10,7 @@ namespace VCF150 {
     [Guid("13E51001-A52B-11D0-86DA-00608CB9FBFB")]
     [TypeLibType(4112)]
     [InterfaceType(2)]
-    public interface IF1Book {
+    public partial interface IF1Book {
         
         /// <summary>
         /// Every member is reached through IDispatch by its DispId, not by its place in this

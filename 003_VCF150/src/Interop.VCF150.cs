@@ -117,79 +117,79 @@ namespace VCF150 {
     public sealed class DF1Events_SinkHelper : DF1Events {
         
         /// <summary>
-        /// Starts at 0, set in the constructor. Nothing shown here assigns it again.
+        /// Starts at 0, set in the constructor; the event provider stores its Advise cookie here.
         /// </summary>
-        private int m_dwCookie;
+        public int m_dwCookie;
         
         /// <summary>
         /// One delegate field per event. A null field means no handler, and the matching method
         /// then returns without doing anything.
         /// </summary>
-        private F1Book.EventsHandler_ClickEventHandler m_ClickDelegate;
+        public DF1Events_ClickEventHandler m_ClickDelegate;
         
-        private F1Book.EventsHandler_DblClickEventHandler m_DblClickDelegate;
+        public DF1Events_DblClickEventHandler m_DblClickDelegate;
         
-        private F1Book.EventsHandler_CancelEditEventHandler m_CancelEditDelegate;
+        public DF1Events_CancelEditEventHandler m_CancelEditDelegate;
         
-        private F1Book.EventsHandler_SelChangeEventHandler m_SelChangeDelegate;
+        public DF1Events_SelChangeEventHandler m_SelChangeDelegate;
         
-        private F1Book.EventsHandler_StartEditEventHandler m_StartEditDelegate;
+        public DF1Events_StartEditEventHandler m_StartEditDelegate;
         
-        private F1Book.EventsHandler_SafeStartEditEventHandler m_SafeStartEditDelegate;
+        public DF1Events_SafeStartEditEventHandler m_SafeStartEditDelegate;
         
-        private F1Book.EventsHandler_EndEditEventHandler m_EndEditDelegate;
+        public DF1Events_EndEditEventHandler m_EndEditDelegate;
         
-        private F1Book.EventsHandler_SafeEndEditEventHandler m_SafeEndEditDelegate;
+        public DF1Events_SafeEndEditEventHandler m_SafeEndEditDelegate;
         
-        private F1Book.EventsHandler_StartRecalcEventHandler m_StartRecalcDelegate;
+        public DF1Events_StartRecalcEventHandler m_StartRecalcDelegate;
         
-        private F1Book.EventsHandler_EndRecalcEventHandler m_EndRecalcDelegate;
+        public DF1Events_EndRecalcEventHandler m_EndRecalcDelegate;
         
-        private F1Book.EventsHandler_TopLeftChangedEventHandler m_TopLeftChangedDelegate;
+        public DF1Events_TopLeftChangedEventHandler m_TopLeftChangedDelegate;
         
-        private F1Book.EventsHandler_ObjClickEventHandler m_ObjClickDelegate;
+        public DF1Events_ObjClickEventHandler m_ObjClickDelegate;
         
-        private F1Book.EventsHandler_ObjDblClickEventHandler m_ObjDblClickDelegate;
+        public DF1Events_ObjDblClickEventHandler m_ObjDblClickDelegate;
         
-        private F1Book.EventsHandler_RClickEventHandler m_RClickDelegate;
+        public DF1Events_RClickEventHandler m_RClickDelegate;
         
-        private F1Book.EventsHandler_RDblClickEventHandler m_RDblClickDelegate;
+        public DF1Events_RDblClickEventHandler m_RDblClickDelegate;
         
-        private F1Book.EventsHandler_ObjValueChangedEventHandler m_ObjValueChangedDelegate;
+        public DF1Events_ObjValueChangedEventHandler m_ObjValueChangedDelegate;
         
-        private F1Book.EventsHandler_ModifiedEventHandler m_ModifiedDelegate;
+        public DF1Events_ModifiedEventHandler m_ModifiedDelegate;
         
-        private F1Book.EventsHandler_MouseDownEventHandler m_MouseDownDelegate;
+        public DF1Events_MouseDownEventHandler m_MouseDownDelegate;
         
-        private F1Book.EventsHandler_MouseUpEventHandler m_MouseUpDelegate;
+        public DF1Events_MouseUpEventHandler m_MouseUpDelegate;
         
-        private F1Book.EventsHandler_MouseMoveEventHandler m_MouseMoveDelegate;
+        public DF1Events_MouseMoveEventHandler m_MouseMoveDelegate;
         
-        private F1Book.EventsHandler_ObjGotFocusEventHandler m_ObjGotFocusDelegate;
+        public DF1Events_ObjGotFocusEventHandler m_ObjGotFocusDelegate;
         
-        private F1Book.EventsHandler_ObjLostFocusEventHandler m_ObjLostFocusDelegate;
+        public DF1Events_ObjLostFocusEventHandler m_ObjLostFocusDelegate;
         
-        private F1Book.EventsHandler_ValidationFailedEventHandler m_ValidationFailedDelegate;
+        public DF1Events_ValidationFailedEventHandler m_ValidationFailedDelegate;
         
-        private F1Book.EventsHandler_SafeValidationFailedEventHandler m_SafeValidationFailedDelegate;
+        public DF1Events_SafeValidationFailedEventHandler m_SafeValidationFailedDelegate;
         
-        private F1Book.EventsHandler_KeyPressEventHandler m_KeyPressDelegate;
+        public DF1Events_KeyPressEventHandler m_KeyPressDelegate;
         
-        private F1Book.EventsHandler_KeyDownEventHandler m_KeyDownDelegate;
+        public DF1Events_KeyDownEventHandler m_KeyDownDelegate;
         
-        private F1Book.EventsHandler_KeyUpEventHandler m_KeyUpDelegate;
+        public DF1Events_KeyUpEventHandler m_KeyUpDelegate;
         
-        private F1Book.EventsHandler_FoundEventHandler m_FoundDelegate;
+        public DF1Events_FoundEventHandler m_FoundDelegate;
         
-        private F1Book.EventsHandler_SafeFoundEventHandler m_SafeFoundDelegate;
+        public DF1Events_SafeFoundEventHandler m_SafeFoundDelegate;
         
-        private F1Book.EventsHandler_BeforeReplaceEventHandler m_BeforeReplaceDelegate;
+        public DF1Events_BeforeReplaceEventHandler m_BeforeReplaceDelegate;
         
-        private F1Book.EventsHandler_SafeBeforeReplaceEventHandler m_SafeBeforeReplaceDelegate;
+        public DF1Events_SafeBeforeReplaceEventHandler m_SafeBeforeReplaceDelegate;
         
-        private F1Book.EventsHandler_ODBCExecuteErrorEventHandler m_ODBCExecuteErrorDelegate;
+        public DF1Events_ODBCExecuteErrorEventHandler m_ODBCExecuteErrorDelegate;
         
-        private F1Book.EventsHandler_SafeODBCExecuteErrorEventHandler m_SafeODBCExecuteErrorDelegate;
+        public DF1Events_SafeODBCExecuteErrorEventHandler m_SafeODBCExecuteErrorDelegate;
         
         /// <summary>
         /// Every dispatch method copies the field to a local before the null test. If the field
@@ -197,7 +197,7 @@ namespace VCF150 {
         /// no NullReferenceException can occur there.
         /// </summary>
         public void Click(int a, int b) {
-            F1Book.EventsHandler_ClickEventHandler tempDelegate;
+            DF1Events_ClickEventHandler tempDelegate;
             tempDelegate = this.m_ClickDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(a, b);
@@ -205,7 +205,7 @@ namespace VCF150 {
         }
         
         public void DblClick(int a, int b) {
-            F1Book.EventsHandler_DblClickEventHandler tempDelegate;
+            DF1Events_DblClickEventHandler tempDelegate;
             tempDelegate = this.m_DblClickDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(a, b);
@@ -213,7 +213,7 @@ namespace VCF150 {
         }
         
         public void CancelEdit() {
-            F1Book.EventsHandler_CancelEditEventHandler tempDelegate;
+            DF1Events_CancelEditEventHandler tempDelegate;
             tempDelegate = this.m_CancelEditDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate();
@@ -221,7 +221,7 @@ namespace VCF150 {
         }
         
         public void SelChange() {
-            F1Book.EventsHandler_SelChangeEventHandler tempDelegate;
+            DF1Events_SelChangeEventHandler tempDelegate;
             tempDelegate = this.m_SelChangeDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate();
@@ -234,7 +234,7 @@ namespace VCF150 {
         /// handler's changes.
         /// </summary>
         public void StartEdit(ref string a, ref short b) {
-            F1Book.EventsHandler_StartEditEventHandler tempDelegate;
+            DF1Events_StartEditEventHandler tempDelegate;
             tempDelegate = this.m_StartEditDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(ref a, ref b);
@@ -246,7 +246,7 @@ namespace VCF150 {
         /// pass them by ref, so a handler's writes propagate back to the control in the same way.
         /// </summary>
         public void SafeStartEdit(ref F1EventArg a, ref F1EventArg b) {
-            F1Book.EventsHandler_SafeStartEditEventHandler tempDelegate;
+            DF1Events_SafeStartEditEventHandler tempDelegate;
             tempDelegate = this.m_SafeStartEditDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(ref a, ref b);
@@ -254,7 +254,7 @@ namespace VCF150 {
         }
         
         public void EndEdit(ref string a, ref short b) {
-            F1Book.EventsHandler_EndEditEventHandler tempDelegate;
+            DF1Events_EndEditEventHandler tempDelegate;
             tempDelegate = this.m_EndEditDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(ref a, ref b);
@@ -262,7 +262,7 @@ namespace VCF150 {
         }
         
         public void SafeEndEdit(ref F1EventArg a, ref F1EventArg b) {
-            F1Book.EventsHandler_SafeEndEditEventHandler tempDelegate;
+            DF1Events_SafeEndEditEventHandler tempDelegate;
             tempDelegate = this.m_SafeEndEditDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(ref a, ref b);
@@ -270,7 +270,7 @@ namespace VCF150 {
         }
         
         public void StartRecalc() {
-            F1Book.EventsHandler_StartRecalcEventHandler tempDelegate;
+            DF1Events_StartRecalcEventHandler tempDelegate;
             tempDelegate = this.m_StartRecalcDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate();
@@ -278,7 +278,7 @@ namespace VCF150 {
         }
         
         public void EndRecalc() {
-            F1Book.EventsHandler_EndRecalcEventHandler tempDelegate;
+            DF1Events_EndRecalcEventHandler tempDelegate;
             tempDelegate = this.m_EndRecalcDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate();
@@ -286,7 +286,7 @@ namespace VCF150 {
         }
         
         public void TopLeftChanged() {
-            F1Book.EventsHandler_TopLeftChangedEventHandler tempDelegate;
+            DF1Events_TopLeftChangedEventHandler tempDelegate;
             tempDelegate = this.m_TopLeftChangedDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate();
@@ -297,7 +297,7 @@ namespace VCF150 {
         /// Only the string is by ref here. b is a plain int, so a handler cannot change it.
         /// </summary>
         public void ObjClick(ref string a, int b) {
-            F1Book.EventsHandler_ObjClickEventHandler tempDelegate;
+            DF1Events_ObjClickEventHandler tempDelegate;
             tempDelegate = this.m_ObjClickDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(ref a, b);
@@ -305,7 +305,7 @@ namespace VCF150 {
         }
         
         public void ObjDblClick(ref string a, int b) {
-            F1Book.EventsHandler_ObjDblClickEventHandler tempDelegate;
+            DF1Events_ObjDblClickEventHandler tempDelegate;
             tempDelegate = this.m_ObjDblClickDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(ref a, b);
@@ -313,7 +313,7 @@ namespace VCF150 {
         }
         
         public void RClick(int a, int b) {
-            F1Book.EventsHandler_RClickEventHandler tempDelegate;
+            DF1Events_RClickEventHandler tempDelegate;
             tempDelegate = this.m_RClickDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(a, b);
@@ -321,7 +321,7 @@ namespace VCF150 {
         }
         
         public void RDblClick(int a, int b) {
-            F1Book.EventsHandler_RDblClickEventHandler tempDelegate;
+            DF1Events_RDblClickEventHandler tempDelegate;
             tempDelegate = this.m_RDblClickDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(a, b);
@@ -329,7 +329,7 @@ namespace VCF150 {
         }
         
         public void ObjValueChanged(ref string a, int b) {
-            F1Book.EventsHandler_ObjValueChangedEventHandler tempDelegate;
+            DF1Events_ObjValueChangedEventHandler tempDelegate;
             tempDelegate = this.m_ObjValueChangedDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(ref a, b);
@@ -337,7 +337,7 @@ namespace VCF150 {
         }
         
         public void Modified() {
-            F1Book.EventsHandler_ModifiedEventHandler tempDelegate;
+            DF1Events_ModifiedEventHandler tempDelegate;
             tempDelegate = this.m_ModifiedDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate();
@@ -349,7 +349,7 @@ namespace VCF150 {
         /// signature, and the parameter types must stay in step with DF1Events.
         /// </summary>
         public void MouseDown(short a, short b, int c, int d) {
-            F1Book.EventsHandler_MouseDownEventHandler tempDelegate;
+            DF1Events_MouseDownEventHandler tempDelegate;
             tempDelegate = this.m_MouseDownDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(a, b, c, d);
@@ -357,7 +357,7 @@ namespace VCF150 {
         }
         
         public void MouseUp(short a, short b, int c, int d) {
-            F1Book.EventsHandler_MouseUpEventHandler tempDelegate;
+            DF1Events_MouseUpEventHandler tempDelegate;
             tempDelegate = this.m_MouseUpDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(a, b, c, d);
@@ -365,7 +365,7 @@ namespace VCF150 {
         }
         
         public void MouseMove(short a, short b, int c, int d) {
-            F1Book.EventsHandler_MouseMoveEventHandler tempDelegate;
+            DF1Events_MouseMoveEventHandler tempDelegate;
             tempDelegate = this.m_MouseMoveDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(a, b, c, d);
@@ -373,7 +373,7 @@ namespace VCF150 {
         }
         
         public void ObjGotFocus(ref string a, int b) {
-            F1Book.EventsHandler_ObjGotFocusEventHandler tempDelegate;
+            DF1Events_ObjGotFocusEventHandler tempDelegate;
             tempDelegate = this.m_ObjGotFocusDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(ref a, b);
@@ -381,7 +381,7 @@ namespace VCF150 {
         }
         
         public void ObjLostFocus(ref string a, int b) {
-            F1Book.EventsHandler_ObjLostFocusEventHandler tempDelegate;
+            DF1Events_ObjLostFocusEventHandler tempDelegate;
             tempDelegate = this.m_ObjLostFocusDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(ref a, b);
@@ -393,7 +393,7 @@ namespace VCF150 {
         /// values; b, c and d are inputs only.
         /// </summary>
         public void ValidationFailed(ref string a, int b, int c, int d, ref string e, ref short f) {
-            F1Book.EventsHandler_ValidationFailedEventHandler tempDelegate;
+            DF1Events_ValidationFailedEventHandler tempDelegate;
             tempDelegate = this.m_ValidationFailedDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(ref a, b, c, d, ref e, ref f);
@@ -401,7 +401,7 @@ namespace VCF150 {
         }
         
         public void SafeValidationFailed(ref F1EventArg a, int b, int c, int d, ref F1EventArg e, ref F1EventArg f) {
-            F1Book.EventsHandler_SafeValidationFailedEventHandler tempDelegate;
+            DF1Events_SafeValidationFailedEventHandler tempDelegate;
             tempDelegate = this.m_SafeValidationFailedDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(ref a, b, c, d, ref e, ref f);
@@ -413,7 +413,7 @@ namespace VCF150 {
         /// control uses it.
         /// </summary>
         public void KeyPress(ref short a) {
-            F1Book.EventsHandler_KeyPressEventHandler tempDelegate;
+            DF1Events_KeyPressEventHandler tempDelegate;
             tempDelegate = this.m_KeyPressDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(ref a);
@@ -421,7 +421,7 @@ namespace VCF150 {
         }
         
         public void KeyDown(ref short a, short b) {
-            F1Book.EventsHandler_KeyDownEventHandler tempDelegate;
+            DF1Events_KeyDownEventHandler tempDelegate;
             tempDelegate = this.m_KeyDownDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(ref a, b);
@@ -429,7 +429,7 @@ namespace VCF150 {
         }
         
         public void KeyUp(ref short a, short b) {
-            F1Book.EventsHandler_KeyUpEventHandler tempDelegate;
+            DF1Events_KeyUpEventHandler tempDelegate;
             tempDelegate = this.m_KeyUpDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(ref a, b);
@@ -440,7 +440,7 @@ namespace VCF150 {
         /// Only d is writable by the handler; a, b and c are inputs only.
         /// </summary>
         public void Found(int a, int b, int c, ref short d) {
-            F1Book.EventsHandler_FoundEventHandler tempDelegate;
+            DF1Events_FoundEventHandler tempDelegate;
             tempDelegate = this.m_FoundDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(a, b, c, ref d);
@@ -448,7 +448,7 @@ namespace VCF150 {
         }
         
         public void SafeFound(int a, int b, int c, ref F1EventArg d) {
-            F1Book.EventsHandler_SafeFoundEventHandler tempDelegate;
+            DF1Events_SafeFoundEventHandler tempDelegate;
             tempDelegate = this.m_SafeFoundDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(a, b, c, ref d);
@@ -459,7 +459,7 @@ namespace VCF150 {
         /// Only a and e are written back to the control; b, c and d are inputs only.
         /// </summary>
         public void BeforeReplace(ref string a, int b, int c, int d, ref short e) {
-            F1Book.EventsHandler_BeforeReplaceEventHandler tempDelegate;
+            DF1Events_BeforeReplaceEventHandler tempDelegate;
             tempDelegate = this.m_BeforeReplaceDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(ref a, b, c, d, ref e);
@@ -467,7 +467,7 @@ namespace VCF150 {
         }
         
         public void SafeBeforeReplace(ref F1EventArg a, int b, int c, int d, ref F1EventArg e) {
-            F1Book.EventsHandler_SafeBeforeReplaceEventHandler tempDelegate;
+            DF1Events_SafeBeforeReplaceEventHandler tempDelegate;
             tempDelegate = this.m_SafeBeforeReplaceDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(ref a, b, c, d, ref e);
@@ -479,7 +479,7 @@ namespace VCF150 {
         /// control.
         /// </summary>
         public void ODBCExecuteError(int a, int b, ref short c) {
-            F1Book.EventsHandler_ODBCExecuteErrorEventHandler tempDelegate;
+            DF1Events_ODBCExecuteErrorEventHandler tempDelegate;
             tempDelegate = this.m_ODBCExecuteErrorDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(a, b, ref c);
@@ -487,7 +487,7 @@ namespace VCF150 {
         }
         
         public void SafeODBCExecuteError(int a, int b, ref F1EventArg c) {
-            F1Book.EventsHandler_SafeODBCExecuteErrorEventHandler tempDelegate;
+            DF1Events_SafeODBCExecuteErrorEventHandler tempDelegate;
             tempDelegate = this.m_SafeODBCExecuteErrorDelegate;
             if ((tempDelegate != null)) {
                 tempDelegate(a, b, ref c);
