@@ -30,12 +30,11 @@ namespace AxVCF150 {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ObjNew", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // C# requires an out parameter to be assigned before it is passed on by ref. Zeroing
-            // it first satisfies that rule, and the component's own value replaces the zero when
+            // The zero is only a placeholder: the component's own value replaces it when
             // the call returns. If the component throws, the caller never sees pID, because an out
             // value does not reach the caller on an exception.
             pID = 0;
-            this.ocx.ObjNew(objType, nX1, nY1, nX2, nY2, ref pID);
+            this.ocx.ObjNew(objType, nX1, nY1, nX2, nY2, out pID);
         }
 
         /// <summary>
@@ -49,7 +48,7 @@ namespace AxVCF150 {
             // This is the same definite-assignment step as ObjNew. The zero is only a placeholder
             // for the component's result.
             pID = 0;
-            this.ocx.ObjNewPicture(nX1, nY1, nX2, nY2, ref pID, hMF, nMapMode, nWndExtentX, nWndExtentY);
+            this.ocx.ObjNewPicture(nX1, nY1, nX2, nY2, out pID, hMF, nMapMode, nWndExtentX, nWndExtentY);
         }
 
         public virtual void ObjOptionsDlg() {
@@ -75,7 +74,7 @@ namespace AxVCF150 {
             pCX = 0;
             pCY = 0;
             pShown = 0;
-            this.ocx.ObjPosToTwips(nX1, nY1, nX2, nY2, ref pX, ref pY, ref pCX, ref pCY, ref pShown);
+            this.ocx.ObjPosToTwips(nX1, nY1, nX2, nY2, out pX, out pY, out pCX, out pCY, out pShown);
         }
 
         public virtual void ObjSendToBack() {
@@ -135,7 +134,7 @@ namespace AxVCF150 {
             // Strings need definite assignment too; null is the placeholder before the
             // by-reference call.
             pBuf = null;
-            this.ocx.OpenFileDlg(pTitle, hWndParent, ref pBuf);
+            this.ocx.OpenFileDlg(pTitle, hWndParent, out pBuf);
         }
 
         public virtual void ProtectionDlg() {
@@ -158,7 +157,7 @@ namespace AxVCF150 {
             pCX = 0;
             pCY = 0;
             pShown = 0;
-            this.ocx.RangeToTwips(nRow1, nCol1, nRow2, nCol2, ref pX, ref pY, ref pCX, ref pCY, ref pShown);
+            this.ocx.RangeToTwips(nRow1, nCol1, nRow2, nCol2, out pX, out pY, out pCX, out pCY, out pShown);
         }
 
         /// <summary>
@@ -170,7 +169,7 @@ namespace AxVCF150 {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Read", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             pFileType = 0;
-            this.ocx.Read(pPathName, ref pFileType);
+            this.ocx.Read(pPathName, out pFileType);
         }
 
         /// <summary>
@@ -230,7 +229,7 @@ namespace AxVCF150 {
             }
             pBuf = null;
             pFileType = 0;
-            this.ocx.SaveFileDlg(pTitle, ref pBuf, ref pFileType);
+            this.ocx.SaveFileDlg(pTitle, out pBuf, out pFileType);
         }
 
         public virtual void SaveWindowInfo() {
@@ -466,7 +465,7 @@ namespace AxVCF150 {
             }
             pRow = 0;
             pCol = 0;
-            this.ocx.TwipsToRC(x, y, ref pRow, ref pCol);
+            this.ocx.TwipsToRC(x, y, out pRow, out pCol);
         }
 
         public virtual void SSUpdate() {
@@ -501,7 +500,7 @@ namespace AxVCF150 {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WriteToBlob", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             phBlob = 0;
-            this.ocx.WriteToBlob(ref phBlob, nReservedBytes);
+            this.ocx.WriteToBlob(out phBlob, nReservedBytes);
         }
 
         public virtual void SetRowHidden(int nRow1, int nRow2, bool bHidden) {

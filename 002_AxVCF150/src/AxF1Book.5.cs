@@ -63,11 +63,9 @@ namespace AxVCF150 {
         if ((ocx == null)) {
             throw new AxHost.InvalidActiveXStateException("GetAlignment", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-        // An out parameter must be definitely assigned before it can be passed by ref to the COM
-        // call. If the control leaves a value untouched, the caller gets these defaults: 0, false
-        // or null.
+        // These defaults are placeholders that the COM call's out values replace.
         pHorizontal = 0; pWordWrap = false; pVertical = 0; pOrientation = 0;
-        ocx.GetAlignment(ref pHorizontal, ref pWordWrap, ref pVertical, ref pOrientation);
+        ocx.GetAlignment(out pHorizontal, out pWordWrap, out pVertical, out pOrientation);
         }
         
         public virtual void GetBorder(out short pLeft, out short pRight, out short pTop, out short pBottom, out short pShade, out int pcrLeft, out int pcrRight, out int pcrTop, out int pcrBottom) {
@@ -77,7 +75,7 @@ namespace AxVCF150 {
         // Nine out values are zeroed first so they can travel as ref. The caller gets 0 for any
         // border side or color the control does not write.
         pLeft = 0; pRight = 0; pTop = 0; pBottom = 0; pShade = 0; pcrLeft = 0; pcrRight = 0; pcrTop = 0; pcrBottom = 0;
-        ocx.GetBorder(ref pLeft, ref pRight, ref pTop, ref pBottom, ref pShade, ref pcrLeft, ref pcrRight, ref pcrTop, ref pcrBottom);
+        ocx.GetBorder(out pLeft, out pRight, out pTop, out pBottom, out pShade, out pcrLeft, out pcrRight, out pcrTop, out pcrBottom);
         }
         public virtual void GetFont(out string pName, out short pSize, out bool pBold, out bool pItalic, out bool pUnderline, out bool pStrikeout, out int pcrColor, out bool pOutline, out bool pShadow) {
         if ((ocx == null)) {
@@ -86,51 +84,51 @@ namespace AxVCF150 {
         // pName starts as null, so a caller must allow for a null font name if the control does
         // not fill it.
         pName = null; pSize = 0; pBold = false; pItalic = false; pUnderline = false; pStrikeout = false; pcrColor = 0; pOutline = false; pShadow = false;
-        ocx.GetFont(ref pName, ref pSize, ref pBold, ref pItalic, ref pUnderline, ref pStrikeout, ref pcrColor, ref pOutline, ref pShadow);
+        ocx.GetFont(out pName, out pSize, out pBold, out pItalic, out pUnderline, out pStrikeout, out pcrColor, out pOutline, out pShadow);
         }
         public virtual void GetLineStyle(out short pStyle, out int pcrColor, out short pWeight) {
         if ((ocx == null)) {
             throw new AxHost.InvalidActiveXStateException("GetLineStyle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
         pStyle = 0; pcrColor = 0; pWeight = 0;
-        ocx.GetLineStyle(ref pStyle, ref pcrColor, ref pWeight);
+        ocx.GetLineStyle(out pStyle, out pcrColor, out pWeight);
         }
         public virtual void GetPattern(out short pPattern, out int pcrFG, out int pcrBG) {
         if ((ocx == null)) {
             throw new AxHost.InvalidActiveXStateException("GetPattern", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
         pPattern = 0; pcrFG = 0; pcrBG = 0;
-        ocx.GetPattern(ref pPattern, ref pcrFG, ref pcrBG);
+        ocx.GetPattern(out pPattern, out pcrFG, out pcrBG);
         }
         public virtual void GetProtection(out bool pLocked, out bool pHidden) {
         if ((ocx == null)) {
             throw new AxHost.InvalidActiveXStateException("GetProtection", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
         pLocked = false; pHidden = false;
-        ocx.GetProtection(ref pLocked, ref pHidden);
+        ocx.GetProtection(out pLocked, out pHidden);
         }
         public virtual void GetTabbedText(int nR1, int nC1, int nR2, int nC2, bool bValuesOnly, out int phText) {
         if ((ocx == null)) {
             throw new AxHost.InvalidActiveXStateException("GetTabbedText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-        // phText is zeroed so it can be passed by ref. The wrapper only passes through whatever
+        // phText is zeroed first. The wrapper only passes through whatever
         // int the control writes and does not interpret it.
         phText = 0;
-        ocx.GetTabbedText(nR1, nC1, nR2, nC2, bValuesOnly, ref phText);
+        ocx.GetTabbedText(nR1, nC1, nR2, nC2, bValuesOnly, out phText);
         }
         /// <summary>
-        /// pRows and pCols are outputs even though they sit between the inputs. They are zeroed so
-        /// the call compiles with ref and read back whatever the control reports after placing
+        /// pRows and pCols are outputs even though they sit between the inputs. They are zeroed and
+        /// read back whatever the control reports after placing
         /// pText.
         /// </summary>
         public virtual void SetTabbedText(int nStartRow, int nStartCol, out int pRows, out int pCols, bool bValuesOnly, string pText) {
         if ((ocx == null)) {
             throw new AxHost.InvalidActiveXStateException("SetTabbedText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-        // The order must match the COM signature exactly: start row, start column, the two ref
+        // The order must match the COM signature exactly: start row, start column, the two out
         // counts, the flag, then the text.
         pRows = 0; pCols = 0;
-        ocx.SetTabbedText(nStartRow, nStartCol, ref pRows, ref pCols, bValuesOnly, pText);
+        ocx.SetTabbedText(nStartRow, nStartCol, out pRows, out pCols, bValuesOnly, pText);
         }
         public virtual void AddColPageBreak(int nCol) {
         if ((ocx == null)) {
@@ -270,10 +268,9 @@ namespace AxVCF150 {
         if ((ocx == null)) {
             throw new AxHost.InvalidActiveXStateException("Draw", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-        // Zeroed so they can be passed by ref. If the control does not write them, the caller sees
-        // 0 rows and 0 columns.
+        // Zeroed first; the call's out values replace them.
         pRows = 0; pCols = 0;
-        ocx.Draw(hDC, x, y, cx, cy, nRow, nCol, ref pRows, ref pCols, nFixedRow, nFixedCol, nFixedRows, nFixedCols);
+        ocx.Draw(hDC, x, y, cx, cy, nRow, nCol, out pRows, out pCols, nFixedRow, nFixedCol, nFixedRows, nFixedCols);
         }
         public virtual void EditClear(VCF150.F1ClearTypeConstants clearType) {
         if ((ocx == null)) {
@@ -453,7 +450,7 @@ namespace AxVCF150 {
             }
         // With no active cell written by the control, the caller receives row 0, column 0.
         pRow = 0; pCol = 0;
-        ocx.GetActiveCell(ref pRow, ref pCol);
+        ocx.GetActiveCell(out pRow, out pCol);
         }
         /// <summary>
         /// Width and height travel as short in both directions. Values outside the short range
@@ -491,14 +488,14 @@ namespace AxVCF150 {
             }
         // pBuf begins as null, so the default font name can come back null.
         pBuf = null; pSize = 0;
-        ocx.GetDefaultFont(ref pBuf, ref pSize);
+        ocx.GetDefaultFont(out pBuf, out pSize);
         }
         public virtual void GetHdrSelection(out bool pTopLeftHdr, out bool pRowHdr, out bool pColHdr) {
         if ((ocx == null)) {
             throw new AxHost.InvalidActiveXStateException("GetHdrSelection", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
         pTopLeftHdr = false; pRowHdr = false; pColHdr = false;
-        ocx.GetHdrSelection(ref pTopLeftHdr, ref pRowHdr, ref pColHdr);
+        ocx.GetHdrSelection(out pTopLeftHdr, out pRowHdr, out pColHdr);
         }
         public virtual void GetIteration(out bool pIteration, out short pMaxIterations, out double pMaxChange) {
         if ((ocx == null)) {
@@ -506,7 +503,7 @@ namespace AxVCF150 {
             }
         // pMaxChange is a double and is reset to 0, like the integer and flag outputs.
         pIteration = false; pMaxIterations = 0; pMaxChange = 0;
-        ocx.GetIteration(ref pIteration, ref pMaxIterations, ref pMaxChange);
+        ocx.GetIteration(out pIteration, out pMaxIterations, out pMaxChange);
         }
         public virtual void GetPrintScale(out short pScale, out bool pFitToPage, out int pVPages, out int pHPages) {
         if ((ocx == null)) {
@@ -514,7 +511,7 @@ namespace AxVCF150 {
             }
         // All four print-scale outputs start at 0 or false before the control fills them.
         pScale = 0; pFitToPage = false; pVPages = 0; pHPages = 0;
-        ocx.GetPrintScale(ref pScale, ref pFitToPage, ref pVPages, ref pHPages);
+        ocx.GetPrintScale(out pScale, out pFitToPage, out pVPages, out pHPages);
         }
         public virtual void GetSelection(short nSelection, out int pR1, out int pC1, out int pR2, out int pC2) {
         if ((ocx == null)) {
@@ -523,7 +520,7 @@ namespace AxVCF150 {
         // nSelection selects which selection to read. The four corners default to 0 if the control
         // does not set them.
         pR1 = 0; pC1 = 0; pR2 = 0; pC2 = 0;
-        ocx.GetSelection(nSelection, ref pR1, ref pC1, ref pR2, ref pC2);
+        ocx.GetSelection(nSelection, out pR1, out pC1, out pR2, out pC2);
         }
         public virtual void GotoDlg() {
         if ((ocx == null)) {
