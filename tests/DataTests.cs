@@ -98,6 +98,7 @@ public class DataTests
 	{
 		string dataFolder = AppState.lm;
 		AppState.lm = Ui.TempFolder() + Path.DirectorySeparatorChar;
+		typeof(AppState).GetField("defaults", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
 		try
 		{
 			VDDefaults defaults = VDDefaults.GetConfig();

@@ -8,21 +8,30 @@ using Xunit;
 public class StartTests
 {
 	[Fact]
-	public void MainShowsSplashSetsMainFormAndRunsUntilClosed()
+	public void MainShowsSplashThenOpensThePlannerOnTheCommandLineFileAndEndsWithIt()
 	{
-		bool splashSeen = false;
+		// Under the test runner the command line is the runner's: MainForm takes args[2] as the file.
+		string[] args = Environment.GetCommandLineArgs();
+		Environment.CurrentDirectory = Ui.TempFolder();
+		string expected = Path.Combine(Environment.CurrentDirectory, Path.GetFileNameWithoutExtension(args[2]));
+		bool splashClosed = false;
+		string project = null;
 		Ui.Sta(() =>
 		{
 			Ui.Poll(() =>
 			{
-				if (!(AppState.lg is MainForm main)) return false;
-				splashSeen = main.Splash != null && main.Splash.IsDisposed;
-				main.Close();
+				EditorHostForm planner = Ui.Open<EditorHostForm>();
+				if (!(AppState.lg is MainForm main) || planner == null) return false;
+				splashClosed = main.Splash != null && main.Splash.IsDisposed;
+				project = AppState.PrjFullName;
+				planner.Close();
 				return true;
 			});
 			typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
 		});
-		Assert.True(splashSeen, "the splash was shown and closed by AppState.lu");
+		Assert.True(splashClosed, "the splash was shown and closed by AppState.lu");
+		Assert.Equal(expected, project);
+		Assert.True(File.Exists(expected + StringTable.DBFileExtension));
 	}
 
 	[Fact]

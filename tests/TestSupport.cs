@@ -38,6 +38,39 @@ internal static class Ui
 		return timer;
 	}
 
+	/// <summary>Answers the next message box of this thread with result.</summary>
+	public static void Answer(DialogResult result)
+	{
+		Poll(() =>
+		{
+			foreach (Form form in Application.OpenForms)
+			{
+				if (form.GetType().Name.Contains("MessageBox"))
+				{
+					form.DialogResult = result;
+					return true;
+				}
+			}
+			return false;
+		});
+	}
+
+	/// <summary>The value of a private instance field.</summary>
+	public static T Field<T>(object owner, string name)
+	{
+		return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
+	}
+
+	/// <summary>The open form of type T, or null.</summary>
+	public static T Open<T>() where T : Form
+	{
+		foreach (Form form in Application.OpenForms)
+		{
+			if (form is T found) return found;
+		}
+		return null;
+	}
+
 	/// <summary>A new empty folder under the temp folder.</summary>
 	public static string TempFolder()
 	{

@@ -25,9 +25,28 @@ internal static class AppState
 		return folder;
 	}
 
-	///<summary>初期化（スプラッシュ画面を閉じる）</summary>
+	///<summary>初期化（プロジェクトを開き、プランナー画面を表示してスプラッシュ画面を閉じる）</summary>
 	public static void lu(string filePath)
 	{
+		Evdanix.VDDefaults settings = bgb();
+		if (filePath == string.Empty)
+		{
+			//新しい無題のプロジェクト
+			int number = 1;
+			while (File.Exists(lm + "untitled" + number + StringTable.DBFileExtension))
+			{
+				number++;
+			}
+			PrjFullName = lm + "untitled" + number;
+		}
+		else
+		{
+			string fullPath = Path.GetFullPath(filePath);
+			PrjFullName = Path.Combine(Path.GetDirectoryName(fullPath), Path.GetFileNameWithoutExtension(fullPath));
+		}
+		settings.Recents.Remove(PrjFullName);
+		settings.Recents.Insert(0, PrjFullName);
+		new EditorHostForm().Show();
 		MainForm main = lg as MainForm;
 		if (main != null && main.Splash != null)
 		{
@@ -39,6 +58,25 @@ internal static class AppState
 	public static void lu(string message, MessageBoxIcon icon)
 	{
 		MessageBox.Show(message, Application.ProductName, MessageBoxButtons.OK, icon);
+	}
+
+	///<summary>文字列の入力（キャンセルなら空文字列）</summary>
+	public static string lu(string title, string prompt, string defaultText)
+	{
+		using (InputDialog3 dialog = new InputDialog3())
+		{
+			dialog.SetWindowTitle(title);
+			dialog.SetMessageText(prompt);
+			dialog.SetInitialValue(defaultText);
+			dialog.ShowDialog();
+			return dialog.GetInputResult();
+		}
+	}
+
+	///<summary>はい・いいえの確認</summary>
+	public static DialogResult bgk(string question)
+	{
+		return MessageBox.Show(question, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 	}
 
 	///<summary>フォルダの削除</summary>

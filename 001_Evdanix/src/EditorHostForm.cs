@@ -1,0 +1,284 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Evdanix;
+using VisualDAQ;
+
+///<summary>プランナー画面（ワークブック、グラフ、ノート、データ収集）</summary>
+public sealed class EditorHostForm : Form
+{
+	///<summary>ワークブックの型を指定する環境変数（AxF1Bookの派生型のアセンブリ修飾名、未設定ならAxF1Book）</summary>
+	public const string WorkbookTypeVariable = "EVDANIX_WORKBOOK";
+
+	///<summary>プロジェクトDBでのワークブックのファイル名</summary>
+	private const string WorkbookRecord = "workbook";
+
+	///<summary>プロジェクトDBでのデータソースのキー</summary>
+	private const string SourcesKey = "sources";
+
+	///<summary>ワークブック</summary>
+	public AxVCF150.AxF1Book amt;
+
+	///<summary>一括読込中（グラフは保存済みの範囲を使い、メッセージを出さない）</summary>
+	public bool aln;
+
+	///<summary>一括読込中も凡例の最小値・最大値を計算し直す</summary>
+	public bool alo;
+
+	///<summary>プロジェクトの作業フォルダ（区切り文字で終わる）</summary>
+	public string aly;
+
+	///<summary>プロジェクトDB</summary>
+	private DataStore store;
+
+	///<summary>データソース（キー「シート:行:列」、値は読み取り元の指定）</summary>
+	private Dictionary<string, string> sources;
+
+	///<summary>読み取り中のデータソース</summary>
+	private readonly Dictionary<string, CDAQRead> readers = new Dictionary<string, CDAQRead>();
+
+	///<summary>変更ありフラグ</summary>
+	private bool modified;
+
+	private ToolStrip toolStrip;
+	private ToolStripButton saveButton;
+	private ToolStripButton addSourceButton;
+	private ToolStripButton readButton;
+	private StatusStrip statusStrip;
+	private ToolStripStatusLabel statusLabel;
+	private SplitContainer splitContainer;
+	private Timer readTimer;
+
+	//コンストラクタ
+	public EditorHostForm()
+	{
+		string typeName = Environment.GetEnvironmentVariable(WorkbookTypeVariable);
+		amt = string.IsNullOrEmpty(typeName) ? new AxVCF150.AxF1Book() : (AxVCF150.AxF1Book)Activator.CreateInstance(Type.GetType(typeName, true));
+		InitializeComponent();
+		aly = AppState.PrjFullName + "_work" + Path.DirectorySeparatorChar;
+		Directory.CreateDirectory(aly);
+		store = new DataStore();
+		LoadProject();
+	}
+
+	///<summary>プロジェクトDBからワークブックとデータソースを読み込む</summary>
+	private void LoadProject()
+	{
+		byte[] data;
+		string param, fileType;
+		if (store.TryReadFile(WorkbookRecord, out data, out param, out fileType))
+		{
+			string path = aly + WorkbookRecord + fileType;
+			File.WriteAllBytes(path, data);
+			short readType;
+			amt.Read(path, out readType);
+		}
+		sources = store.GetVDAQConfig<Dictionary<string, string>>(SourcesKey, ENConfigType.DevSource, Environment.MachineName) ?? new Dictionary<string, string>();
+		Text = Path.GetFileName(AppState.PrjFullName);
+	}
+
+	///<summary>ワークブック、データソース、共通設定を保存する</summary>
+	public bool SaveProject()
+	{
+		string path = aly + WorkbookRecord + ".vts";
+		amt.Write(path, (short)VCF150.F1FileTypeConstants.F1FileFormulaOne);
+		object data = sources;
+		string error = store.SaveFileData(WorkbookRecord, path, string.Empty, ".vts") + store.SaveConfigJson(SourcesKey, ENConfigType.DevSource, ref data, Environment.MachineName, true);
+		if (error != string.Empty)
+		{
+			AppState.lu(error, MessageBoxIcon.Asterisk);
+			return false;
+		}
+		AppState.bgb().SetConfig();
+		modified = false;
+		return true;
+	}
+
+	///<summary>グラフの設定が変わった（グラデーションの種類）</summary>
+	public void aqy(string chartName)
+	{
+		modified = true;
+	}
+
+	///<summary>グラフをエクスポートした</summary>
+	public void aqy()
+	{
+		modified = true;
+	}
+
+	///<summary>グラフの設定が変わった（背景の透明度）</summary>
+	public void aqz(string chartName)
+	{
+		modified = true;
+	}
+
+	///<summary>フォーカスの通知（状態表示）</summary>
+	public void aqr(bool active, string text)
+	{
+		if (active)
+		{
+			statusLabel.Text = text;
+		}
+	}
+
+	///<summary>セルの編集を終えた</summary>
+	private void Workbook_EndEdit(object sender, AxVCF150.DF1Events_EndEditEvent e)
+	{
+		modified = true;
+	}
+
+	///<summary>現在のセルにデータソースを追加する</summary>
+	private void AddSourceButton_Click(object sender, EventArgs e)
+	{
+		string key = CellKey(amt.Sheet, amt.Row, amt.Col);
+		string current;
+		sources.TryGetValue(key, out current);
+		string param = AppState.lu(addSourceButton.Text, amt.FormatRCNr(amt.Row, amt.Col, false) + ": ファイル、URL、または「接続文字列^SQL」", current ?? string.Empty);
+		if (param == string.Empty)
+		{
+			return;
+		}
+		sources[key] = param;
+		modified = true;
+	}
+
+	///<summary>データソースの読み取りを開始・停止する</summary>
+	private void ReadButton_Click(object sender, EventArgs e)
+	{
+		if (readTimer.Enabled)
+		{
+			StopReading();
+			return;
+		}
+		foreach (KeyValuePair<string, string> source in sources)
+		{
+			readers[source.Key] = CreateReader(source.Value);
+		}
+		readTimer.Interval = AppState.bgb().ReadInterval;
+		readTimer.Start();
+		readButton.Checked = true;
+	}
+
+	///<summary>読み取りを停止し、読み取り元を解放する</summary>
+	private void StopReading()
+	{
+		readTimer.Stop();
+		readButton.Checked = false;
+		foreach (CDAQRead reader in readers.Values)
+		{
+			reader.Stop();
+		}
+		readers.Clear();
+	}
+
+	///<summary>読み取り元の指定から読み取り元を作る（「^」があればODBC、http(s)ならURL、それ以外はファイル）</summary>
+	private static CDAQRead CreateReader(string daqParam)
+	{
+		if (daqParam.Contains("^"))
+		{
+			return new DatabaseReader(daqParam);
+		}
+		if (daqParam.StartsWith("http://", StringComparison.OrdinalIgnoreCase) || daqParam.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
+		{
+			return new WebDataSource(daqParam, string.Empty, string.Empty, daqParam.StartsWith("https://", StringComparison.OrdinalIgnoreCase));
+		}
+		return new WebDataSource(daqParam);
+	}
+
+	///<summary>各データソースの値をそのセルへ書き込み、グラフを一括で読み込み直す</summary>
+	private void ReadTimer_Tick(object sender, EventArgs e)
+	{
+		aln = true;
+		try
+		{
+			foreach (KeyValuePair<string, CDAQRead> reader in readers)
+			{
+				string[] cell = reader.Key.Split(':');
+				amt.set_TextSRC(int.Parse(cell[0]), int.Parse(cell[1]), int.Parse(cell[2]), reader.Value.ReadValues().Trim());
+			}
+		}
+		catch
+		{
+			StopReading();
+			throw;
+		}
+		finally
+		{
+			aln = false;
+		}
+	}
+
+	///<summary>セルのキー「シート:行:列」</summary>
+	private static string CellKey(int sheet, int row, int col)
+	{
+		return sheet + ":" + row + ":" + col;
+	}
+
+	private void SaveButton_Click(object sender, EventArgs e)
+	{
+		SaveProject();
+	}
+
+	///<summary>変更があれば保存を確認する</summary>
+	private void EditorHostForm_FormClosing(object sender, FormClosingEventArgs e)
+	{
+		if (modified && AppState.bgk("保存しますか？") == DialogResult.Yes && !SaveProject())
+		{
+			e.Cancel = true;
+		}
+	}
+
+	///<summary>プランナーを閉じるとアプリケーションを終了する</summary>
+	private void EditorHostForm_FormClosed(object sender, FormClosedEventArgs e)
+	{
+		StopReading();
+		store.Dispose();
+		if (AppState.lg != null)
+		{
+			AppState.lg.Close();
+		}
+	}
+
+	private void InitializeComponent()
+	{
+		toolStrip = new ToolStrip();
+		saveButton = new ToolStripButton();
+		addSourceButton = new ToolStripButton();
+		readButton = new ToolStripButton();
+		statusStrip = new StatusStrip();
+		statusLabel = new ToolStripStatusLabel();
+		splitContainer = new SplitContainer();
+		readTimer = new Timer();
+		((ISupportInitialize)amt).BeginInit();
+		splitContainer.SuspendLayout();
+		SuspendLayout();
+		saveButton.Text = "保存";
+		saveButton.Click += SaveButton_Click;
+		addSourceButton.Text = "データソース追加";
+		addSourceButton.Click += AddSourceButton_Click;
+		readButton.Text = "読み取り";
+		readButton.Click += ReadButton_Click;
+		toolStrip.Items.AddRange(new ToolStripItem[] { saveButton, addSourceButton, readButton });
+		statusStrip.Items.Add(statusLabel);
+		amt.Dock = DockStyle.Fill;
+		amt.EndEditEvent += Workbook_EndEdit;
+		splitContainer.Dock = DockStyle.Fill;
+		splitContainer.Panel1.Controls.Add(amt);
+		splitContainer.SplitterDistance = 500;
+		readTimer.Tick += ReadTimer_Tick;
+		ClientSize = new Size(1000, 700);
+		Controls.Add(splitContainer);
+		Controls.Add(toolStrip);
+		Controls.Add(statusStrip);
+		StartPosition = FormStartPosition.CenterScreen;
+		FormClosing += EditorHostForm_FormClosing;
+		FormClosed += EditorHostForm_FormClosed;
+		((ISupportInitialize)amt).EndInit();
+		splitContainer.ResumeLayout(false);
+		ResumeLayout(false);
+		PerformLayout();
+	}
+}
