@@ -1,0 +1,6 @@
+using System.Windows.Forms;
+
+///<summary>ダイアログの基底フォーム</summary>
+public class BaseForm : Form
+{
+}
