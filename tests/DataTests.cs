@@ -183,10 +183,12 @@ public class DataTests
 				HttpListenerContext context = listener.GetContext();
 				HttpListenerBasicIdentity who = (HttpListenerBasicIdentity)context.User.Identity;
 				byte[] body = Encoding.UTF8.GetBytes(who.Name + ":" + who.Password + " 温度 21.5");
+				context.Response.KeepAlive = false;
 				context.Response.OutputStream.Write(body, 0, body.Length);
 				context.Response.Close();
 			}
 		});
+		server.IsBackground = true;
 		server.Start();
 		try
 		{

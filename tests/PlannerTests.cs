@@ -74,6 +74,7 @@ public class PlannerTests
 			if (!listener.IsListening) return;
 			HttpListenerContext context = listener.EndGetContext(result);
 			byte[] body = Encoding.UTF8.GetBytes((++requests).ToString());
+			context.Response.KeepAlive = false;
 			context.Response.OutputStream.Write(body, 0, body.Length);
 			context.Response.Close();
 			listener.BeginGetContext(Answer, null);
