@@ -14,6 +14,9 @@ internal static class AppState
 	///<summary>開いているプロジェクトのフルパス（拡張子なし）</summary>
 	public static string PrjFullName { get; set; } = string.Empty;
 
+	///<summary>開いているプランナー画面</summary>
+	public static EditorHostForm Planner;
+
 	///<summary>共通設定（最初の取得時に設定DBから読み込む）</summary>
 	private static Evdanix.VDDefaults defaults;
 
@@ -46,7 +49,8 @@ internal static class AppState
 		}
 		settings.Recents.Remove(PrjFullName);
 		settings.Recents.Insert(0, PrjFullName);
-		new EditorHostForm().Show();
+		Planner = new EditorHostForm();
+		Planner.Show();
 		MainForm main = lg as MainForm;
 		if (main != null && main.Splash != null)
 		{
@@ -58,6 +62,19 @@ internal static class AppState
 	public static void lu(string message, MessageBoxIcon icon)
 	{
 		MessageBox.Show(message, Application.ProductName, MessageBoxButtons.OK, icon);
+	}
+
+	///<summary>書式を指定したメッセージの表示</summary>
+	public static void lu(string format, object[] args)
+	{
+		lu(string.Format(format, args), MessageBoxIcon.Asterisk);
+	}
+
+	///<summary>予期しない例外の表示と記録</summary>
+	public static void lu(Exception ex, string context)
+	{
+		lu(context + ex.Message, MessageBoxIcon.Error);
+		LogError(ex, context);
 	}
 
 	///<summary>文字列の入力（キャンセルなら空文字列）</summary>
@@ -77,6 +94,23 @@ internal static class AppState
 	public static DialogResult bgk(string question)
 	{
 		return MessageBox.Show(question, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+	}
+
+	///<summary>ファイルを開くダイアログ（キャンセルなら空文字列）</summary>
+	public static string bgq(string title, string filter)
+	{
+		using (OpenFileDialog dialog = new OpenFileDialog())
+		{
+			dialog.Title = title;
+			dialog.Filter = filter;
+			return dialog.ShowDialog() == DialogResult.OK ? dialog.FileName : string.Empty;
+		}
+	}
+
+	///<summary>グラフの範囲を読み込んだ（開いているプロジェクトを変更ありにする）</summary>
+	public static void lw()
+	{
+		Planner.MarkModified();
 	}
 
 	///<summary>フォルダの削除</summary>

@@ -583,6 +583,7 @@ public sealed class ChartEditorControl : UserControl {
             }
             
             this.chartView.ahh = this.Data;
+            this.chartView.SetAxisTexts(label, legend);
             this.chartView.aid(null, false);
 
             bResult = true;
@@ -644,7 +645,7 @@ public sealed class ChartEditorControl : UserControl {
     /// </summary>
     private void dm1ChartPlactName_Click(object sender, EventArgs e) {
 
-        InputDialog2 dialog = new InputDialog2(StringTable.se(-2113309404), StringTable.se(-2113309381), nameLabel.Text);
+        InputDialog3 dialog = new InputDialog3(StringTable.se(-2113309404), StringTable.se(-2113309381), nameLabel.Text);
         if (dialog.ShowDialog() == DialogResult.OK) {
             this.SetRangeLabel(dialog.ResultText);
         }

@@ -124,6 +124,37 @@ public sealed class EditorHostForm : Form
 		}
 	}
 
+	#region グラフ
+
+	///<summary>グラフ（右側のパネル）</summary>
+	private readonly List<ChartEditorControl> charts = new List<ChartEditorControl>();
+
+	///<summary>グラフをアクティブにする</summary>
+	public void aqs(ChartEditorControl chart)
+	{
+		foreach (ChartEditorControl each in charts)
+		{
+			each.SetToolStripHighlight(each == chart);
+		}
+	}
+
+	///<summary>グラフを削除する</summary>
+	public void aqr(ChartEditorControl chart)
+	{
+		charts.Remove(chart);
+		splitContainer.Panel2.Controls.Remove(chart);
+		chart.Dispose();
+		modified = true;
+	}
+
+	///<summary>変更ありにする</summary>
+	public void MarkModified()
+	{
+		modified = true;
+	}
+
+	#endregion
+
 	///<summary>セルの編集を終えた</summary>
 	private void Workbook_EndEdit(object sender, AxVCF150.DF1Events_EndEditEvent e)
 	{

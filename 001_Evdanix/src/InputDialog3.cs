@@ -23,6 +23,14 @@ public sealed class InputDialog3 : System.Windows.Forms.Form
 		InitializeComponent();
 	}
 
+	///<summary>タイトル、メッセージ、初期値を指定して作成する</summary>
+	public InputDialog3(string title, string message, string initialValue) : this()
+	{
+		SetWindowTitle(title);
+		SetMessageText(message);
+		SetInitialValue(initialValue);
+	}
+
 	/// <summary>
 	/// 使用されているリソースに後処理を実行します。
 	/// </summary>
@@ -51,6 +59,7 @@ public sealed class InputDialog3 : System.Windows.Forms.Form
 	private string _txtText = string.Empty;
 	public string GetInputResult(){ return _txtText;}
 	public void SetInputResult(string value){ _txtText = value;}
+	public string ResultText{ get { return GetInputResult();} }
 
 	private string _oldText = string.Empty;
 	public string GetInitialValue(){ return _oldText;}
