@@ -58,6 +58,7 @@ public sealed class EditorHostForm : Form
 		string typeName = Environment.GetEnvironmentVariable(WorkbookTypeVariable);
 		amt = string.IsNullOrEmpty(typeName) ? new AxVCF150.AxF1Book() : (AxVCF150.AxF1Book)Activator.CreateInstance(Type.GetType(typeName, true));
 		InitializeComponent();
+		InitializeCharts();
 		aly = AppState.PrjFullName + "_work" + Path.DirectorySeparatorChar;
 		Directory.CreateDirectory(aly);
 		store = new DataStore();
@@ -129,6 +130,33 @@ public sealed class EditorHostForm : Form
 	///<summary>グラフ（右側のパネル）</summary>
 	private readonly List<ChartEditorControl> charts = new List<ChartEditorControl>();
 
+	private ToolStripButton addChartButton;
+
+	///<summary>グラフ追加コマンドとセル編集の受け渡しを登録する</summary>
+	private void InitializeCharts()
+	{
+		addChartButton = new ToolStripButton("グラフ追加");
+		addChartButton.Click += AddChartButton_Click;
+		toolStrip.Items.Add(addChartButton);
+		splitContainer.Panel2.AutoScroll = true;
+		amt.EndEditEvent += Charts_EndEdit;
+	}
+
+	///<summary>ワークブックの選択範囲のグラフを追加する（読み込めなければ追加しない）</summary>
+	private void AddChartButton_Click(object sender, EventArgs e)
+	{
+		ChartEditorControl chart = new ChartEditorControl(this);
+		if (!chart.LoadRangeData(string.Empty, string.Empty, string.Empty))
+		{
+			chart.Dispose();
+			return;
+		}
+		chart.Dock = DockStyle.Top;
+		charts.Add(chart);
+		splitContainer.Panel2.Controls.Add(chart);
+		aqs(chart);
+	}
+
 	///<summary>グラフをアクティブにする</summary>
 	public void aqs(ChartEditorControl chart)
 	{
@@ -151,6 +179,21 @@ public sealed class EditorHostForm : Form
 	public void MarkModified()
 	{
 		modified = true;
+	}
+
+	///<summary>編集されたセルを各グラフへ渡す（グラフが拒否すれば編集を取り消す）</summary>
+	private void Charts_EndEdit(object sender, AxVCF150.DF1Events_EndEditEvent e)
+	{
+		int top, left, bottom, right;
+		amt.GetSelection(0, out top, out left, out bottom, out right);
+		foreach (ChartEditorControl chart in charts)
+		{
+			if (!chart.TryApplyCellValue(amt.Row, amt.Col, left, bottom, e.editString))
+			{
+				e.cancel = 1;
+				return;
+			}
+		}
 	}
 
 	#endregion
@@ -229,6 +272,10 @@ public sealed class EditorHostForm : Form
 			{
 				string[] cell = reader.Key.Split(':');
 				amt.set_TextSRC(int.Parse(cell[0]), int.Parse(cell[1]), int.Parse(cell[2]), reader.Value.ReadValues().Trim());
+			}
+			foreach (ChartEditorControl chart in charts)
+			{
+				chart.LoadRangeData(string.Empty, string.Empty, string.Empty);
 			}
 		}
 		catch
