@@ -9,7 +9,7 @@ using Xunit;
 public class PlannerTests
 {
 	/// <summary>Opens the planner the way the start does, runs body with it, then closes it.</summary>
-	private static void WithPlanner(string filePath, Action<EditorHostForm> body)
+	internal static void WithPlanner(string filePath, Action<EditorHostForm> body)
 	{
 		Ui.Sta(() =>
 		{
