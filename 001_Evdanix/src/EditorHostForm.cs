@@ -278,10 +278,11 @@ public sealed class EditorHostForm : Form
 				chart.LoadRangeData(string.Empty, string.Empty, string.Empty);
 			}
 		}
-		catch
+		catch (Exception ex)
 		{
+			//読み取りを止めて知らせる（Monoではタイマーの例外がスレッド例外の処理へ届かない）
 			StopReading();
-			throw;
+			AppState.lu(ex, string.Empty);
 		}
 		finally
 		{
