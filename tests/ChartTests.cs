@@ -165,8 +165,8 @@ public class ChartTests
 				{
 					Ui.Field<ComboBox>(dialog, "formatBox").SelectedItem = format;
 					Ui.Field<TextBox>(dialog, "pathBox").Text = Path.Combine(folder, "chart");
-					Ui.Field<NumericUpDown>(dialog, "widthBox").Value = 300;
-					Ui.Field<NumericUpDown>(dialog, "heightBox").Value = 200;
+					Ui.Field<NumericInputControl>(dialog, "widthBox").Text = "300";
+					Ui.Field<NumericInputControl>(dialog, "heightBox").Text = "200";
 					Ui.Field<Button>(dialog, "okButton").PerformClick();
 				});
 				Ui.Field<ToolStripMenuItem>(chart, "exportItem").PerformClick();

@@ -15,8 +15,8 @@ public sealed class ExportOptionsDialog : Form {
     private ComboBox formatBox;
     private TextBox pathBox;
     private Button browseButton;
-    private NumericUpDown widthBox;
-    private NumericUpDown heightBox;
+    private NumericInputControl widthBox;
+    private NumericInputControl heightBox;
 
     /// <summary>
     /// Open the exported file afterwards.<br/>
@@ -37,8 +37,8 @@ public sealed class ExportOptionsDialog : Form {
         }
         this.formatBox.SelectedItem = options.ExportFormat;
         this.pathBox.Text = options.FilePath;
-        this.widthBox.Value = Math.Max(this.widthBox.Minimum, Math.Min(this.widthBox.Maximum, options.Width));
-        this.heightBox.Value = Math.Max(this.heightBox.Minimum, Math.Min(this.heightBox.Maximum, options.Height));
+        this.widthBox.Value((int)this.widthBox.ClampValue(options.Width));
+        this.heightBox.Value((int)this.heightBox.ClampValue(options.Height));
     }
 
     private ChartExportType Format {
@@ -74,8 +74,8 @@ public sealed class ExportOptionsDialog : Form {
 
         this.options.ExportFormat = this.Format;
         this.options.FilePath = this.PathForFormat();
-        this.options.Width = (int)this.widthBox.Value;
-        this.options.Height = (int)this.heightBox.Value;
+        this.options.Width = this.widthBox.IntegerValue();
+        this.options.Height = this.heightBox.IntegerValue();
     }
 
     private void InitializeComponent() {
@@ -87,8 +87,8 @@ public sealed class ExportOptionsDialog : Form {
         this.formatBox = new ComboBox();
         this.pathBox = new TextBox();
         this.browseButton = new Button();
-        this.widthBox = new NumericUpDown();
-        this.heightBox = new NumericUpDown();
+        this.widthBox = new NumericInputControl();
+        this.heightBox = new NumericInputControl();
         this.avz = new CheckBox();
         this.okButton = new FlatButton();
         this.cancelButton = new FlatButton();
@@ -116,16 +116,16 @@ public sealed class ExportOptionsDialog : Form {
         sizeLabel.Size = new Size(70, 20);
         sizeLabel.Text = "大きさ";
         this.widthBox.Location = new Point(88, 72);
-        this.widthBox.Maximum = 10000;
-        this.widthBox.Minimum = 16;
+        this.widthBox.Maximum(10000);
+        this.widthBox.Minimum(16);
         this.widthBox.Name = "widthBox";
         this.widthBox.Size = new Size(70, 20);
         byLabel.Location = new Point(164, 75);
         byLabel.Size = new Size(14, 20);
         byLabel.Text = "×";
         this.heightBox.Location = new Point(180, 72);
-        this.heightBox.Maximum = 10000;
-        this.heightBox.Minimum = 16;
+        this.heightBox.Maximum(10000);
+        this.heightBox.Minimum(16);
         this.heightBox.Name = "heightBox";
         this.heightBox.Size = new Size(70, 20);
         this.avz.Location = new Point(88, 102);
