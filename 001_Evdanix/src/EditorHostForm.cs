@@ -270,7 +270,7 @@ public sealed class EditorHostForm : Form
 		{
 			foreach (KeyValuePair<string, CDAQRead> reader in readers)
 			{
-				string[] cell = reader.Key.Split(':');
+				string[] cell = reader.Key.Split(Separators.SepValue);
 				amt.set_TextSRC(int.Parse(cell[0]), int.Parse(cell[1]), int.Parse(cell[2]), reader.Value.ReadValues().Trim());
 			}
 			foreach (ChartEditorControl chart in charts)
@@ -290,10 +290,13 @@ public sealed class EditorHostForm : Form
 		}
 	}
 
+	///<summary>セルのキーの区切り文字</summary>
+	private static readonly InClassCommon Separators = new InClassCommon();
+
 	///<summary>セルのキー「シート:行:列」</summary>
 	private static string CellKey(int sheet, int row, int col)
 	{
-		return sheet + ":" + row + ":" + col;
+		return string.Join(Separators.SepValue.ToString(), sheet, row, col);
 	}
 
 	private void SaveButton_Click(object sender, EventArgs e)
