@@ -206,7 +206,7 @@ partial class BrowserControl
         this.Browser.Name = "webBrowser";
         this.Browser.Size = new System.Drawing.Size(741, 127);
         this.Browser.TabIndex = 4;
-        this.Browser.Url = new System.Uri("welcome.htm", System.UriKind.Absolute);
+        this.Browser.Url = new System.Uri(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "welcome.htm"), System.UriKind.Absolute);
         this.Browser.DocumentCompleted += new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler(this.webBrowser_DocumentCompleted);
         this.Browser.Navigated += new System.Windows.Forms.WebBrowserNavigatedEventHandler(this.webBrowser_Navigated);
         this.Browser.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.webBrowser_Navigating);

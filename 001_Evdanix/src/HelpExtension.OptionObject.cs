@@ -3,7 +3,7 @@ using Evdanix.Controls.Html;
 public sealed class PresetOption : OptionObject
 {
     /// <summary>
-    /// Sealed with a protected constructor, so only these two instances exist.
+    /// Sealed with a protected constructor, so only these instances exist.
     /// </summary>
     protected PresetOption() { }
     public static readonly PresetOption DefaultOption = new PresetOption()
@@ -14,4 +14,6 @@ public sealed class PresetOption : OptionObject
     {
         Text = "About", Value = "About"
     };
+    public static readonly PresetOption Absolute2 = new PresetOption() { Text = "px", Value = "px" };
+    public static readonly PresetOption Relative2 = new PresetOption() { Text = "%", Value = "%" };
 }

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Text;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -1014,11 +1015,9 @@ public sealed class HtmlEditor : UserControl
     /// </summary>
     private void ImageButton_Click(object sender, EventArgs e)
     {
-        Evdanix.Controls.Html.ImageDialog dialog = new Evdanix.Controls.Html.ImageDialog(hostForm);
-        bool? result = dialog.ShowDialog();
-        if (result.GetValueOrDefault() && result.HasValue)
+        ImageSettings item = ShowImageDialog(hostForm);
+        if (item != null)
         {
-            ImageSettings item = dialog.bed();
             if (!item.ImageUrl.Contains(StringTable.se(-2113309751)))
                 item.ImageUrl = hostForm.aly + StringTable.se(-2113329910) + item.ImageUrl;
             string text1 = (item.HorizontalSpace > 0) ? ("hspace=\"" + item.HorizontalSpace.ToString() + "\"") : string.Empty;
@@ -1066,67 +1065,91 @@ public sealed class HtmlEditor : UserControl
     /// </summary>
     private void TableButton_Click(object sender, EventArgs e)
     {
+        TableSettings kk = ShowTableDialog();
+        if (kk != null)
+            this.PasteHtml(GetTableHtml(kk));
+    }
+
+    /// <summary>
+    /// The WPF dialogs are only met in these two methods, so Mono, which has no WPF, only fails
+    /// once the user asks for one. Null unless ShowDialog returned true.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private static TableSettings ShowTableDialog()
+    {
         Evdanix.Controls.Html.TableDialog dialog = new Evdanix.Controls.Html.TableDialog();
 
         bool? result = dialog.ShowDialog();
-        if (result.GetValueOrDefault() && result.HasValue)
+        return (result.GetValueOrDefault() && result.HasValue) ? dialog.GetTableSettings() : null;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private static ImageSettings ShowImageDialog(EditorHostForm host)
+    {
+        Evdanix.Controls.Html.ImageDialog dialog = new Evdanix.Controls.Html.ImageDialog(host);
+        bool? result = dialog.ShowDialog();
+        return (result.GetValueOrDefault() && result.HasValue) ? dialog.bed() : null;
+    }
+
+    /// <summary>
+    /// The TABLE markup for the dialog's settings.
+    /// </summary>
+    internal static string GetTableHtml(TableSettings kk)
+    {
+        int rows = kk.Rows;
+        int cols = kk.Columns;
+        string wi = string.Format("width=\"{0}{1}\"", kk.Width, kk.WidthUnit.Value);
+        string he = string.Format("height=\"{0}{1}\"", kk.Height, kk.HeightUnit.Value);
+        // Spacing and padding use the same format string. The unit is appended only for a
+        // positive value, so a spacing of 0 gives just "0", while 2 with a px unit gives
+        // "2px".
+        string cs = string.Format(StringTable.se(-2113334259), kk.Spacing, kk.Spacing > 0 ? kk.SpacingUnit.Value : string.Empty);
+        string cp = string.Format(StringTable.se(-2113334259), kk.Padding, kk.Padding > 0 ? kk.PaddingUnit.Value : string.Empty);
+        string bo = string.Format("border=\"{0}\"", kk.Border);
+        string ti = !string.IsNullOrEmpty(kk.Title) ? string.Format("title=\"{0}\"", HtmlText.jz(kk.Title)) : string.Empty;
+        string al = kk.Alignment != TableAlignment.Left2 ? string.Format("align=\"{0}\"", kk.Alignment.Value) : string.Empty;
+
+        StringBuilder sb = new StringBuilder();
+
+        sb.AppendFormat("<TABLE {0} {1} {2} {3} {4} {5} {6} style=\"border-collapse: collapse\">", wi, he, cs, cp, bo, al, ti);
+
+        // Zero rows produce an empty TABLE element, and zero columns produce rows with no
+        // cells.
+        for (int r = 0; r < rows; r++)
         {
-            TableSettings kk = dialog.GetTableSettings();
-            int rows = kk.Rows;
-            int cols = kk.Columns;
-            string wi = string.Format("width=\"{0}{1}\"", kk.Width, kk.WidthUnit.Value);
-            string he = string.Format("height=\"{0}{1}\"", kk.Height, kk.HeightUnit.Value);
-            // Spacing and padding use the same format string. The unit is appended only for a
-            // positive value, so a spacing of 0 gives just "0", while 2 with a px unit gives
-            // "2px".
-            string cs = string.Format(StringTable.se(-2113334259), kk.Spacing, kk.Spacing > 0 ? kk.SpacingUnit.Value : string.Empty);
-            string cp = string.Format(StringTable.se(-2113334259), kk.Padding, kk.Padding > 0 ? kk.PaddingUnit.Value : string.Empty);
-            string bo = string.Format("border=\"{0}\"", kk.Border);
-            string ti = !string.IsNullOrEmpty(kk.Title) ? string.Format("title=\"{0}\"", HtmlText.jz(kk.Title)) : string.Empty;
-            string al = kk.Alignment != TableAlignment.Left2 ? string.Format("align=\"{0}\"", kk.Alignment.Value) : string.Empty;
+            sb.Append(StringTable.se(-2113334165));
 
-            StringBuilder sb = new StringBuilder();
-
-            sb.AppendFormat("<TABLE {0} {1} {2} {3} {4} {5} {6} style=\"border-collapse: collapse\">", wi, he, cs, cp, bo, al, ti);
-
-            // Zero rows produce an empty TABLE element, and zero columns produce rows with no
-            // cells.
-            for (int r = 0; r < rows; r++)
+            // Header layout: a top-row option fills all of row 0 with the header fragment. A
+            // left-column option puts it in column 0 of the other rows. For 3 rows and 2
+            // columns with TopRowAndLeftColumn, row 0 gets 2 header cells and rows 1 and 2
+            // each get 1 header plus 1 plain cell.
+            if (r == 0 && (kk.HeaderOption == HeaderOption.TopRow || kk.HeaderOption == HeaderOption.TopRowAndLeftColumn))
             {
-                sb.Append(StringTable.se(-2113334165));
-
-                // Header layout: a top-row option fills all of row 0 with the header fragment. A
-                // left-column option puts it in column 0 of the other rows. For 3 rows and 2
-                // columns with TopRowAndLeftColumn, row 0 gets 2 header cells and rows 1 and 2
-                // each get 1 header plus 1 plain cell.
-                if (r == 0 && (kk.HeaderOption == HeaderOption.TopRow || kk.HeaderOption == HeaderOption.TopRowAndLeftColumn))
+                for (int c = 0; c < cols; c++)
                 {
-                    for (int c = 0; c < cols; c++)
-                    {
-                        sb.Append(StringTable.se(-2113334148));
-                    }
+                    sb.Append(StringTable.se(-2113334148));
                 }
-                else
-                {
-                    for (int c = 0; c < cols; c++)
-                    {
-                        if (c == 0)
-                            if (kk.HeaderOption == HeaderOption.LeftColumn || kk.HeaderOption == HeaderOption.TopRowAndLeftColumn)
-                            {
-                                sb.Append(StringTable.se(-2113334148));
-                                // continue skips the plain cell fragment so column 0 gets exactly
-                                // one cell.
-                                continue;
-                            }
-                        sb.Append(StringTable.se(-2113334132));
-                    }
-                }
-
-                sb.Append(StringTable.se(-2113334116));
             }
-            sb.Append("</TABLE>");
-            this.PasteHtml(sb.ToString());
+            else
+            {
+                for (int c = 0; c < cols; c++)
+                {
+                    if (c == 0)
+                        if (kk.HeaderOption == HeaderOption.LeftColumn || kk.HeaderOption == HeaderOption.TopRowAndLeftColumn)
+                        {
+                            sb.Append(StringTable.se(-2113334148));
+                            // continue skips the plain cell fragment so column 0 gets exactly
+                            // one cell.
+                            continue;
+                        }
+                    sb.Append(StringTable.se(-2113334132));
+                }
+            }
+
+            sb.Append(StringTable.se(-2113334116));
         }
+        sb.Append("</TABLE>");
+        return sb.ToString();
     }
 
     /// <summary>
