@@ -14,6 +14,7 @@ public class PlannerTests
 		Ui.Sta(() =>
 		{
 			AppState.lg = null;
+			Ui.AnswerThreadException(false);
 			AppState.lu(filePath);
 			EditorHostForm planner = Ui.Open<EditorHostForm>();
 			try
@@ -127,6 +128,7 @@ public class PlannerTests
 		Ui.Sta(() =>
 		{
 			AppState.lg = null;
+			Ui.AnswerThreadException(false);
 			AppState.lu(project);
 			EditorHostForm planner = Ui.Open<EditorHostForm>();
 			planner.amt.set_TextSRC(1, 1, 1, "8");

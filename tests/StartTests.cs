@@ -18,11 +18,14 @@ public class StartTests
 		string project = null;
 		Ui.Sta(() =>
 		{
+			Ui.AnswerThreadException(true);
 			Ui.Poll(() =>
 			{
 				EditorHostForm planner = Ui.Open<EditorHostForm>();
 				if (!(AppState.lg is MainForm main) || planner == null) return false;
 				splashClosed = main.Splash != null && main.Splash.IsDisposed;
+				// until then AppState.lu is still in the planner's Show (the thread exception message pumps this timer)
+				if (!splashClosed) return false;
 				project = AppState.PrjFullName;
 				planner.Close();
 				return true;

@@ -55,6 +55,18 @@ internal static class Ui
 		});
 	}
 
+	/// <summary>
+	/// Answers with OK the message the program's own thread exception handler shows next (on this machine
+	/// the planner's notes editor can't be created); makes that handler the only one, registered here
+	/// unless Main is about to register it.
+	/// </summary>
+	public static void AnswerThreadException(bool mainRegisters)
+	{
+		typeof(Application).GetField("ThreadException", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+			.SetValue(null, mainRegisters ? null : new ThreadExceptionEventHandler(new Program.ThreadExceptionHandler().baq));
+		Answer(DialogResult.OK);
+	}
+
 	/// <summary>The value of a private instance field.</summary>
 	public static T Field<T>(object owner, string name)
 	{

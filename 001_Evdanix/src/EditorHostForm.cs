@@ -86,7 +86,7 @@ public sealed class EditorHostForm : Form
 		string path = aly + WorkbookRecord + ".vts";
 		amt.Write(path, (short)VCF150.F1FileTypeConstants.F1FileFormulaOne);
 		object data = sources;
-		string error = store.SaveFileData(WorkbookRecord, path, string.Empty, ".vts") + store.SaveConfigJson(SourcesKey, ENConfigType.DevSource, ref data, Environment.MachineName, true);
+		string error = store.SaveFileData(WorkbookRecord, path, string.Empty, ".vts") + store.SaveConfigJson(SourcesKey, ENConfigType.DevSource, ref data, Environment.MachineName, true) + SaveNotes();
 		if (error != string.Empty)
 		{
 			AppState.lu(error, MessageBoxIcon.Asterisk);
@@ -95,6 +95,54 @@ public sealed class EditorHostForm : Form
 		AppState.bgb().SetConfig();
 		modified = false;
 		return true;
+	}
+
+	///<summary>プロジェクトDBでのノート（HTML）のファイル名</summary>
+	private const string NotesRecord = "notes";
+
+	///<summary>ノート（HTMLエディター、読み込み時に作成）</summary>
+	private HtmlEditor notes;
+
+	///<summary>ノートのエディターを下部に置く（エディターは自身のLoadで親フォームと文書を得る）</summary>
+	private void EditorHostForm_Load(object sender, EventArgs e)
+	{
+		notes = new HtmlEditor();
+		notes.Dock = DockStyle.Bottom;
+		notes.Height = 250;
+		notes.AddContentChangedHandler(Notes_ContentChanged);
+		notes.Load += Notes_Load;
+		Controls.Add(notes);
+		Controls.SetChildIndex(notes, 1);
+	}
+
+	///<summary>エディター自身のLoadで文書ができた後、保存済みのノートを読み込む</summary>
+	private void Notes_Load(object sender, EventArgs e)
+	{
+		byte[] data;
+		string param, fileType;
+		if (store.TryReadFile(NotesRecord, out data, out param, out fileType))
+		{
+			notes.SetHtml(System.Text.Encoding.UTF8.GetString(data));
+		}
+	}
+
+	///<summary>ノートが変わった</summary>
+	private void Notes_ContentChanged(object sender, EventArgs e)
+	{
+		modified |= notes.IsModified();
+	}
+
+	///<summary>ノートをプロジェクトDBへ書き込む（エディターが無ければ何もしない）</summary>
+	private string SaveNotes()
+	{
+		if (notes == null)
+		{
+			return string.Empty;
+		}
+		string path = aly + NotesRecord + ".html";
+		notes.SaveToFile(path);
+		notes.SetModified(false);
+		return store.SaveFileData(NotesRecord, path, string.Empty, ".html");
 	}
 
 	///<summary>グラフの設定が変わった（グラデーションの種類）</summary>
@@ -274,6 +322,7 @@ public sealed class EditorHostForm : Form
 		Controls.Add(toolStrip);
 		Controls.Add(statusStrip);
 		StartPosition = FormStartPosition.CenterScreen;
+		Load += EditorHostForm_Load;
 		FormClosing += EditorHostForm_FormClosing;
 		FormClosed += EditorHostForm_FormClosed;
 		((ISupportInitialize)amt).EndInit();
