@@ -397,7 +397,6 @@ public sealed class EditorHostForm : Form
 		amt.EndEditEvent += Workbook_EndEdit;
 		splitContainer.Dock = DockStyle.Fill;
 		splitContainer.Panel1.Controls.Add(amt);
-		splitContainer.SplitterDistance = 500;
 		readTimer.Tick += ReadTimer_Tick;
 		ClientSize = new Size(1000, 700);
 		Controls.Add(splitContainer);
@@ -411,5 +410,6 @@ public sealed class EditorHostForm : Form
 		splitContainer.ResumeLayout(false);
 		ResumeLayout(false);
 		PerformLayout();
+		splitContainer.SplitterDistance = 500;
 	}
 }
