@@ -182,6 +182,25 @@ public class ChartTests
 	}
 
 	[Fact]
+	public void TheExportSizeTakesOnlyDigitsAndStaysWithinItsLimits()
+	{
+		ChartExportOptions options = new ChartExportOptions();
+		Ui.Sta(() =>
+		{
+			using (ExportOptionsDialog dialog = new ExportOptionsDialog(options))
+			{
+				dialog.Show();
+				Ui.Field<NumericInputControl>(dialog, "widthBox").Text = "12a";
+				Ui.Field<NumericInputControl>(dialog, "heightBox").Text = "20000";
+				Ui.Field<Button>(dialog, "okButton").PerformClick();
+			}
+		});
+		// "12a" is not a number, so the box is emptied and its 0 comes back as the minimum.
+		Assert.Equal(16, options.Width);
+		Assert.Equal(10000, options.Height);
+	}
+
+	[Fact]
 	public void TheTransparencyDialogRedrawsAtOnceAndCancelPutsTheOpeningValueBack()
 	{
 		string image = Path.Combine(Ui.TempFolder(), "back.png");
