@@ -51,26 +51,6 @@ public class ChartTests
 		return Ui.Field<bool>(planner, "modified");
 	}
 
-	/// <summary>Answers the next message box with result; the returned function gives its text.</summary>
-	private static Func<string> Answer(DialogResult result)
-	{
-		string text = null;
-		Ui.Poll(() =>
-		{
-			foreach (Form form in Application.OpenForms)
-			{
-				if (form.GetType().Name.Contains("MessageBox"))
-				{
-					text = Ui.Field<string>(form, "msgbox_text");
-					form.DialogResult = result;
-					return true;
-				}
-			}
-			return false;
-		});
-		return () => text;
-	}
-
 	/// <summary>The chart drawn into a small bitmap, as ARGB values.</summary>
 	private static int[] Pixels(ChartEditorControl chart)
 	{
@@ -83,17 +63,6 @@ public class ChartTests
 		}
 		bitmap.Dispose();
 		return pixels;
-	}
-
-	private static void WhenOpen<T>(Action<T> answer) where T : Form
-	{
-		Ui.Poll(() =>
-		{
-			T form = Ui.Open<T>();
-			if (form == null) return false;
-			answer(form);
-			return true;
-		});
 	}
 
 	[Fact]
@@ -122,7 +91,7 @@ public class ChartTests
 		{
 			ChartEditorControl chart = AddChart(planner, 2, 2, 4, 5);
 			typeof(EditorHostForm).GetField("modified", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(planner, false);
-			Answer(DialogResult.Yes);
+			Ui.Answer(DialogResult.Yes);
 			Ui.Field<ToolStripButton>(chart, "deleteButton").PerformClick();
 			Assert.Empty(Charts(planner));
 			Assert.True(chart.IsDisposed);
@@ -136,14 +105,14 @@ public class ChartTests
 		WithFilledPlanner(planner =>
 		{
 			ChartEditorControl chart = AddChart(planner, 2, 2, 4, 5);
-			WhenOpen<InputDialog3>(dialog =>
+			Ui.WhenOpen<InputDialog3>(dialog =>
 			{
 				Ui.Field<TextBox>(dialog, "txtText").Text = "Sales";
 				Ui.Field<Button>(dialog, "btnOK").PerformClick();
 			});
 			Ui.Field<ToolStripLabel>(chart, "nameLabel").PerformClick();
 			Assert.Equal("Sales", chart.GetRangeLabel());
-			Answer(DialogResult.Yes);
+			Ui.Answer(DialogResult.Yes);
 			Ui.Field<ToolStripMenuItem>(chart, "clearRangeItem").PerformClick();
 			Assert.Equal(string.Empty, chart.rangeSpec);
 			int r1, c1, r2, c2;
@@ -161,7 +130,7 @@ public class ChartTests
 			ChartEditorControl chart = AddChart(planner, 2, 2, 4, 5);
 			foreach (Evdanix.ChartExportType format in new[] { Evdanix.ChartExportType.png, Evdanix.ChartExportType.pdf })
 			{
-				WhenOpen<ExportOptionsDialog>(dialog =>
+				Ui.WhenOpen<ExportOptionsDialog>(dialog =>
 				{
 					Ui.Field<ComboBox>(dialog, "formatBox").SelectedItem = format;
 					Ui.Field<TextBox>(dialog, "pathBox").Text = Path.Combine(folder, "chart");
@@ -218,7 +187,7 @@ public class ChartTests
 			int[] before = null, preview = null;
 			foreach (bool ok in new[] { false, true })
 			{
-				WhenOpen<TransferLimitDialog>(dialog =>
+				Ui.WhenOpen<TransferLimitDialog>(dialog =>
 				{
 					before = Pixels(chart);
 					Ui.Field<NumericSpinner>(dialog, "transparencySpinner").bbz(opening + 5);
@@ -278,7 +247,7 @@ public class ChartTests
 			Assert.Equal(0, cancel);
 			Assert.Equal(20f, chart.Data[1, 1]);
 			chart.rangeSpec = StoredRange;
-			Func<string> message = Answer(DialogResult.OK);
+			Func<string> message = Ui.Answer(DialogResult.OK);
 			text = "x";
 			events.EndEdit(ref text, ref cancel);
 			Assert.Equal(1, cancel);
@@ -347,16 +316,16 @@ public class ChartTests
 		WithFilledPlanner(planner =>
 		{
 			for (int r = 1; r <= 6; r++) planner.amt.set_TextSRC(1, r, 9, "1");
-			Func<string> message = Answer(DialogResult.OK);
+			Func<string> message = Ui.Answer(DialogResult.OK);
 			Assert.Null(AddChart(planner, 1, 9, 6, 10));
 			Assert.Equal("-2113310205", message());
 			planner.amt.set_TextSRC(1, 3, 4, "many");
-			message = Answer(DialogResult.OK);
+			message = Ui.Answer(DialogResult.OK);
 			Assert.Null(AddChart(planner, 2, 2, 4, 5));
 			Assert.Equal("-2113310158", message());
 			// An empty cell does not parse either, so it gets the same message.
 			planner.amt.set_TextSRC(1, 3, 4, string.Empty);
-			message = Answer(DialogResult.OK);
+			message = Ui.Answer(DialogResult.OK);
 			Assert.Null(AddChart(planner, 2, 2, 4, 5));
 			Assert.Equal("-2113310158", message());
 			Assert.Empty(Charts(planner));

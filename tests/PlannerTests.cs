@@ -48,13 +48,10 @@ public class PlannerTests
 	{
 		planner.amt.Row = row;
 		planner.amt.Col = col;
-		Ui.Poll(() =>
+		Ui.WhenOpen<InputDialog3>(dialog =>
 		{
-			InputDialog3 dialog = Ui.Open<InputDialog3>();
-			if (dialog == null) return false;
 			Ui.Field<TextBox>(dialog, "txtText").Text = param;
 			Ui.Field<Button>(dialog, "btnOK").PerformClick();
-			return true;
 		});
 		Ui.Field<ToolStripButton>(planner, "addSourceButton").PerformClick();
 	}

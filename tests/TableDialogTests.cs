@@ -1,16 +1,10 @@
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using mshtml;
 using Xunit;
 
 public class TableDialogTests
 {
-	private static T Field<T>(object owner, string name)
-	{
-		return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-	}
-
 	private static IHTMLTable Table(string rows)
 	{
 		IHTMLElement table = new DomDocument().createElement("table");
@@ -50,12 +44,12 @@ public class TableDialogTests
 				{
 					dialog.Store2(new EditorContext().oq());
 					dialog.Show();
-					Field<NumericUpDown>(dialog, "numRows").Value = 2;
-					Field<NumericUpDown>(dialog, "numCols").Value = 4;
-					Field<NumericUpDown>(dialog, "numBorder").Value = 2;
-					Field<ComboBox>(dialog, "CBHorAlign").SelectedIndex = 3;
-					Field<ComboBox>(dialog, "CBVertAlign").SelectedIndex = 1;
-					Field<Button>(dialog, "btnAdd").PerformClick();
+					Ui.Field<NumericUpDown>(dialog, "numRows").Value = 2;
+					Ui.Field<NumericUpDown>(dialog, "numCols").Value = 4;
+					Ui.Field<NumericUpDown>(dialog, "numBorder").Value = 2;
+					Ui.Field<ComboBox>(dialog, "CBHorAlign").SelectedIndex = 3;
+					Ui.Field<ComboBox>(dialog, "CBVertAlign").SelectedIndex = 1;
+					Ui.Field<Button>(dialog, "btnAdd").PerformClick();
 					html = dialog.GetGeneratedHtml();
 				}
 				IHTMLDocument2 document = new DomDocument();
@@ -70,11 +64,11 @@ public class TableDialogTests
 				{
 					again.Store2(new EditorContext().oq());
 					again.Show();
-					Assert.Equal(2, Field<NumericUpDown>(again, "numRows").Value);
-					Assert.Equal(4, Field<NumericUpDown>(again, "numCols").Value);
-					Assert.Equal(2, Field<NumericUpDown>(again, "numBorder").Value);
-					Assert.Equal(3, Field<ComboBox>(again, "CBHorAlign").SelectedIndex);
-					Assert.Equal(1, Field<ComboBox>(again, "CBVertAlign").SelectedIndex);
+					Assert.Equal(2, Ui.Field<NumericUpDown>(again, "numRows").Value);
+					Assert.Equal(4, Ui.Field<NumericUpDown>(again, "numCols").Value);
+					Assert.Equal(2, Ui.Field<NumericUpDown>(again, "numBorder").Value);
+					Assert.Equal(3, Ui.Field<ComboBox>(again, "CBHorAlign").SelectedIndex);
+					Assert.Equal(1, Ui.Field<ComboBox>(again, "CBVertAlign").SelectedIndex);
 				}
 			});
 		}
@@ -94,13 +88,13 @@ public class TableDialogTests
 			{
 				dialog.SetTable(table);
 				dialog.Show();
-				Assert.Equal(3, Field<NumericUpDown>(dialog, "numCols").Minimum);
-				Field<NumericUpDown>(dialog, "numRows").Value = 3;
-				Field<NumericUpDown>(dialog, "numCols").Value = 4;
-				Field<NumericUpDown>(dialog, "numBorder").Value = 1;
-				Field<NumericUpDown>(dialog, "numCellSpace").Value = 2;
-				Field<NumericUpDown>(dialog, "numCellPadding").Value = 3;
-				Field<Button>(dialog, "btnAdd").PerformClick();
+				Assert.Equal(3, Ui.Field<NumericUpDown>(dialog, "numCols").Minimum);
+				Ui.Field<NumericUpDown>(dialog, "numRows").Value = 3;
+				Ui.Field<NumericUpDown>(dialog, "numCols").Value = 4;
+				Ui.Field<NumericUpDown>(dialog, "numBorder").Value = 1;
+				Ui.Field<NumericUpDown>(dialog, "numCellSpace").Value = 2;
+				Ui.Field<NumericUpDown>(dialog, "numCellPadding").Value = 3;
+				Ui.Field<Button>(dialog, "btnAdd").PerformClick();
 				Assert.Null(dialog.GetGeneratedHtml());
 			}
 		});
@@ -120,15 +114,15 @@ public class TableDialogTests
 			{
 				mixed.AddRowCells(Row(table, 0));
 				mixed.Show();
-				Assert.Equal(-1, Field<ComboBox>(mixed, "horizontalAlignComboBox").SelectedIndex);
-				Assert.Equal(CheckState.Checked, Field<CheckBox>(mixed, "noWrapCheckBox").CheckState);
+				Assert.Equal(-1, Ui.Field<ComboBox>(mixed, "horizontalAlignComboBox").SelectedIndex);
+				Assert.Equal(CheckState.Checked, Ui.Field<CheckBox>(mixed, "noWrapCheckBox").CheckState);
 			}
 			using (CellAlignmentDialog column = new CellAlignmentDialog())
 			{
 				column.AddColumnCells(table, 0);
 				column.Show();
-				Assert.Equal(3, Field<ComboBox>(column, "horizontalAlignComboBox").SelectedIndex);
-				Assert.Equal(CheckState.Indeterminate, Field<CheckBox>(column, "noWrapCheckBox").CheckState);
+				Assert.Equal(3, Ui.Field<ComboBox>(column, "horizontalAlignComboBox").SelectedIndex);
+				Assert.Equal(CheckState.Indeterminate, Ui.Field<CheckBox>(column, "noWrapCheckBox").CheckState);
 			}
 		});
 	}
@@ -148,13 +142,13 @@ public class TableDialogTests
 			{
 				dialog.AddCells(new[] { Cell(table, 0, 0) });
 				dialog.Show();
-				Field<ComboBox>(dialog, "horizontalAlignComboBox").SelectedIndex = 3;
-				Field<ComboBox>(dialog, "verticalAlignComboBox").SelectedIndex = 4;
-				Field<CheckBox>(dialog, "changeWidthCheckBox").Checked = true;
-				Field<NumericUpDown>(dialog, "widthNumeric").Value = 40;
-				Field<CheckBox>(dialog, "noWrapCheckBox").Checked = true;
-				Field<CheckBox>(dialog, "setAsHeaderCheckBox").Checked = true;
-				Field<Button>(dialog, "okButton").PerformClick();
+				Ui.Field<ComboBox>(dialog, "horizontalAlignComboBox").SelectedIndex = 3;
+				Ui.Field<ComboBox>(dialog, "verticalAlignComboBox").SelectedIndex = 4;
+				Ui.Field<CheckBox>(dialog, "changeWidthCheckBox").Checked = true;
+				Ui.Field<NumericUpDown>(dialog, "widthNumeric").Value = 40;
+				Ui.Field<CheckBox>(dialog, "noWrapCheckBox").Checked = true;
+				Ui.Field<CheckBox>(dialog, "setAsHeaderCheckBox").Checked = true;
+				Ui.Field<Button>(dialog, "okButton").PerformClick();
 			}
 		});
 		string tag = StringTable.se(-2113329655).Substring(0, 2).ToUpperInvariant();

@@ -38,21 +38,24 @@ internal static class Ui
 		return timer;
 	}
 
-	/// <summary>Answers the next message box of this thread with result.</summary>
-	public static void Answer(DialogResult result)
+	/// <summary>Answers the next message box of this thread with result; the returned function gives its text.</summary>
+	public static Func<string> Answer(DialogResult result)
 	{
+		string text = null;
 		Poll(() =>
 		{
 			foreach (Form form in Application.OpenForms)
 			{
 				if (form.GetType().Name.Contains("MessageBox"))
 				{
+					text = Field<string>(form, "msgbox_text");
 					form.DialogResult = result;
 					return true;
 				}
 			}
 			return false;
 		});
+		return () => text;
 	}
 
 	/// <summary>
@@ -71,6 +74,18 @@ internal static class Ui
 	public static T Field<T>(object owner, string name)
 	{
 		return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
+	}
+
+	/// <summary>Calls answer with the form of type T once it is open on this thread.</summary>
+	public static void WhenOpen<T>(Action<T> answer) where T : Form
+	{
+		Poll(() =>
+		{
+			T form = Open<T>();
+			if (form == null) return false;
+			answer(form);
+			return true;
+		});
 	}
 
 	/// <summary>The open form of type T, or null.</summary>

@@ -80,11 +80,8 @@ internal static class AppState
 	///<summary>文字列の入力（キャンセルなら空文字列）</summary>
 	public static string lu(string title, string prompt, string defaultText)
 	{
-		using (InputDialog3 dialog = new InputDialog3())
+		using (InputDialog3 dialog = new InputDialog3(title, prompt, defaultText))
 		{
-			dialog.SetWindowTitle(title);
-			dialog.SetMessageText(prompt);
-			dialog.SetInitialValue(defaultText);
 			dialog.ShowDialog();
 			return dialog.GetInputResult();
 		}

@@ -19,6 +19,9 @@ public sealed class EditorHostForm : Form
 	///<summary>プロジェクトDBでのデータソースのキー</summary>
 	private const string SourcesKey = "sources";
 
+	///<summary>プロジェクトDBでのノート（HTML）のファイル名</summary>
+	private const string NotesRecord = "notes";
+
 	///<summary>ワークブック</summary>
 	public AxVCF150.AxF1Book amt;
 
@@ -43,10 +46,17 @@ public sealed class EditorHostForm : Form
 	///<summary>変更ありフラグ</summary>
 	private bool modified;
 
+	///<summary>ノート（HTMLエディター、読み込み時に作成）</summary>
+	private HtmlEditor notes;
+
+	///<summary>グラフ（右側のパネル）</summary>
+	private readonly List<ChartEditorControl> charts = new List<ChartEditorControl>();
+
 	private ToolStrip toolStrip;
 	private ToolStripButton saveButton;
 	private ToolStripButton addSourceButton;
 	private ToolStripButton readButton;
+	private ToolStripButton addChartButton;
 	private StatusStrip statusStrip;
 	private ToolStripStatusLabel statusLabel;
 	private SplitContainer splitContainer;
@@ -58,7 +68,6 @@ public sealed class EditorHostForm : Form
 		string typeName = Environment.GetEnvironmentVariable(WorkbookTypeVariable);
 		amt = string.IsNullOrEmpty(typeName) ? new AxVCF150.AxF1Book() : (AxVCF150.AxF1Book)Activator.CreateInstance(Type.GetType(typeName, true));
 		InitializeComponent();
-		InitializeCharts();
 		aly = AppState.PrjFullName + "_work" + Path.DirectorySeparatorChar;
 		Directory.CreateDirectory(aly);
 		store = new DataStore();
@@ -97,12 +106,6 @@ public sealed class EditorHostForm : Form
 		modified = false;
 		return true;
 	}
-
-	///<summary>プロジェクトDBでのノート（HTML）のファイル名</summary>
-	private const string NotesRecord = "notes";
-
-	///<summary>ノート（HTMLエディター、読み込み時に作成）</summary>
-	private HtmlEditor notes;
 
 	///<summary>ノートのエディターを下部に置く（エディターは自身のLoadで親フォームと文書を得る）</summary>
 	private void EditorHostForm_Load(object sender, EventArgs e)
@@ -173,23 +176,6 @@ public sealed class EditorHostForm : Form
 		}
 	}
 
-	#region グラフ
-
-	///<summary>グラフ（右側のパネル）</summary>
-	private readonly List<ChartEditorControl> charts = new List<ChartEditorControl>();
-
-	private ToolStripButton addChartButton;
-
-	///<summary>グラフ追加コマンドとセル編集の受け渡しを登録する</summary>
-	private void InitializeCharts()
-	{
-		addChartButton = new ToolStripButton("グラフ追加");
-		addChartButton.Click += AddChartButton_Click;
-		toolStrip.Items.Add(addChartButton);
-		splitContainer.Panel2.AutoScroll = true;
-		amt.EndEditEvent += Charts_EndEdit;
-	}
-
 	///<summary>ワークブックの選択範囲のグラフを追加する（読み込めなければ追加しない）</summary>
 	private void AddChartButton_Click(object sender, EventArgs e)
 	{
@@ -229,9 +215,10 @@ public sealed class EditorHostForm : Form
 		modified = true;
 	}
 
-	///<summary>編集されたセルを各グラフへ渡す（グラフが拒否すれば編集を取り消す）</summary>
-	private void Charts_EndEdit(object sender, AxVCF150.DF1Events_EndEditEvent e)
+	///<summary>セルの編集を終えた（変更ありにし、各グラフへ渡す。グラフが拒否すれば編集を取り消す）</summary>
+	private void Workbook_EndEdit(object sender, AxVCF150.DF1Events_EndEditEvent e)
 	{
+		modified = true;
 		int top, left, bottom, right;
 		amt.GetSelection(0, out top, out left, out bottom, out right);
 		foreach (ChartEditorControl chart in charts)
@@ -242,14 +229,6 @@ public sealed class EditorHostForm : Form
 				return;
 			}
 		}
-	}
-
-	#endregion
-
-	///<summary>セルの編集を終えた</summary>
-	private void Workbook_EndEdit(object sender, AxVCF150.DF1Events_EndEditEvent e)
-	{
-		modified = true;
 	}
 
 	///<summary>現在のセルにデータソースを追加する</summary>
@@ -378,6 +357,7 @@ public sealed class EditorHostForm : Form
 		saveButton = new ToolStripButton();
 		addSourceButton = new ToolStripButton();
 		readButton = new ToolStripButton();
+		addChartButton = new ToolStripButton();
 		statusStrip = new StatusStrip();
 		statusLabel = new ToolStripStatusLabel();
 		splitContainer = new SplitContainer();
@@ -391,12 +371,15 @@ public sealed class EditorHostForm : Form
 		addSourceButton.Click += AddSourceButton_Click;
 		readButton.Text = "読み取り";
 		readButton.Click += ReadButton_Click;
-		toolStrip.Items.AddRange(new ToolStripItem[] { saveButton, addSourceButton, readButton });
+		addChartButton.Text = "グラフ追加";
+		addChartButton.Click += AddChartButton_Click;
+		toolStrip.Items.AddRange(new ToolStripItem[] { saveButton, addSourceButton, readButton, addChartButton });
 		statusStrip.Items.Add(statusLabel);
 		amt.Dock = DockStyle.Fill;
 		amt.EndEditEvent += Workbook_EndEdit;
 		splitContainer.Dock = DockStyle.Fill;
 		splitContainer.Panel1.Controls.Add(amt);
+		splitContainer.Panel2.AutoScroll = true;
 		readTimer.Tick += ReadTimer_Tick;
 		ClientSize = new Size(1000, 700);
 		Controls.Add(splitContainer);
