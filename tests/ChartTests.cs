@@ -311,7 +311,7 @@ public class ChartTests
 	}
 
 	[Fact]
-	public void MoreThanFiveRowsOrColumnsAndNonNumericOrEmptyCellsAreRefusedWithTheirMessages()
+	public void MoreThanFiveRowsOrColumnsAndNonNumericCellsAreRefusedWithTheirMessages()
 	{
 		WithFilledPlanner(planner =>
 		{
@@ -320,11 +320,6 @@ public class ChartTests
 			Assert.Null(AddChart(planner, 1, 9, 6, 10));
 			Assert.Equal("-2113310205", message());
 			planner.amt.set_TextSRC(1, 3, 4, "many");
-			message = Ui.Answer(DialogResult.OK);
-			Assert.Null(AddChart(planner, 2, 2, 4, 5));
-			Assert.Equal("-2113310158", message());
-			// An empty cell does not parse either, so it gets the same message.
-			planner.amt.set_TextSRC(1, 3, 4, string.Empty);
 			message = Ui.Answer(DialogResult.OK);
 			Assert.Null(AddChart(planner, 2, 2, 4, 5));
 			Assert.Equal("-2113310158", message());

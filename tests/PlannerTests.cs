@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -138,6 +140,38 @@ public class PlannerTests
 			Assert.True(planner.IsDisposed);
 		});
 		WithPlanner(project, planner => Assert.Equal("8", planner.amt.get_TextSRC(1, 1, 1)));
+	}
+
+	[Fact]
+	public void TheFileASecondStartSendsOpensThatProjectInAShownPlanner()
+	{
+		string project = Path.Combine(Ui.TempFolder(), "second");
+		WithPlanner(Path.Combine(Ui.TempFolder(), "first"), planner =>
+		{
+			// WM_COPYDATA as WindowMessenger.SendCopyData builds it
+			WindowMessenger.CopyDataStruct data;
+			data.Data = (IntPtr)100;
+			data.Message = project + ".vprj";
+			data.DataLength = data.Message.Length + 1;
+			IntPtr lParam = Marshal.AllocHGlobal(Marshal.SizeOf(data));
+			Marshal.StructureToPtr(data, lParam, false);
+			Ui.Answer(DialogResult.OK);
+			typeof(EditorHostForm).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(planner, new object[] { Message.Create(planner.Handle, 74, IntPtr.Zero, lParam) });
+			Marshal.DestroyStructure<WindowMessenger.CopyDataStruct>(lParam);
+			Marshal.FreeHGlobal(lParam);
+			EditorHostForm second = AppState.Planner;
+			try
+			{
+				Assert.Equal(project, AppState.PrjFullName);
+				Assert.NotSame(planner, second);
+				Assert.True(second.Visible);
+			}
+			finally
+			{
+				second.Close();
+			}
+		});
 	}
 
 	[Fact]

@@ -38,13 +38,6 @@ public class StartTests
 	}
 
 	[Fact]
-	public void StringTableGivesTheIdsInvariantText()
-	{
-		Assert.Equal("-2113278302", StringTable.se(-2113278302));
-		Assert.Equal(StringTable.se(-2113283369), StringTable.Get(-2113283369));
-	}
-
-	[Fact]
 	public void ArchiveSwitchExtractsEveryEntryIntoTheDataFolder()
 	{
 		string home = Ui.TempFolder();

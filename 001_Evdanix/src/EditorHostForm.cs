@@ -340,6 +340,17 @@ public sealed class EditorHostForm : Form
 		}
 	}
 
+	///<summary>二重起動で送られたファイル（WM_COPYDATA）を開く</summary>
+	protected override void WndProc(ref Message m)
+	{
+		if (m.Msg == 74)
+		{
+			WindowMessenger.CopyDataStruct data = (WindowMessenger.CopyDataStruct)m.GetLParam(typeof(WindowMessenger.CopyDataStruct));
+			AppState.lu(data.Message);
+		}
+		base.WndProc(ref m);
+	}
+
 	///<summary>プランナーを閉じるとアプリケーションを終了する</summary>
 	private void EditorHostForm_FormClosed(object sender, FormClosedEventArgs e)
 	{
