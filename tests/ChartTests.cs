@@ -167,6 +167,9 @@ public class ChartTests
 		// "12a" is not a number, so the box is emptied and its 0 comes back as the minimum.
 		Assert.Equal(16, options.Width);
 		Assert.Equal(10000, options.Height);
+		NumericInputControl box = new NumericInputControl();
+		box.Value(-2.5);
+		Assert.Equal(-2.5, box.Value());
 	}
 
 	[Fact]

@@ -67,6 +67,7 @@ public class DataTests
 			string missing = store.SaveFileData("kept", Path.Combine(Ui.TempFolder(), "none.txt"), "", "");
 			Assert.Contains("none.txt", missing);
 			Assert.True(store.TryReadFile("kept", out byte[] data, out string param, out string type), "the stored row is kept");
+			store.ReleaseConnection();
 		}
 		using (DataStore withoutPassword = new DataStore(dbFile))
 		{

@@ -134,7 +134,7 @@ public class TableDialogTests
 	[Fact]
 	public void CellDialogWritesAlignmentSizeNoWrapAndSwapsTheTag()
 	{
-		IHTMLTable table = Table("<tr><td>a</td></tr>");
+		IHTMLTable table = Table("<tr><td " + StringTable.se(-2113329158) + "=20>a</td></tr>");
 		IHTMLElement row = (IHTMLElement)Row(table, 0);
 		Ui.Sta(() =>
 		{
@@ -146,6 +146,7 @@ public class TableDialogTests
 				Ui.Field<ComboBox>(dialog, "verticalAlignComboBox").SelectedIndex = 4;
 				Ui.Field<CheckBox>(dialog, "changeWidthCheckBox").Checked = true;
 				Ui.Field<NumericUpDown>(dialog, "widthNumeric").Value = 40;
+				Ui.Field<CheckBox>(dialog, "changeHeightCheckBox").Checked = false;
 				Ui.Field<CheckBox>(dialog, "noWrapCheckBox").Checked = true;
 				Ui.Field<CheckBox>(dialog, "setAsHeaderCheckBox").Checked = true;
 				Ui.Field<Button>(dialog, "okButton").PerformClick();
@@ -153,7 +154,7 @@ public class TableDialogTests
 		});
 		string tag = StringTable.se(-2113329655).Substring(0, 2).ToUpperInvariant();
 		Assert.Equal("<" + tag + " align=\"" + StringTable.se(-2113330486) + "\" valign=\"" + StringTable.se(-2113330452) + "\" "
-			+ StringTable.se(-2113329178) + "=\"40\" " + StringTable.se(-2113329158) + " nowrap>a</" + tag + ">", row.innerHTML);
+			+ StringTable.se(-2113329178) + "=\"40\" nowrap>a</" + tag + ">", row.innerHTML);
 	}
 
 	[Fact]

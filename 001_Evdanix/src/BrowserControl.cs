@@ -21,12 +21,13 @@ public sealed partial class BrowserControl : UserControl
     #region Events
 
     /// <summary>
-    /// Wired to Load, not to the browser; this is the only place objDoc is set, and View Source
-    /// uses it.
+    /// Wired to Load, and run again by the browser's DocumentCompleted, so objDoc, which View
+    /// Source uses, is the page now shown. At Load no page may have loaded yet.
     /// </summary>
     private void webBrowser_DocumentCompleted(object sender, EventArgs e)
     {
-        objDoc = (mshtml.IHTMLDocument2)Browser.Document.DomDocument;
+        if (Browser.Document != null)
+        { objDoc = (mshtml.IHTMLDocument2)Browser.Document.DomDocument; }
     }
 
     private void toolbtn_Back_Click(object sender, EventArgs e)
@@ -103,10 +104,12 @@ public sealed partial class BrowserControl : UserControl
     }
 
     /// <summary>
-    /// Runs when Browser raises DocumentCompleted and undoes what Navigating set.
+    /// Runs when Browser raises DocumentCompleted, takes the new document and undoes what
+    /// Navigating set.
     /// </summary>
     private void webBrowser_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
     {
+        webBrowser_DocumentCompleted(sender, (EventArgs)e);
         toolbtn_Back.Enabled = Browser.CanGoBack;
         toolbtn_Foward.Enabled = Browser.CanGoForward;
         toolbtn_Stop.Enabled = false;

@@ -331,21 +331,25 @@ public sealed class CellAlignmentDialog: Form {
                 cell.vAlign = vAlignValue;
             }
         }
-        // Only Indeterminate skips this. Both Checked and Unchecked write the current numeric text
-        // with its unit suffix.
-        if (this.changeWidthCheckBox.CheckState != CheckState.Indeterminate) {
+        // Indeterminate skips this. Checked writes the current numeric text with its unit suffix,
+        // and Unchecked removes the attribute.
+        if (this.changeWidthCheckBox.CheckState == CheckState.Checked) {
             string width = this.widthNumeric.Text;
             if (this.widthUnitComboBox.SelectedIndex == 1) {
                 width += StringTable.se(-2113329606);
             }
             element.setAttribute(StringTable.se(-2113329178), width, 0);
+        } else if (this.changeWidthCheckBox.CheckState == CheckState.Unchecked) {
+            element.removeAttribute(StringTable.se(-2113329178), 0);
         }
-        if (this.changeHeightCheckBox.CheckState != CheckState.Indeterminate) {
+        if (this.changeHeightCheckBox.CheckState == CheckState.Checked) {
             string height = this.heightNumeric.Text;
             if (this.heightUnitComboBox.SelectedIndex == 1) {
                 height += StringTable.se(-2113329606);
             }
             element.setAttribute(StringTable.se(-2113329158), height, 0);
+        } else if (this.changeHeightCheckBox.CheckState == CheckState.Unchecked) {
+            element.removeAttribute(StringTable.se(-2113329158), 0);
         }
         if (this.noWrapCheckBox.CheckState != CheckState.Indeterminate) {
             cell.noWrap = this.noWrapCheckBox.CheckState == CheckState.Checked;

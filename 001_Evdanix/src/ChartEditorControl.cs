@@ -182,7 +182,7 @@ public sealed class ChartEditorControl : UserControl {
             // after OK, so cancelling leaves the stored options unchanged.
             var session = ConfigStore.mo<ChartExportOptions>(exportKind, ENConfigType.General, StringTable.se(-2113310219));
            
-            var co = new ExportOptionsDialog(session);
+            using var co = new ExportOptionsDialog(session);
 
             if (co.ShowDialog() == DialogResult.OK) {
 
@@ -199,6 +199,7 @@ public sealed class ChartEditorControl : UserControl {
                 else {
                     ChartExporter.bcj(session, bitmap);
                 }
+                bitmap?.Dispose();
                 
                 // The exported file is opened only when it exists and co.avz is checked.
                 if (File.Exists(session.FilePath) && co.avz.Checked) {
@@ -645,7 +646,7 @@ public sealed class ChartEditorControl : UserControl {
     /// </summary>
     private void dm1ChartPlactName_Click(object sender, EventArgs e) {
 
-        InputDialog3 dialog = new InputDialog3(StringTable.se(-2113309404), StringTable.se(-2113309381), nameLabel.Text);
+        using InputDialog3 dialog = new InputDialog3(StringTable.se(-2113309404), StringTable.se(-2113309381), nameLabel.Text);
         if (dialog.ShowDialog() == DialogResult.OK) {
             this.SetRangeLabel(dialog.ResultText);
         }
@@ -822,7 +823,7 @@ public sealed class ChartEditorControl : UserControl {
             this.chartView.aid(chartPlactPath);
         }
 
-        TransferLimitDialog dialog = new TransferLimitDialog(StringTable.se(-2113309527), StringTable.se(-2113309495), AppState.bgb().BGTrans, this);
+        using TransferLimitDialog dialog = new TransferLimitDialog(StringTable.se(-2113309527), StringTable.se(-2113309495), AppState.bgb().BGTrans, this);
         dialog.ShowDialog();
     }
 

@@ -39,7 +39,7 @@ internal sealed class DataStore : IDisposable
 
 	public void Dispose()
 	{
-		this.dbOp.Dispose();
+		this.dbOp?.Dispose();
 		this.dbOp = null;
 	}
 

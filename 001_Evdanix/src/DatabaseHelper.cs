@@ -12,12 +12,13 @@ internal sealed partial class DatabaseHelper : IDisposable
 	/// Builds the provider factory first, then stores the connection string. No connection is
 	/// opened until OpenConnection or a command call.
 	/// </summary>
-	public DatabaseHelper(DatabaseKind dbType, string connectionStr, string password = "", string projectPath = "")
+	public DatabaseHelper(DatabaseKind dbType, string connectionStr, string providerName = "", string projectPath = "")
 	{
 		// A non-empty projectPath makes OpenConnection cast the connection to SQLiteConnection and
-		// set a password. Give it only together with DatabaseKind.SQLite.
+		// set a password. Give it only together with DatabaseKind.SQLite. providerName is used only
+		// by DatabaseKind.ExtendProvider, as the provider's invariant name.
 		this.projectPath = projectPath;
-		this.InitializeFactory(dbType, password);
+		this.InitializeFactory(dbType, providerName);
 		this.SetConnectionString(connectionStr);
 	}
 
@@ -236,7 +237,7 @@ internal sealed partial class DatabaseHelper : IDisposable
 	/// <summary>
 	/// Connection must already exist; callers create it through OpenConnection or ApplyTransaction.
 	/// The connection is reopened here if a reader opened with CloseConnection has closed it. The
-	/// cached Command is reused across calls.
+	/// cached Command is reused across calls, without the parameters of an earlier call.
 	/// </summary>
 	private void PrepareCommand(bool isTransaction, CommandType cmdType, string cmdText)
 	{
@@ -253,6 +254,7 @@ internal sealed partial class DatabaseHelper : IDisposable
 		this.Command.Connection = this.Connection;
 		this.Command.CommandText = cmdText;
 		this.Command.CommandType = cmdType;
+		this.Command.Parameters.Clear();
 		if (isTransaction)
 		{
 			this.Command.Transaction = this.dbTransaction;
@@ -278,6 +280,7 @@ internal sealed partial class DatabaseHelper : IDisposable
 		{
 			this.Command.Transaction = this.dbTransaction;
 		}
+		this.Command.Parameters.Clear();
 		if (parameters != null)
 		{
 			this.AttachParameters(parameters);

@@ -251,14 +251,22 @@ public sealed class HtmlEditor : UserControl
     }
 
     /// <summary>
-    /// Switches back to the design tab before navigating so the loaded page is visible. It always
-    /// returns true.
+    /// Switches back to the design tab before navigating so the loaded page is visible. The new
+    /// page replaces the document, so once it has loaded the cached document and its handlers are
+    /// taken again, as at Load. It always returns true.
     /// </summary>
     public bool NavigateTo(string path)
     {
         if (tabControl.SelectedIndex != 0)
             tabControl.SelectedIndex = 0;
         browser.Navigate(path);
+        while (browser.ReadyState != WebBrowserReadyState.Complete)
+        {
+            Application.DoEvents();
+        }
+        htmlDocument = (IHTMLDocument2)browser.Document.DomDocument;
+        browser.Document.Body.KeyDown += new HtmlElementEventHandler(this.Body_KeyDown);
+        browser.Document.ContextMenuShowing += new HtmlElementEventHandler(this.Document_ContextMenuShowing);
         return true;
     }
 
@@ -470,8 +478,9 @@ public sealed class HtmlEditor : UserControl
 
     /// <summary>
     /// An image on the clipboard wins over other clipboard content. It is encoded as PNG by
-    /// ImageToEmbed and pasted as an img element marked hql="1". The caret is then collapsed to the
-    /// end of the insertion. Anything else goes to the browser's own Paste command.
+    /// ImageToEmbed and pasted as an img element marked hql="1", with a PNG data URI. The caret
+    /// is then collapsed to the end of the insertion. Anything else goes to the browser's own
+    /// Paste command.
     /// </summary>
     private void PasteButton_Click(object sender, EventArgs e)
     {
@@ -481,7 +490,7 @@ public sealed class HtmlEditor : UserControl
             {
                 Image img = Clipboard.GetImage();
                 string path = ImageToEmbed(img, System.Drawing.Imaging.ImageFormat.Png);
-                string insertHtml = "<img hql=\"1\" src=\"" + path;
+                string insertHtml = "<img hql=\"1\" src=\"data:image/png;base64," + path;
                 insertHtml += "\">";
                 IHTMLTxtRange range = (IHTMLTxtRange)htmlDocument.selection.createRange();
                 range.pasteHTML(insertHtml);
@@ -905,7 +914,7 @@ public sealed class HtmlEditor : UserControl
     {
         if (this.editable)
         {
-            ColorDialog ctd = new ColorDialog();
+            using ColorDialog ctd = new ColorDialog();
             if (ctd.ShowDialog() != DialogResult.Cancel)
             {
                 htmlDocument.execCommand("ForeColor", false, ColorTranslator.ToHtml(ctd.Color).ToString());
@@ -920,7 +929,7 @@ public sealed class HtmlEditor : UserControl
     {
         if (this.editable)
         {
-            ColorDialog ctd = new ColorDialog();
+            using ColorDialog ctd = new ColorDialog();
             if (ctd.ShowDialog() != DialogResult.Cancel)
             {
                 htmlDocument.execCommand("BackColor", false, ColorTranslator.ToHtml(ctd.Color).ToString());
@@ -1024,16 +1033,16 @@ public sealed class HtmlEditor : UserControl
             string text2 = (item.VerticalSpace > 0) ? ("vspace=\"" + item.VerticalSpace.ToString() + "\"") : string.Empty;
             string text3 = (item.BorderSize > 0) ? ("border=\"" + item.BorderSize.ToString() + "\"") : string.Empty;
             string text4 = (item.Alignment != ImageAlignment.nm) ? ("align=\"" + item.Alignment.Value + "\"") : string.Empty;
-            string text5 = (!string.IsNullOrEmpty(item.TitleText)) ? ("title=\"" + item.TitleText + "\"") : string.Empty;
+            string text5 = (!string.IsNullOrEmpty(item.TitleText)) ? ("title=\"" + HtmlText.jz(item.TitleText) + "\"") : string.Empty;
             string html = string.Empty;
             if (string.IsNullOrEmpty(item.LinkUrl))
             {
-                html = string.Format("<img src=\"{0}\" alt=\"{1}\" width=\"{2}\" height=\"{3}\" {4} {5} {6} {7} {8}>", new object[] { item.ImageUrl, item.AltText, item.Width, item.Height, text5, text1, text2, text3, text4 });
+                html = string.Format("<img src=\"{0}\" alt=\"{1}\" width=\"{2}\" height=\"{3}\" {4} {5} {6} {7} {8}>", new object[] { item.ImageUrl, HtmlText.jz(item.AltText), item.Width, item.Height, text5, text1, text2, text3, text4 });
             }
             else
             {
-                HtmlText.jz(item.ImageUrl);
-                html = string.Format("<a href=\"{0}\" target=\"_blank\"><img src=\"{1}\" alt=\"{2}\" width=\"{3}\" height=\"{4}\"  {5} {6} {7} {8} {9}></a>", new object[] { item.LinkUrl, item.ImageUrl, item.AltText, item.Width, item.Height, text5, text1, text2, text3, text4 });
+                item.ImageUrl = HtmlText.jz(item.ImageUrl);
+                html = string.Format("<a href=\"{0}\" target=\"_blank\"><img src=\"{1}\" alt=\"{2}\" width=\"{3}\" height=\"{4}\"  {5} {6} {7} {8} {9}></a>", new object[] { HtmlText.jz(item.LinkUrl), item.ImageUrl, HtmlText.jz(item.AltText), item.Width, item.Height, text5, text1, text2, text3, text4 });
             }
             PasteHtml(html);
         }

@@ -16,6 +16,7 @@ internal sealed class ImageResizer
         graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
         graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
         graphics.DrawImage ( image, 0, 0, width, height );
+        graphics.Dispose ( );
         return bitmap;
     }
 

@@ -62,12 +62,10 @@ internal sealed class NumericTextBox : FlatTextBox
             return result;
         } // end if
 
-        int length = text.Length;
-        for ( int index = 0; index <= length - 1; index ++ )
-        {
-            char ch = text [ index ];
-            result &= char.IsDigit ( ch );
-        } // next
+        // A sign, decimal separator or group separator may stand with the digits, as the value
+        // is read back with double.TryParse.
+        double value;
+        result = double.TryParse ( text, out value );
 
         return result;
     }

@@ -374,8 +374,9 @@ internal sealed class RoundedBadge : UserControl
         else
         {
             // The gradient spans the whole control rather than the caption, so the caption colors
-            // line up with the body gradient beneath it.
-            brInterior = new LinearGradientBrush(new Rectangle(0, 0, this.Width, this.Height),
+            // line up with the body gradient beneath it. A zero height is raised to 1 as for the
+            // body.
+            brInterior = new LinearGradientBrush(new Rectangle(0, 0, this.Width, this.Height == 0 ? 1 : this.Height),
                                                  GetGradientStartColor(), GetGradientEndColor(),
                                                  (LinearGradientMode)GetGradientStyle());
             graph.FillPath(brInterior, path);

@@ -32,6 +32,8 @@ public sealed class TransferLimitDialog : HelpToolWindow
         chartEditor = editor;
         // TransferLimit keeps the opening transparency so Cancel can restore it.
         transparencySpinner.bbz(TransferLimit = transparency);
+        // Transparency and Clear are usable only while an image is set.
+        transparencySpinner.Enabled = clearLinkLabel.Enabled = editor.chartView.aho != string.Empty;
         transparencySpinner.Focus();
     }
 

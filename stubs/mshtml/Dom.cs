@@ -137,10 +137,11 @@ namespace mshtml
 			if (i < 0) attributes.Add(pair); else attributes[i] = pair;
 		}
 
-		internal void RemoveAttribute(string name)
+		public bool removeAttribute(string strAttributeName, int lFlags = 1)
 		{
-			int i = IndexOfAttribute(name);
+			int i = IndexOfAttribute(strAttributeName);
 			if (i >= 0) attributes.RemoveAt(i);
+			return i >= 0;
 		}
 
 		private int IndexOfAttribute(string name)
@@ -516,7 +517,7 @@ namespace mshtml
 		public bool noWrap
 		{
 			get { return getAttribute("nowrap") != null; }
-			set { if (value) setAttribute("nowrap", string.Empty); else RemoveAttribute("nowrap"); }
+			set { if (value) setAttribute("nowrap", string.Empty); else removeAttribute("nowrap"); }
 		}
 
 		/// <summary>1 when the attribute is missing or not a number.</summary>

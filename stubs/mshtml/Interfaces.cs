@@ -20,6 +20,7 @@ namespace mshtml
 		string tagName { get; }
 		object getAttribute(string strAttributeName, int lFlags = 0);
 		void setAttribute(string strAttributeName, object AttributeValue, int lFlags = 1);
+		bool removeAttribute(string strAttributeName, int lFlags = 1);
 		string outerHTML { get; }
 		string innerHTML { get; set; }
 		string innerText { get; set; }

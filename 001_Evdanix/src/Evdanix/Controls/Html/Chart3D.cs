@@ -148,7 +148,8 @@ namespace Evdanix.Controls.Html {
         /// cancelled, so a refused paste inserts nothing.
         /// </summary>
         private static void OnInputPasted(object sender, DataObjectPastingEventArgs e) {
-            var content = e.DataObject.GetData(typeof(string)) as string;
+            // Clipboard content without text, such as an image, pastes as empty text.
+            var content = e.DataObject.GetData(typeof(string)) as string ?? string.Empty;
             var textbox = sender as TextBox;
 
             ProcessTextComposition(textbox, content);
@@ -200,13 +201,13 @@ namespace Evdanix.Controls.Html {
 
 
         /// <summary>
-        /// The whole text must parse as an int in the current culture. Empty text and values above
-        /// int.MaxValue (for example 2147483648) fail, so the last remaining character can't be
-        /// deleted and digits can't push the value past that limit.
+        /// The whole text must be digits that parse as an int in the current culture. Empty text, a
+        /// sign and values above int.MaxValue (for example 2147483648) fail, so the last remaining
+        /// character can't be deleted and digits can't push the value past that limit.
         /// </summary>
         private static bool IsValid(string input) {
             int result;
-            return int.TryParse(input, out result);
+            return int.TryParse(input, System.Globalization.NumberStyles.None, System.Globalization.CultureInfo.CurrentCulture, out result);
         }
     }
 
