@@ -280,12 +280,12 @@ internal sealed partial class DatabaseHelper : IDisposable
 		{
 			this.Command.Transaction = this.dbTransaction;
 		}
-		this.Command.Parameters.Clear();
 		if (parameters != null)
 		{
 			this.AttachParameters(parameters);
 			return;
 		}
+		this.Command.Parameters.Clear();
 	}
 
 	/// <summary>
