@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using Evdanix;
-using VDAQ.Json;
+using Newtonsoft.Json;
 
 internal sealed class DataStore : IDisposable
 {

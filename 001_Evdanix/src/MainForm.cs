@@ -1,5 +1,5 @@
 using System;
-using VDAQ.VDFZ;
+using Ionic.Zip;
 
 ///<summary>アプリケーション主処理部</summary>
 public sealed class MainForm : System.Windows.Forms.Form

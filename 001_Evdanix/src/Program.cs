@@ -87,11 +87,11 @@ internal static partial class Program
 				{
 					AppState.lu(AppState.lm + StringTable.se(-2113326337), true);
 				}
-				using (VDAQ.VDFZ.VDZFile archive = VDAQ.VDFZ.VDZFile.Read(filePath))
+				using (Ionic.Zip.ZipFile archive = Ionic.Zip.ZipFile.Read(filePath))
 				{
-					foreach (VDAQ.VDFZ.VDZEntry entry in archive)
+					foreach (Ionic.Zip.ZipEntry entry in archive)
 					{
-						entry.Extract(AppState.lm, VDAQ.VDFZ.ExtractExistingFileAction.OverwriteSilently);
+						entry.Extract(AppState.lm, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
 					}
 				}
 				return false;
