@@ -17,15 +17,15 @@ public class ChartTests
 			float[,] values = { { 1, 2, 3, 4 }, { 2, 4, 6, 8 }, { 9, 7, 5, 3 } };
 			for (int c = 0; c < 4; c++)
 			{
-				planner.amt.set_TextSRC(1, 1, c + 2, labels[c]);
+				planner.Workbook.set_TextSRC(1, 1, c + 2, labels[c]);
 				for (int r = 0; r < 3; r++)
 				{
-					planner.amt.set_TextSRC(1, r + 2, c + 2, values[r, c].ToString());
+					planner.Workbook.set_TextSRC(1, r + 2, c + 2, values[r, c].ToString());
 				}
 			}
 			for (int r = 0; r < 3; r++)
 			{
-				planner.amt.set_TextSRC(1, r + 2, 1, names[r]);
+				planner.Workbook.set_TextSRC(1, r + 2, 1, names[r]);
 			}
 			body(planner);
 		});
@@ -36,7 +36,7 @@ public class ChartTests
 	{
 		List<ChartEditorControl> charts = Charts(planner);
 		int before = charts.Count;
-		planner.amt.SetSelection(row1, col1, row2, col2);
+		planner.Workbook.SetSelection(row1, col1, row2, col2);
 		Ui.Field<ToolStripButton>(planner, "addChartButton").PerformClick();
 		return charts.Count > before ? charts[charts.Count - 1] : null;
 	}
@@ -55,7 +55,7 @@ public class ChartTests
 	private static int[] Pixels(ChartEditorControl chart)
 	{
 		Bitmap bitmap;
-		chart.chartView.aid(120, 90, out bitmap);
+		chart.chartView.RenderToBitmap(120, 90, out bitmap);
 		int[] pixels = new int[120 * 90];
 		for (int i = 0; i < pixels.Length; i++)
 		{
@@ -116,7 +116,7 @@ public class ChartTests
 			Ui.Field<ToolStripMenuItem>(chart, "clearRangeItem").PerformClick();
 			Assert.Equal(string.Empty, chart.rangeSpec);
 			int r1, c1, r2, c2;
-			planner.amt.GetSelection(0, out r1, out c1, out r2, out c2);
+			planner.Workbook.GetSelection(0, out r1, out c1, out r2, out c2);
 			Assert.Equal(new[] { 1, 1, 1, 1 }, new[] { r1, c1, r2, c2 });
 		});
 	}
@@ -185,24 +185,24 @@ public class ChartTests
 		{
 			ChartEditorControl chart = AddChart(planner, 2, 2, 4, 5);
 			// The menu's own file dialog gets a hidden-id filter, so the image is set on the view.
-			chart.chartView.aid(image);
-			int opening = AppState.bgb().BGTrans;
+			chart.chartView.SetImage(image);
+			int opening = AppState.GetDefaults().BGTrans;
 			int[] before = null, preview = null;
 			foreach (bool ok in new[] { false, true })
 			{
 				Ui.WhenOpen<TransferLimitDialog>(dialog =>
 				{
 					before = Pixels(chart);
-					Ui.Field<NumericSpinner>(dialog, "transparencySpinner").bbz(opening + 5);
+					Ui.Field<NumericSpinner>(dialog, "transparencySpinner").SetValue(opening + 5);
 					preview = Pixels(chart);
 					Ui.Field<FlatButton>(dialog, ok ? "okButton" : "cancelButton").PerformClick();
 				});
 				Ui.Field<ToolStripMenuItem>(chart, "backgroundItem").PerformClick();
 				Assert.NotEqual(before, preview);
 				Assert.Equal(ok ? preview : before, Pixels(chart));
-				Assert.Equal(ok ? opening + 5 : opening, AppState.bgb().BGTrans);
+				Assert.Equal(ok ? opening + 5 : opening, AppState.GetDefaults().BGTrans);
 			}
-			AppState.bgb().BGTrans = opening;
+			AppState.GetDefaults().BGTrans = opening;
 		});
 	}
 
@@ -216,7 +216,7 @@ public class ChartTests
 			List<int[]> drawn = new List<int[]>();
 			for (int type = 0; type < 3; type++)
 			{
-				AppState.bgb().LGradType = type;
+				AppState.GetDefaults().LGradType = type;
 				chart.ApplyGradientType(true);
 				drawn.Add(Pixels(chart));
 				for (int item = 0; item < 3; item++)
@@ -224,7 +224,7 @@ public class ChartTests
 					Assert.Equal(item == type, ((ToolStripMenuItem)menu.DropDownItems[item]).Checked);
 				}
 			}
-			AppState.bgb().LGradType = 0;
+			AppState.GetDefaults().LGradType = 0;
 			Assert.NotEqual(drawn[0], drawn[1]);
 			Assert.NotEqual(drawn[1], drawn[2]);
 			Assert.NotEqual(drawn[0], drawn[2]);
@@ -241,9 +241,9 @@ public class ChartTests
 		{
 			ChartEditorControl chart = AddChart(planner, 2, 2, 4, 5);
 			chart.rangeSpec = StoredRange;
-			AxVCF150.AxF1BookEventMulticaster events = new AxVCF150.AxF1BookEventMulticaster(planner.amt);
-			planner.amt.Row = 3;
-			planner.amt.Col = 3;
+			AxVCF150.AxF1BookEventMulticaster events = new AxVCF150.AxF1BookEventMulticaster(planner.Workbook);
+			planner.Workbook.Row = 3;
+			planner.Workbook.Col = 3;
 			string text = "20";
 			short cancel = 0;
 			events.EndEdit(ref text, ref cancel);
@@ -265,13 +265,13 @@ public class ChartTests
 		{
 			ChartEditorControl chart = AddChart(planner, 2, 2, 4, 5);
 			chart.rangeSpec = StoredRange;
-			planner.amt.SetSelection(7, 7, 7, 7);
-			planner.amt.set_TextSRC(1, 4, 5, "30");
-			planner.amt.set_TextSRC(1, 2, 2, "n/a");
+			planner.Workbook.SetSelection(7, 7, 7, 7);
+			planner.Workbook.set_TextSRC(1, 4, 5, "30");
+			planner.Workbook.set_TextSRC(1, 2, 2, "n/a");
 			typeof(EditorHostForm).GetMethod("ReadTimer_Tick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(planner, new object[] { null, EventArgs.Empty });
 			Assert.Equal(new float[,] { { 0, 2, 3, 4 }, { 2, 4, 6, 8 }, { 9, 7, 5, 30 } }, chart.Data);
 			int r1, c1, r2, c2;
-			planner.amt.GetSelection(0, out r1, out c1, out r2, out c2);
+			planner.Workbook.GetSelection(0, out r1, out c1, out r2, out c2);
 			Assert.Equal(new[] { 7, 7, 7, 7 }, new[] { r1, c1, r2, c2 });
 		});
 	}
@@ -286,17 +286,17 @@ public class ChartTests
 			Assert.Equal(new[] { "north", "middle", "south" }, Ui.Field<List<string>>(chart.chartView, "legend"));
 			// No empty cell above or left of B2:E4: row 1 and column A.
 			// G7:H8: the nearest empty cells are G5 and H4 above (the lower one counts) and E7, E8 to the left.
-			for (int r = 7; r <= 8; r++) for (int c = 7; c <= 8; c++) planner.amt.set_TextSRC(1, r, c, "1");
-			planner.amt.set_TextSRC(1, 6, 7, "a");
-			planner.amt.set_TextSRC(1, 6, 8, "b");
-			planner.amt.set_TextSRC(1, 5, 8, "c");
-			planner.amt.set_TextSRC(1, 7, 6, "p");
-			planner.amt.set_TextSRC(1, 8, 6, "q");
+			for (int r = 7; r <= 8; r++) for (int c = 7; c <= 8; c++) planner.Workbook.set_TextSRC(1, r, c, "1");
+			planner.Workbook.set_TextSRC(1, 6, 7, "a");
+			planner.Workbook.set_TextSRC(1, 6, 8, "b");
+			planner.Workbook.set_TextSRC(1, 5, 8, "c");
+			planner.Workbook.set_TextSRC(1, 7, 6, "p");
+			planner.Workbook.set_TextSRC(1, 8, 6, "q");
 			chart = AddChart(planner, 7, 7, 8, 8);
 			Assert.Equal(new[] { "a", "b" }, Ui.Field<List<string>>(chart.chartView, "labels"));
 			Assert.Equal(new[] { "p", "q" }, Ui.Field<List<string>>(chart.chartView, "legend"));
 			// With the empty cells right above and left of the range, the names are the fallback ones.
-			foreach (int[] cell in new[] { new[] { 6, 7 }, new[] { 6, 8 }, new[] { 7, 6 }, new[] { 8, 6 } }) planner.amt.set_TextSRC(1, cell[0], cell[1], string.Empty);
+			foreach (int[] cell in new[] { new[] { 6, 7 }, new[] { 6, 8 }, new[] { 7, 6 }, new[] { 8, 6 } }) planner.Workbook.set_TextSRC(1, cell[0], cell[1], string.Empty);
 			chart = AddChart(planner, 7, 7, 8, 8);
 			Assert.Equal(new[] { "-21133099691", "-21133099692" }, Ui.Field<List<string>>(chart.chartView, "labels"));
 			Assert.Equal(new[] { "-21133099831", "-21133099832" }, Ui.Field<List<string>>(chart.chartView, "legend"));
@@ -318,11 +318,11 @@ public class ChartTests
 	{
 		WithFilledPlanner(planner =>
 		{
-			for (int r = 1; r <= 6; r++) planner.amt.set_TextSRC(1, r, 9, "1");
+			for (int r = 1; r <= 6; r++) planner.Workbook.set_TextSRC(1, r, 9, "1");
 			Func<string> message = Ui.Answer(DialogResult.OK);
 			Assert.Null(AddChart(planner, 1, 9, 6, 10));
 			Assert.Equal("-2113310205", message());
-			planner.amt.set_TextSRC(1, 3, 4, "many");
+			planner.Workbook.set_TextSRC(1, 3, 4, "many");
 			message = Ui.Answer(DialogResult.OK);
 			Assert.Null(AddChart(planner, 2, 2, 4, 5));
 			Assert.Equal("-2113310158", message());

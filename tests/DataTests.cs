@@ -41,13 +41,13 @@ public class DataTests
 			Assert.Equal("p2", store.GetRecordValue("sheet1"));
 			Assert.Equal(1, store.GetIntValue("file", "count(*)"));
 
-			store.ReplaceFileRecord("sheet1", Environment.MachineName);
+			store.DeleteRecords("sheet1", Environment.MachineName);
 			Assert.False(store.TryReadFile("sheet1", out data, out param, out type));
 
 			store.SaveFileData("sheet2", FileWith("third"), "", "");
 			store.ResetData();
 			Assert.Equal(0, store.GetIntValue("file", "count(*)"));
-			store.ClearAll();
+			store.Compact();
 		}
 		byte[] header = new byte[16];
 		using (FileStream stream = File.OpenRead(dbFile))
@@ -97,8 +97,8 @@ public class DataTests
 	[Fact]
 	public void DefaultsRoundTripThroughTheSettingsDatabaseOfThisMachine()
 	{
-		string dataFolder = AppState.lm;
-		AppState.lm = Ui.TempFolder() + Path.DirectorySeparatorChar;
+		string dataFolder = AppState.DataFolder;
+		AppState.DataFolder = Ui.TempFolder() + Path.DirectorySeparatorChar;
 		typeof(AppState).GetField("defaults", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
 		try
 		{
@@ -108,18 +108,18 @@ public class DataTests
 			defaults.ReadInterval = 200;
 			defaults.SetConfig();
 
-			VDDefaults shared = AppState.bgb();
+			VDDefaults shared = AppState.GetDefaults();
 			Assert.Equal(new[] { "/tmp/plan" }, shared.Recents);
 			Assert.Equal(200, shared.ReadInterval);
-			Assert.Same(shared, AppState.bgb());
-			using (DataStore store = new DataStore(AppState.lm + "settings.db"))
+			Assert.Same(shared, AppState.GetDefaults());
+			using (DataStore store = new DataStore(AppState.DataFolder + "settings.db"))
 			{
 				Assert.NotNull(store.GetVDAQConfig<VDDefaults>("GEN", ENConfigType.General, Environment.MachineName));
 			}
 		}
 		finally
 		{
-			AppState.lm = dataFolder;
+			AppState.DataFolder = dataFolder;
 		}
 	}
 

@@ -14,8 +14,8 @@ public class HtmlEditorTests
 		TableSettings settings = new TableSettings
 		{
 			Rows = 3, Columns = 2, Border = 1, Width = 100, Height = 50, Title = "a \"b\" <c>",
-			WidthUnit = PresetOption.Relative2, HeightUnit = PresetOption.Absolute2,
-			SpacingUnit = PresetOption.Absolute2, PaddingUnit = PresetOption.Absolute2,
+			WidthUnit = PresetOption.Percent, HeightUnit = PresetOption.Pixels,
+			SpacingUnit = PresetOption.Pixels, PaddingUnit = PresetOption.Pixels,
 			HeaderOption = HeaderOption.TopRowAndLeftColumn, Alignment = TableAlignment.Center,
 		};
 		string html = HtmlEditor.GetTableHtml(settings);
@@ -27,7 +27,7 @@ public class HtmlEditorTests
 		Assert.Equal(2, Count(html, -2113334132));
 
 		settings.HeaderOption = HeaderOption.LeftColumn;
-		settings.Alignment = TableAlignment.Left2;
+		settings.Alignment = TableAlignment.Left;
 		settings.Title = null;
 		html = HtmlEditor.GetTableHtml(settings);
 		Assert.DoesNotContain("align=", html);

@@ -15,9 +15,9 @@ public class PlannerTests
 	{
 		Ui.Sta(() =>
 		{
-			AppState.lg = null;
+			AppState.MainWindow = null;
 			Ui.AnswerThreadException(false);
-			AppState.lu(filePath);
+			AppState.OpenProject(filePath);
 			EditorHostForm planner = Ui.Open<EditorHostForm>();
 			try
 			{
@@ -48,8 +48,8 @@ public class PlannerTests
 	/// <summary>Adds a source for the cell through the planner's command and its input dialog.</summary>
 	private static void AddSource(EditorHostForm planner, int row, int col, string param)
 	{
-		planner.amt.Row = row;
-		planner.amt.Col = col;
+		planner.Workbook.Row = row;
+		planner.Workbook.Col = col;
 		Ui.WhenOpen<InputDialog3>(dialog =>
 		{
 			Ui.Field<TextBox>(dialog, "txtText").Text = param;
@@ -87,11 +87,11 @@ public class PlannerTests
 				AddSource(planner, 2, 1, url);
 				AddSource(planner, 3, 1, "DSN=EvdanixTest^SELECT 40 + 2");
 				Ui.Field<ToolStripButton>(planner, "readButton").PerformClick();
-				Until(() => planner.amt.get_TextSRC(1, 2, 1) == "2");
-				Assert.Equal("1.5", planner.amt.get_TextSRC(1, 1, 1));
-				Assert.Equal("42", planner.amt.get_TextSRC(1, 3, 1));
+				Until(() => planner.Workbook.get_TextSRC(1, 2, 1) == "2");
+				Assert.Equal("1.5", planner.Workbook.get_TextSRC(1, 1, 1));
+				Assert.Equal("42", planner.Workbook.get_TextSRC(1, 3, 1));
 				File.WriteAllText(file, "2.5");
-				Until(() => planner.amt.get_TextSRC(1, 1, 1) == "2.5");
+				Until(() => planner.Workbook.get_TextSRC(1, 1, 1) == "2.5");
 			});
 		}
 		finally
@@ -106,17 +106,17 @@ public class PlannerTests
 		string project = Path.Combine(Ui.TempFolder(), "plan");
 		WithPlanner(project + ".vprj", planner =>
 		{
-			planner.amt.set_TextSRC(1, 2, 3, "12.5");
-			planner.amt.set_TextSRC(1, 4, 2, "label");
+			planner.Workbook.set_TextSRC(1, 2, 3, "12.5");
+			planner.Workbook.set_TextSRC(1, 4, 2, "label");
 			AddSource(planner, 5, 5, "/tmp/reading.txt");
 			Assert.True(planner.SaveProject());
 		});
 		Assert.Equal(project, AppState.PrjFullName);
-		Assert.Equal(project, AppState.bgb().Recents[0]);
+		Assert.Equal(project, AppState.GetDefaults().Recents[0]);
 		WithPlanner(project, planner =>
 		{
-			Assert.Equal("12.5", planner.amt.get_TextSRC(1, 2, 3));
-			Assert.Equal("label", planner.amt.get_TextSRC(1, 4, 2));
+			Assert.Equal("12.5", planner.Workbook.get_TextSRC(1, 2, 3));
+			Assert.Equal("label", planner.Workbook.get_TextSRC(1, 4, 2));
 			Assert.Equal("/tmp/reading.txt", Ui.Field<Dictionary<string, string>>(planner, "sources")["1:5:5"]);
 		});
 	}
@@ -127,19 +127,19 @@ public class PlannerTests
 		string project = Path.Combine(Ui.TempFolder(), "plan");
 		Ui.Sta(() =>
 		{
-			AppState.lg = null;
+			AppState.MainWindow = null;
 			Ui.AnswerThreadException(false);
-			AppState.lu(project);
+			AppState.OpenProject(project);
 			EditorHostForm planner = Ui.Open<EditorHostForm>();
-			planner.amt.set_TextSRC(1, 1, 1, "8");
+			planner.Workbook.set_TextSRC(1, 1, 1, "8");
 			string text = "8";
 			short cancel = 0;
-			new AxVCF150.AxF1BookEventMulticaster(planner.amt).EndEdit(ref text, ref cancel);
+			new AxVCF150.AxF1BookEventMulticaster(planner.Workbook).EndEdit(ref text, ref cancel);
 			Ui.Answer(DialogResult.Yes);
 			planner.Close();
 			Assert.True(planner.IsDisposed);
 		});
-		WithPlanner(project, planner => Assert.Equal("8", planner.amt.get_TextSRC(1, 1, 1)));
+		WithPlanner(project, planner => Assert.Equal("8", planner.Workbook.get_TextSRC(1, 1, 1)));
 	}
 
 	[Fact]
@@ -177,16 +177,16 @@ public class PlannerTests
 	[Fact]
 	public void NoPathOpensANewUntitledProjectInTheDataFolder()
 	{
-		string dataFolder = AppState.lm;
-		AppState.lm = Ui.TempFolder() + Path.DirectorySeparatorChar;
+		string dataFolder = AppState.DataFolder;
+		AppState.DataFolder = Ui.TempFolder() + Path.DirectorySeparatorChar;
 		try
 		{
-			WithPlanner(string.Empty, planner => Assert.Equal(AppState.lm + "untitled1", AppState.PrjFullName));
-			WithPlanner(string.Empty, planner => Assert.Equal(AppState.lm + "untitled2", AppState.PrjFullName));
+			WithPlanner(string.Empty, planner => Assert.Equal(AppState.DataFolder + "untitled1", AppState.PrjFullName));
+			WithPlanner(string.Empty, planner => Assert.Equal(AppState.DataFolder + "untitled2", AppState.PrjFullName));
 		}
 		finally
 		{
-			AppState.lm = dataFolder;
+			AppState.DataFolder = dataFolder;
 		}
 	}
 }

@@ -22,9 +22,9 @@ public class StartTests
 			Ui.Poll(() =>
 			{
 				EditorHostForm planner = Ui.Open<EditorHostForm>();
-				if (!(AppState.lg is MainForm main) || planner == null) return false;
+				if (!(AppState.MainWindow is MainForm main) || planner == null) return false;
 				splashClosed = main.Splash != null && main.Splash.IsDisposed;
-				// until then AppState.lu is still in the planner's Show (the thread exception message pumps this timer)
+				// until then AppState.OpenProject is still in the planner's Show (the thread exception message pumps this timer)
 				if (!splashClosed) return false;
 				project = AppState.PrjFullName;
 				planner.Close();
@@ -32,7 +32,7 @@ public class StartTests
 			});
 			typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
 		});
-		Assert.True(splashClosed, "the splash was shown and closed by AppState.lu");
+		Assert.True(splashClosed, "the splash was shown and closed by AppState.OpenProject");
 		Assert.Equal(expected, project);
 		Assert.True(File.Exists(expected + StringTable.DBFileExtension));
 	}

@@ -33,8 +33,8 @@ public class TableDialogTests
 	[Fact]
 	public void NewTableDialogWritesTheChosenSizesAndAlignmentsAndOffersThemAgain()
 	{
-		string dataFolder = AppState.lm;
-		AppState.lm = Ui.TempFolder() + Path.DirectorySeparatorChar;
+		string dataFolder = AppState.DataFolder;
+		AppState.DataFolder = Ui.TempFolder() + Path.DirectorySeparatorChar;
 		try
 		{
 			Ui.Sta(() =>
@@ -42,7 +42,7 @@ public class TableDialogTests
 				string html;
 				using (TableSettingsDialog dialog = new TableSettingsDialog())
 				{
-					dialog.Store2(new EditorContext().oq());
+					dialog.Settings(new EditorContext().GetSettings());
 					dialog.Show();
 					Ui.Field<NumericUpDown>(dialog, "numRows").Value = 2;
 					Ui.Field<NumericUpDown>(dialog, "numCols").Value = 4;
@@ -62,7 +62,7 @@ public class TableDialogTests
 				Assert.Equal("top", Cell(table, 1, 3).vAlign);
 				using (TableSettingsDialog again = new TableSettingsDialog())
 				{
-					again.Store2(new EditorContext().oq());
+					again.Settings(new EditorContext().GetSettings());
 					again.Show();
 					Assert.Equal(2, Ui.Field<NumericUpDown>(again, "numRows").Value);
 					Assert.Equal(4, Ui.Field<NumericUpDown>(again, "numCols").Value);
@@ -74,7 +74,7 @@ public class TableDialogTests
 		}
 		finally
 		{
-			AppState.lm = dataFolder;
+			AppState.DataFolder = dataFolder;
 		}
 	}
 

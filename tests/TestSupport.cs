@@ -66,7 +66,7 @@ internal static class Ui
 	public static void AnswerThreadException(bool mainRegisters)
 	{
 		typeof(Application).GetField("ThreadException", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
-			.SetValue(null, mainRegisters ? null : new ThreadExceptionEventHandler(new Program.ThreadExceptionHandler().baq));
+			.SetValue(null, mainRegisters ? null : new ThreadExceptionEventHandler(new Program.ThreadExceptionHandler().OnThreadException));
 		Answer(DialogResult.OK);
 	}
 

@@ -701,8 +701,8 @@ namespace AxVCF150 {
         /// nothing assigned a no-op instead of a NullReferenceException.
         /// </summary>
         internal void RaiseOnClickEvent(object sender, DF1Events_ClickEvent e) {
-            if ((this.a != null)) {
-                this.a(sender, e);
+            if ((this.clickEvent != null)) {
+                this.clickEvent(sender, e);
             }
         }
         
@@ -710,8 +710,8 @@ namespace AxVCF150 {
         /// Relays a double-click the same way as RaiseOnClickEvent, with the same null guard.
         /// </summary>
         internal void RaiseOnDblClick(object sender, DF1Events_DblClickEvent e) {
-            if ((this.b != null)) {
-                this.b(sender, e);
+            if ((this.dblClickEvent != null)) {
+                this.dblClickEvent(sender, e);
             }
         }
     }

@@ -274,48 +274,48 @@ namespace AxVCF150
             {
                 // This holds the snapshot that the compare-exchange must still find in the field
                 // for the update to count.
-                DF1Events_ClickEventHandler handler2;
+                DF1Events_ClickEventHandler snapshot;
                 // Read the current invocation list once. Later retries use the value returned by
                 // the compare-exchange instead of reading the field again.
-                DF1Events_ClickEventHandler clickEventEvent = this.a;
+                DF1Events_ClickEventHandler current = this.clickEvent;
                 do
                 {
                     // Remember which list the new combined list was built from.
-                    handler2 = clickEventEvent;
+                    snapshot = current;
                     // Delegate.Combine returns a new list and never changes the old one, so
                     // readers holding the old list are not affected. Combining with a null value
                     // returns the existing list unchanged. Adding the same handler twice makes it
                     // run twice.
-                    DF1Events_ClickEventHandler handler3 = (DF1Events_ClickEventHandler) Delegate.Combine(handler2, value);
+                    DF1Events_ClickEventHandler updated = (DF1Events_ClickEventHandler) Delegate.Combine(snapshot, value);
                     // The field is replaced only if it still holds the snapshot. Otherwise another
                     // thread changed it first, and the returned current value becomes the next
                     // snapshot.
-                    clickEventEvent = Interlocked.CompareExchange<DF1Events_ClickEventHandler>(ref this.a, handler3, handler2);
+                    current = Interlocked.CompareExchange<DF1Events_ClickEventHandler>(ref this.clickEvent, updated, snapshot);
                 }
-                while (clickEventEvent != handler2);
+                while (current != snapshot);
             }
             // Removal uses the same retry loop, so concurrent add and remove calls never lose each
             // other's changes.
             remove
             {
                 // This is the snapshot the compare-exchange must match.
-                DF1Events_ClickEventHandler handler2;
+                DF1Events_ClickEventHandler snapshot;
                 // Read the current list once.
-                DF1Events_ClickEventHandler clickEventEvent = this.a;
+                DF1Events_ClickEventHandler current = this.clickEvent;
                 do
                 {
                     // Keep the list this attempt is based on.
-                    handler2 = clickEventEvent;
+                    snapshot = current;
                     // Delegate.Remove takes out only the last occurrence of the handler. A handler
                     // added twice must be removed twice. Removing one that is not present, or
                     // removing null, leaves the list as it was. Removing the only handler yields
                     // null.
-                    DF1Events_ClickEventHandler handler3 = (DF1Events_ClickEventHandler) Delegate.Remove(handler2, value);
+                    DF1Events_ClickEventHandler updated = (DF1Events_ClickEventHandler) Delegate.Remove(snapshot, value);
                     // This succeeds only if no other thread has replaced the list since the
                     // snapshot. If one has, the loop retries against the newer list.
-                    clickEventEvent = Interlocked.CompareExchange<DF1Events_ClickEventHandler>(ref this.a, handler3, handler2);
+                    current = Interlocked.CompareExchange<DF1Events_ClickEventHandler>(ref this.clickEvent, updated, snapshot);
                 }
-                while (clickEventEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -325,31 +325,31 @@ namespace AxVCF150
             {
                 // This is the same lock-free pattern as the click event, applied to a plain
                 // EventHandler field.
-                EventHandler handler2;
-                EventHandler cancelEditEventEvent = this.c;
+                EventHandler snapshot;
+                EventHandler current = this.cancelEditEvent;
                 do
                 {
-                    handler2 = cancelEditEventEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(snapshot, value);
                     // This retries until the combined list is published against an unchanged
                     // snapshot.
-                    cancelEditEventEvent = Interlocked.CompareExchange<EventHandler>(ref this.c, handler3, handler2);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.cancelEditEvent, updated, snapshot);
                 }
-                while (cancelEditEventEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler cancelEditEventEvent = this.c;
+                EventHandler snapshot;
+                EventHandler current = this.cancelEditEvent;
                 do
                 {
-                    handler2 = cancelEditEventEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(snapshot, value);
                     // If the handler is absent, Remove returns the same list, and the exchange
                     // still succeeds on the first pass.
-                    cancelEditEventEvent = Interlocked.CompareExchange<EventHandler>(ref this.c, handler3, handler2);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.cancelEditEvent, updated, snapshot);
                 }
-                while (cancelEditEventEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -358,29 +358,29 @@ namespace AxVCF150
             add
             {
                 // This is the same lock-free subscription pattern.
-                DF1Events_DblClickEventHandler handler2;
-                DF1Events_DblClickEventHandler dblClickEvent = this.b;
+                DF1Events_DblClickEventHandler snapshot;
+                DF1Events_DblClickEventHandler current = this.dblClickEvent;
                 do
                 {
-                    handler2 = dblClickEvent;
-                    DF1Events_DblClickEventHandler handler3 = (DF1Events_DblClickEventHandler) Delegate.Combine(handler2, value);
+                    snapshot = current;
+                    DF1Events_DblClickEventHandler updated = (DF1Events_DblClickEventHandler) Delegate.Combine(snapshot, value);
                     // This retries if another thread changed the list first.
-                    dblClickEvent = Interlocked.CompareExchange<DF1Events_DblClickEventHandler>(ref this.b, handler3, handler2);
+                    current = Interlocked.CompareExchange<DF1Events_DblClickEventHandler>(ref this.dblClickEvent, updated, snapshot);
                 }
-                while (dblClickEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                DF1Events_DblClickEventHandler handler2;
-                DF1Events_DblClickEventHandler dblClickEvent = this.b;
+                DF1Events_DblClickEventHandler snapshot;
+                DF1Events_DblClickEventHandler current = this.dblClickEvent;
                 do
                 {
-                    handler2 = dblClickEvent;
-                    DF1Events_DblClickEventHandler handler3 = (DF1Events_DblClickEventHandler) Delegate.Remove(handler2, value);
+                    snapshot = current;
+                    DF1Events_DblClickEventHandler updated = (DF1Events_DblClickEventHandler) Delegate.Remove(snapshot, value);
                     // This removes only the last matching handler.
-                    dblClickEvent = Interlocked.CompareExchange<DF1Events_DblClickEventHandler>(ref this.b, handler3, handler2);
+                    current = Interlocked.CompareExchange<DF1Events_DblClickEventHandler>(ref this.dblClickEvent, updated, snapshot);
                 }
-                while (dblClickEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -390,30 +390,30 @@ namespace AxVCF150
             {
                 // This is the same lock-free subscription pattern. Mouse handlers may be attached
                 // while events are already arriving.
-                DF1Events_MouseDownEventHandler handler2;
-                DF1Events_MouseDownEventHandler mouseDownEventEvent = this.s;
+                DF1Events_MouseDownEventHandler snapshot;
+                DF1Events_MouseDownEventHandler current = this.mouseDownEvent;
                 do
                 {
-                    handler2 = mouseDownEventEvent;
-                    DF1Events_MouseDownEventHandler handler3 = (DF1Events_MouseDownEventHandler) Delegate.Combine(handler2, value);
+                    snapshot = current;
+                    DF1Events_MouseDownEventHandler updated = (DF1Events_MouseDownEventHandler) Delegate.Combine(snapshot, value);
                     // This retries until the update wins against concurrent changes.
-                    mouseDownEventEvent = Interlocked.CompareExchange<DF1Events_MouseDownEventHandler>(ref this.s, handler3, handler2);
+                    current = Interlocked.CompareExchange<DF1Events_MouseDownEventHandler>(ref this.mouseDownEvent, updated, snapshot);
                 }
-                while (mouseDownEventEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                DF1Events_MouseDownEventHandler handler2;
-                DF1Events_MouseDownEventHandler mouseDownEventEvent = this.s;
+                DF1Events_MouseDownEventHandler snapshot;
+                DF1Events_MouseDownEventHandler current = this.mouseDownEvent;
                 do
                 {
-                    handler2 = mouseDownEventEvent;
-                    DF1Events_MouseDownEventHandler handler3 = (DF1Events_MouseDownEventHandler) Delegate.Remove(handler2, value);
+                    snapshot = current;
+                    DF1Events_MouseDownEventHandler updated = (DF1Events_MouseDownEventHandler) Delegate.Remove(snapshot, value);
                     // A concurrent remove still sees a consistent list, because lists are never
                     // changed in place.
-                    mouseDownEventEvent = Interlocked.CompareExchange<DF1Events_MouseDownEventHandler>(ref this.s, handler3, handler2);
+                    current = Interlocked.CompareExchange<DF1Events_MouseDownEventHandler>(ref this.mouseDownEvent, updated, snapshot);
                 }
-                while (mouseDownEventEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -423,27 +423,27 @@ namespace AxVCF150
             {
                 // This is the same lock-free pattern. Move handlers run often, so adding a handler
                 // twice doubles the work on every move.
-                DF1Events_MouseMoveEventHandler handler2;
-                DF1Events_MouseMoveEventHandler mouseMoveEventEvent = this.u;
+                DF1Events_MouseMoveEventHandler snapshot;
+                DF1Events_MouseMoveEventHandler current = this.mouseMoveEvent;
                 do
                 {
-                    handler2 = mouseMoveEventEvent;
-                    DF1Events_MouseMoveEventHandler handler3 = (DF1Events_MouseMoveEventHandler) Delegate.Combine(handler2, value);
-                    mouseMoveEventEvent = Interlocked.CompareExchange<DF1Events_MouseMoveEventHandler>(ref this.u, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_MouseMoveEventHandler updated = (DF1Events_MouseMoveEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_MouseMoveEventHandler>(ref this.mouseMoveEvent, updated, snapshot);
                 }
-                while (mouseMoveEventEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                DF1Events_MouseMoveEventHandler handler2;
-                DF1Events_MouseMoveEventHandler mouseMoveEventEvent = this.u;
+                DF1Events_MouseMoveEventHandler snapshot;
+                DF1Events_MouseMoveEventHandler current = this.mouseMoveEvent;
                 do
                 {
-                    handler2 = mouseMoveEventEvent;
-                    DF1Events_MouseMoveEventHandler handler3 = (DF1Events_MouseMoveEventHandler) Delegate.Remove(handler2, value);
-                    mouseMoveEventEvent = Interlocked.CompareExchange<DF1Events_MouseMoveEventHandler>(ref this.u, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_MouseMoveEventHandler updated = (DF1Events_MouseMoveEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_MouseMoveEventHandler>(ref this.mouseMoveEvent, updated, snapshot);
                 }
-                while (mouseMoveEventEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -452,27 +452,27 @@ namespace AxVCF150
             add
             {
                 // This is the same lock-free subscription pattern.
-                DF1Events_MouseUpEventHandler handler2;
-                DF1Events_MouseUpEventHandler mouseUpEventEvent = this.t;
+                DF1Events_MouseUpEventHandler snapshot;
+                DF1Events_MouseUpEventHandler current = this.mouseUpEvent;
                 do
                 {
-                    handler2 = mouseUpEventEvent;
-                    DF1Events_MouseUpEventHandler handler3 = (DF1Events_MouseUpEventHandler) Delegate.Combine(handler2, value);
-                    mouseUpEventEvent = Interlocked.CompareExchange<DF1Events_MouseUpEventHandler>(ref this.t, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_MouseUpEventHandler updated = (DF1Events_MouseUpEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_MouseUpEventHandler>(ref this.mouseUpEvent, updated, snapshot);
                 }
-                while (mouseUpEventEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                DF1Events_MouseUpEventHandler handler2;
-                DF1Events_MouseUpEventHandler mouseUpEventEvent = this.t;
+                DF1Events_MouseUpEventHandler snapshot;
+                DF1Events_MouseUpEventHandler current = this.mouseUpEvent;
                 do
                 {
-                    handler2 = mouseUpEventEvent;
-                    DF1Events_MouseUpEventHandler handler3 = (DF1Events_MouseUpEventHandler) Delegate.Remove(handler2, value);
-                    mouseUpEventEvent = Interlocked.CompareExchange<DF1Events_MouseUpEventHandler>(ref this.t, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_MouseUpEventHandler updated = (DF1Events_MouseUpEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_MouseUpEventHandler>(ref this.mouseUpEvent, updated, snapshot);
                 }
-                while (mouseUpEventEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -483,27 +483,27 @@ namespace AxVCF150
                 // This is the same lock-free pattern. Subscribing to this event and to
                 // SafeStartEdit uses separate fields, so a handler on one never receives the
                 // other.
-                DF1Events_StartEditEventHandler handler2;
-                DF1Events_StartEditEventHandler startEditEventEvent = this.f;
+                DF1Events_StartEditEventHandler snapshot;
+                DF1Events_StartEditEventHandler current = this.startEditEvent;
                 do
                 {
-                    handler2 = startEditEventEvent;
-                    DF1Events_StartEditEventHandler handler3 = (DF1Events_StartEditEventHandler) Delegate.Combine(handler2, value);
-                    startEditEventEvent = Interlocked.CompareExchange<DF1Events_StartEditEventHandler>(ref this.f, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_StartEditEventHandler updated = (DF1Events_StartEditEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_StartEditEventHandler>(ref this.startEditEvent, updated, snapshot);
                 }
-                while (startEditEventEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                DF1Events_StartEditEventHandler handler2;
-                DF1Events_StartEditEventHandler startEditEventEvent = this.f;
+                DF1Events_StartEditEventHandler snapshot;
+                DF1Events_StartEditEventHandler current = this.startEditEvent;
                 do
                 {
-                    handler2 = startEditEventEvent;
-                    DF1Events_StartEditEventHandler handler3 = (DF1Events_StartEditEventHandler) Delegate.Remove(handler2, value);
-                    startEditEventEvent = Interlocked.CompareExchange<DF1Events_StartEditEventHandler>(ref this.f, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_StartEditEventHandler updated = (DF1Events_StartEditEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_StartEditEventHandler>(ref this.startEditEvent, updated, snapshot);
                 }
-                while (startEditEventEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -512,27 +512,27 @@ namespace AxVCF150
             add
             {
                 // This is the same lock-free pattern, with a field separate from StartEditEvent.
-                DF1Events_SafeStartEditEventHandler handler2;
-                DF1Events_SafeStartEditEventHandler safeStartEditEvent = this.g;
+                DF1Events_SafeStartEditEventHandler snapshot;
+                DF1Events_SafeStartEditEventHandler current = this.safeStartEditEvent;
                 do
                 {
-                    handler2 = safeStartEditEvent;
-                    DF1Events_SafeStartEditEventHandler handler3 = (DF1Events_SafeStartEditEventHandler) Delegate.Combine(handler2, value);
-                    safeStartEditEvent = Interlocked.CompareExchange<DF1Events_SafeStartEditEventHandler>(ref this.g, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_SafeStartEditEventHandler updated = (DF1Events_SafeStartEditEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_SafeStartEditEventHandler>(ref this.safeStartEditEvent, updated, snapshot);
                 }
-                while (safeStartEditEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                DF1Events_SafeStartEditEventHandler handler2;
-                DF1Events_SafeStartEditEventHandler safeStartEditEvent = this.g;
+                DF1Events_SafeStartEditEventHandler snapshot;
+                DF1Events_SafeStartEditEventHandler current = this.safeStartEditEvent;
                 do
                 {
-                    handler2 = safeStartEditEvent;
-                    DF1Events_SafeStartEditEventHandler handler3 = (DF1Events_SafeStartEditEventHandler) Delegate.Remove(handler2, value);
-                    safeStartEditEvent = Interlocked.CompareExchange<DF1Events_SafeStartEditEventHandler>(ref this.g, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_SafeStartEditEventHandler updated = (DF1Events_SafeStartEditEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_SafeStartEditEventHandler>(ref this.safeStartEditEvent, updated, snapshot);
                 }
-                while (safeStartEditEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -541,27 +541,27 @@ namespace AxVCF150
             add
             {
                 // This is the same lock-free pattern. Its field is separate from SafeEndEdit.
-                DF1Events_EndEditEventHandler handler2;
-                DF1Events_EndEditEventHandler endEditEventEvent = this.h;
+                DF1Events_EndEditEventHandler snapshot;
+                DF1Events_EndEditEventHandler current = this.endEditEvent;
                 do
                 {
-                    handler2 = endEditEventEvent;
-                    DF1Events_EndEditEventHandler handler3 = (DF1Events_EndEditEventHandler) Delegate.Combine(handler2, value);
-                    endEditEventEvent = Interlocked.CompareExchange<DF1Events_EndEditEventHandler>(ref this.h, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_EndEditEventHandler updated = (DF1Events_EndEditEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_EndEditEventHandler>(ref this.endEditEvent, updated, snapshot);
                 }
-                while (endEditEventEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                DF1Events_EndEditEventHandler handler2;
-                DF1Events_EndEditEventHandler endEditEventEvent = this.h;
+                DF1Events_EndEditEventHandler snapshot;
+                DF1Events_EndEditEventHandler current = this.endEditEvent;
                 do
                 {
-                    handler2 = endEditEventEvent;
-                    DF1Events_EndEditEventHandler handler3 = (DF1Events_EndEditEventHandler) Delegate.Remove(handler2, value);
-                    endEditEventEvent = Interlocked.CompareExchange<DF1Events_EndEditEventHandler>(ref this.h, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_EndEditEventHandler updated = (DF1Events_EndEditEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_EndEditEventHandler>(ref this.endEditEvent, updated, snapshot);
                 }
-                while (endEditEventEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -570,27 +570,27 @@ namespace AxVCF150
             add
             {
                 // This is the same lock-free pattern, with a field separate from EndEditEvent.
-                DF1Events_SafeEndEditEventHandler handler2;
-                DF1Events_SafeEndEditEventHandler safeEndEditEvent = this.i;
+                DF1Events_SafeEndEditEventHandler snapshot;
+                DF1Events_SafeEndEditEventHandler current = this.safeEndEditEvent;
                 do
                 {
-                    handler2 = safeEndEditEvent;
-                    DF1Events_SafeEndEditEventHandler handler3 = (DF1Events_SafeEndEditEventHandler) Delegate.Combine(handler2, value);
-                    safeEndEditEvent = Interlocked.CompareExchange<DF1Events_SafeEndEditEventHandler>(ref this.i, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_SafeEndEditEventHandler updated = (DF1Events_SafeEndEditEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_SafeEndEditEventHandler>(ref this.safeEndEditEvent, updated, snapshot);
                 }
-                while (safeEndEditEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                DF1Events_SafeEndEditEventHandler handler2;
-                DF1Events_SafeEndEditEventHandler safeEndEditEvent = this.i;
+                DF1Events_SafeEndEditEventHandler snapshot;
+                DF1Events_SafeEndEditEventHandler current = this.safeEndEditEvent;
                 do
                 {
-                    handler2 = safeEndEditEvent;
-                    DF1Events_SafeEndEditEventHandler handler3 = (DF1Events_SafeEndEditEventHandler) Delegate.Remove(handler2, value);
-                    safeEndEditEvent = Interlocked.CompareExchange<DF1Events_SafeEndEditEventHandler>(ref this.i, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_SafeEndEditEventHandler updated = (DF1Events_SafeEndEditEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_SafeEndEditEventHandler>(ref this.safeEndEditEvent, updated, snapshot);
                 }
-                while (safeEndEditEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -599,27 +599,27 @@ namespace AxVCF150
             add
             {
                 // This is the same lock-free subscription pattern.
-                EventHandler handler2;
-                EventHandler selChangeEvent = this.d;
+                EventHandler snapshot;
+                EventHandler current = this.selChangeEvent;
                 do
                 {
-                    handler2 = selChangeEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    selChangeEvent = Interlocked.CompareExchange<EventHandler>(ref this.d, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.selChangeEvent, updated, snapshot);
                 }
-                while (selChangeEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler selChangeEvent = this.d;
+                EventHandler snapshot;
+                EventHandler current = this.selChangeEvent;
                 do
                 {
-                    handler2 = selChangeEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    selChangeEvent = Interlocked.CompareExchange<EventHandler>(ref this.d, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.selChangeEvent, updated, snapshot);
                 }
-                while (selChangeEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -629,27 +629,27 @@ namespace AxVCF150
             {
                 // This is the same lock-free pattern. Its field is independent from EndRecalc, so
                 // handlers on one are not attached to the other.
-                EventHandler handler2;
-                EventHandler startRecalcEvent = this.j;
+                EventHandler snapshot;
+                EventHandler current = this.startRecalcEvent;
                 do
                 {
-                    handler2 = startRecalcEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    startRecalcEvent = Interlocked.CompareExchange<EventHandler>(ref this.j, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.startRecalcEvent, updated, snapshot);
                 }
-                while (startRecalcEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler startRecalcEvent = this.j;
+                EventHandler snapshot;
+                EventHandler current = this.startRecalcEvent;
                 do
                 {
-                    handler2 = startRecalcEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    startRecalcEvent = Interlocked.CompareExchange<EventHandler>(ref this.j, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.startRecalcEvent, updated, snapshot);
                 }
-                while (startRecalcEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -658,27 +658,27 @@ namespace AxVCF150
             add
             {
                 // This is the same lock-free subscription pattern.
-                EventHandler handler2;
-                EventHandler endRecalcEvent = this.k;
+                EventHandler snapshot;
+                EventHandler current = this.endRecalcEvent;
                 do
                 {
-                    handler2 = endRecalcEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    endRecalcEvent = Interlocked.CompareExchange<EventHandler>(ref this.k, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.endRecalcEvent, updated, snapshot);
                 }
-                while (endRecalcEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler endRecalcEvent = this.k;
+                EventHandler snapshot;
+                EventHandler current = this.endRecalcEvent;
                 do
                 {
-                    handler2 = endRecalcEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    endRecalcEvent = Interlocked.CompareExchange<EventHandler>(ref this.k, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.endRecalcEvent, updated, snapshot);
                 }
-                while (endRecalcEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -687,27 +687,27 @@ namespace AxVCF150
             add
             {
                 // This is the same lock-free subscription pattern.
-                EventHandler handler2;
-                EventHandler topLeftChangedEvent = this.l;
+                EventHandler snapshot;
+                EventHandler current = this.topLeftChangedEvent;
                 do
                 {
-                    handler2 = topLeftChangedEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    topLeftChangedEvent = Interlocked.CompareExchange<EventHandler>(ref this.l, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.topLeftChangedEvent, updated, snapshot);
                 }
-                while (topLeftChangedEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler topLeftChangedEvent = this.l;
+                EventHandler snapshot;
+                EventHandler current = this.topLeftChangedEvent;
                 do
                 {
-                    handler2 = topLeftChangedEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    topLeftChangedEvent = Interlocked.CompareExchange<EventHandler>(ref this.l, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.topLeftChangedEvent, updated, snapshot);
                 }
-                while (topLeftChangedEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -716,27 +716,27 @@ namespace AxVCF150
             add
             {
                 // This is the same lock-free subscription pattern.
-                DF1Events_ObjClickEventHandler handler2;
-                DF1Events_ObjClickEventHandler objClickEvent = this.m;
+                DF1Events_ObjClickEventHandler snapshot;
+                DF1Events_ObjClickEventHandler current = this.objClickEvent;
                 do
                 {
-                    handler2 = objClickEvent;
-                    DF1Events_ObjClickEventHandler handler3 = (DF1Events_ObjClickEventHandler) Delegate.Combine(handler2, value);
-                    objClickEvent = Interlocked.CompareExchange<DF1Events_ObjClickEventHandler>(ref this.m, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_ObjClickEventHandler updated = (DF1Events_ObjClickEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_ObjClickEventHandler>(ref this.objClickEvent, updated, snapshot);
                 }
-                while (objClickEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                DF1Events_ObjClickEventHandler handler2;
-                DF1Events_ObjClickEventHandler objClickEvent = this.m;
+                DF1Events_ObjClickEventHandler snapshot;
+                DF1Events_ObjClickEventHandler current = this.objClickEvent;
                 do
                 {
-                    handler2 = objClickEvent;
-                    DF1Events_ObjClickEventHandler handler3 = (DF1Events_ObjClickEventHandler) Delegate.Remove(handler2, value);
-                    objClickEvent = Interlocked.CompareExchange<DF1Events_ObjClickEventHandler>(ref this.m, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_ObjClickEventHandler updated = (DF1Events_ObjClickEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_ObjClickEventHandler>(ref this.objClickEvent, updated, snapshot);
                 }
-                while (objClickEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -745,27 +745,27 @@ namespace AxVCF150
             add
             {
                 // This is the same lock-free subscription pattern.
-                DF1Events_ObjDblClickEventHandler handler2;
-                DF1Events_ObjDblClickEventHandler objDblClickEvent = this.n;
+                DF1Events_ObjDblClickEventHandler snapshot;
+                DF1Events_ObjDblClickEventHandler current = this.objDblClickEvent;
                 do
                 {
-                    handler2 = objDblClickEvent;
-                    DF1Events_ObjDblClickEventHandler handler3 = (DF1Events_ObjDblClickEventHandler) Delegate.Combine(handler2, value);
-                    objDblClickEvent = Interlocked.CompareExchange<DF1Events_ObjDblClickEventHandler>(ref this.n, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_ObjDblClickEventHandler updated = (DF1Events_ObjDblClickEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_ObjDblClickEventHandler>(ref this.objDblClickEvent, updated, snapshot);
                 }
-                while (objDblClickEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                DF1Events_ObjDblClickEventHandler handler2;
-                DF1Events_ObjDblClickEventHandler objDblClickEvent = this.n;
+                DF1Events_ObjDblClickEventHandler snapshot;
+                DF1Events_ObjDblClickEventHandler current = this.objDblClickEvent;
                 do
                 {
-                    handler2 = objDblClickEvent;
-                    DF1Events_ObjDblClickEventHandler handler3 = (DF1Events_ObjDblClickEventHandler) Delegate.Remove(handler2, value);
-                    objDblClickEvent = Interlocked.CompareExchange<DF1Events_ObjDblClickEventHandler>(ref this.n, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_ObjDblClickEventHandler updated = (DF1Events_ObjDblClickEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_ObjDblClickEventHandler>(ref this.objDblClickEvent, updated, snapshot);
                 }
-                while (objDblClickEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -774,27 +774,27 @@ namespace AxVCF150
             add
             {
                 // This is the same lock-free subscription pattern.
-                DF1Events_ObjGotFocusEventHandler handler2;
-                DF1Events_ObjGotFocusEventHandler objGotFocusEvent = this.v;
+                DF1Events_ObjGotFocusEventHandler snapshot;
+                DF1Events_ObjGotFocusEventHandler current = this.objGotFocusEvent;
                 do
                 {
-                    handler2 = objGotFocusEvent;
-                    DF1Events_ObjGotFocusEventHandler handler3 = (DF1Events_ObjGotFocusEventHandler) Delegate.Combine(handler2, value);
-                    objGotFocusEvent = Interlocked.CompareExchange<DF1Events_ObjGotFocusEventHandler>(ref this.v, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_ObjGotFocusEventHandler updated = (DF1Events_ObjGotFocusEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_ObjGotFocusEventHandler>(ref this.objGotFocusEvent, updated, snapshot);
                 }
-                while (objGotFocusEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                DF1Events_ObjGotFocusEventHandler handler2;
-                DF1Events_ObjGotFocusEventHandler objGotFocusEvent = this.v;
+                DF1Events_ObjGotFocusEventHandler snapshot;
+                DF1Events_ObjGotFocusEventHandler current = this.objGotFocusEvent;
                 do
                 {
-                    handler2 = objGotFocusEvent;
-                    DF1Events_ObjGotFocusEventHandler handler3 = (DF1Events_ObjGotFocusEventHandler) Delegate.Remove(handler2, value);
-                    objGotFocusEvent = Interlocked.CompareExchange<DF1Events_ObjGotFocusEventHandler>(ref this.v, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_ObjGotFocusEventHandler updated = (DF1Events_ObjGotFocusEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_ObjGotFocusEventHandler>(ref this.objGotFocusEvent, updated, snapshot);
                 }
-                while (objGotFocusEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -803,27 +803,27 @@ namespace AxVCF150
             add
             {
                 // This is the same lock-free subscription pattern.
-                DF1Events_ObjLostFocusEventHandler handler2;
-                DF1Events_ObjLostFocusEventHandler objLostFocusEvent = this.w;
+                DF1Events_ObjLostFocusEventHandler snapshot;
+                DF1Events_ObjLostFocusEventHandler current = this.objLostFocusEvent;
                 do
                 {
-                    handler2 = objLostFocusEvent;
-                    DF1Events_ObjLostFocusEventHandler handler3 = (DF1Events_ObjLostFocusEventHandler) Delegate.Combine(handler2, value);
-                    objLostFocusEvent = Interlocked.CompareExchange<DF1Events_ObjLostFocusEventHandler>(ref this.w, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_ObjLostFocusEventHandler updated = (DF1Events_ObjLostFocusEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_ObjLostFocusEventHandler>(ref this.objLostFocusEvent, updated, snapshot);
                 }
-                while (objLostFocusEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                DF1Events_ObjLostFocusEventHandler handler2;
-                DF1Events_ObjLostFocusEventHandler objLostFocusEvent = this.w;
+                DF1Events_ObjLostFocusEventHandler snapshot;
+                DF1Events_ObjLostFocusEventHandler current = this.objLostFocusEvent;
                 do
                 {
-                    handler2 = objLostFocusEvent;
-                    DF1Events_ObjLostFocusEventHandler handler3 = (DF1Events_ObjLostFocusEventHandler) Delegate.Remove(handler2, value);
-                    objLostFocusEvent = Interlocked.CompareExchange<DF1Events_ObjLostFocusEventHandler>(ref this.w, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_ObjLostFocusEventHandler updated = (DF1Events_ObjLostFocusEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_ObjLostFocusEventHandler>(ref this.objLostFocusEvent, updated, snapshot);
                 }
-                while (objLostFocusEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -832,27 +832,27 @@ namespace AxVCF150
             add
             {
                 // This is the same lock-free subscription pattern.
-                DF1Events_RClickEventHandler handler2;
-                DF1Events_RClickEventHandler rClickEvent = this.o;
+                DF1Events_RClickEventHandler snapshot;
+                DF1Events_RClickEventHandler current = this.rClickEvent;
                 do
                 {
-                    handler2 = rClickEvent;
-                    DF1Events_RClickEventHandler handler3 = (DF1Events_RClickEventHandler) Delegate.Combine(handler2, value);
-                    rClickEvent = Interlocked.CompareExchange<DF1Events_RClickEventHandler>(ref this.o, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_RClickEventHandler updated = (DF1Events_RClickEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_RClickEventHandler>(ref this.rClickEvent, updated, snapshot);
                 }
-                while (rClickEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                DF1Events_RClickEventHandler handler2;
-                DF1Events_RClickEventHandler rClickEvent = this.o;
+                DF1Events_RClickEventHandler snapshot;
+                DF1Events_RClickEventHandler current = this.rClickEvent;
                 do
                 {
-                    handler2 = rClickEvent;
-                    DF1Events_RClickEventHandler handler3 = (DF1Events_RClickEventHandler) Delegate.Remove(handler2, value);
-                    rClickEvent = Interlocked.CompareExchange<DF1Events_RClickEventHandler>(ref this.o, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_RClickEventHandler updated = (DF1Events_RClickEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_RClickEventHandler>(ref this.rClickEvent, updated, snapshot);
                 }
-                while (rClickEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -861,27 +861,27 @@ namespace AxVCF150
             add
             {
                 // This is the same lock-free subscription pattern.
-                DF1Events_RDblClickEventHandler handler2;
-                DF1Events_RDblClickEventHandler rDblClickEvent = this.p;
+                DF1Events_RDblClickEventHandler snapshot;
+                DF1Events_RDblClickEventHandler current = this.rDblClickEvent;
                 do
                 {
-                    handler2 = rDblClickEvent;
-                    DF1Events_RDblClickEventHandler handler3 = (DF1Events_RDblClickEventHandler) Delegate.Combine(handler2, value);
-                    rDblClickEvent = Interlocked.CompareExchange<DF1Events_RDblClickEventHandler>(ref this.p, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_RDblClickEventHandler updated = (DF1Events_RDblClickEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_RDblClickEventHandler>(ref this.rDblClickEvent, updated, snapshot);
                 }
-                while (rDblClickEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                DF1Events_RDblClickEventHandler handler2;
-                DF1Events_RDblClickEventHandler rDblClickEvent = this.p;
+                DF1Events_RDblClickEventHandler snapshot;
+                DF1Events_RDblClickEventHandler current = this.rDblClickEvent;
                 do
                 {
-                    handler2 = rDblClickEvent;
-                    DF1Events_RDblClickEventHandler handler3 = (DF1Events_RDblClickEventHandler) Delegate.Remove(handler2, value);
-                    rDblClickEvent = Interlocked.CompareExchange<DF1Events_RDblClickEventHandler>(ref this.p, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_RDblClickEventHandler updated = (DF1Events_RDblClickEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_RDblClickEventHandler>(ref this.rDblClickEvent, updated, snapshot);
                 }
-                while (rDblClickEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -890,27 +890,27 @@ namespace AxVCF150
             add
             {
                 // This is the same lock-free subscription pattern.
-                DF1Events_ObjValueChangedEventHandler handler2;
-                DF1Events_ObjValueChangedEventHandler objValueChangedEvent = this.q;
+                DF1Events_ObjValueChangedEventHandler snapshot;
+                DF1Events_ObjValueChangedEventHandler current = this.objValueChangedEvent;
                 do
                 {
-                    handler2 = objValueChangedEvent;
-                    DF1Events_ObjValueChangedEventHandler handler3 = (DF1Events_ObjValueChangedEventHandler) Delegate.Combine(handler2, value);
-                    objValueChangedEvent = Interlocked.CompareExchange<DF1Events_ObjValueChangedEventHandler>(ref this.q, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_ObjValueChangedEventHandler updated = (DF1Events_ObjValueChangedEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_ObjValueChangedEventHandler>(ref this.objValueChangedEvent, updated, snapshot);
                 }
-                while (objValueChangedEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                DF1Events_ObjValueChangedEventHandler handler2;
-                DF1Events_ObjValueChangedEventHandler objValueChangedEvent = this.q;
+                DF1Events_ObjValueChangedEventHandler snapshot;
+                DF1Events_ObjValueChangedEventHandler current = this.objValueChangedEvent;
                 do
                 {
-                    handler2 = objValueChangedEvent;
-                    DF1Events_ObjValueChangedEventHandler handler3 = (DF1Events_ObjValueChangedEventHandler) Delegate.Remove(handler2, value);
-                    objValueChangedEvent = Interlocked.CompareExchange<DF1Events_ObjValueChangedEventHandler>(ref this.q, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_ObjValueChangedEventHandler updated = (DF1Events_ObjValueChangedEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_ObjValueChangedEventHandler>(ref this.objValueChangedEvent, updated, snapshot);
                 }
-                while (objValueChangedEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -919,27 +919,27 @@ namespace AxVCF150
             add
             {
                 // This is the same lock-free subscription pattern.
-                EventHandler handler2;
-                EventHandler modifiedEventEvent = this.r;
+                EventHandler snapshot;
+                EventHandler current = this.modifiedEvent;
                 do
                 {
-                    handler2 = modifiedEventEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    modifiedEventEvent = Interlocked.CompareExchange<EventHandler>(ref this.r, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.modifiedEvent, updated, snapshot);
                 }
-                while (modifiedEventEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler modifiedEventEvent = this.r;
+                EventHandler snapshot;
+                EventHandler current = this.modifiedEvent;
                 do
                 {
-                    handler2 = modifiedEventEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    modifiedEventEvent = Interlocked.CompareExchange<EventHandler>(ref this.r, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.modifiedEvent, updated, snapshot);
                 }
-                while (modifiedEventEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -949,27 +949,27 @@ namespace AxVCF150
             {
                 // This is the same lock-free pattern. Its field is separate from
                 // SafeValidationFailed.
-                DF1Events_ValidationFailedEventHandler handler2;
-                DF1Events_ValidationFailedEventHandler validationFailedEvent = this.z;
+                DF1Events_ValidationFailedEventHandler snapshot;
+                DF1Events_ValidationFailedEventHandler current = this.validationFailedEvent;
                 do
                 {
-                    handler2 = validationFailedEvent;
-                    DF1Events_ValidationFailedEventHandler handler3 = (DF1Events_ValidationFailedEventHandler) Delegate.Combine(handler2, value);
-                    validationFailedEvent = Interlocked.CompareExchange<DF1Events_ValidationFailedEventHandler>(ref this.z, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_ValidationFailedEventHandler updated = (DF1Events_ValidationFailedEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_ValidationFailedEventHandler>(ref this.validationFailedEvent, updated, snapshot);
                 }
-                while (validationFailedEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                DF1Events_ValidationFailedEventHandler handler2;
-                DF1Events_ValidationFailedEventHandler validationFailedEvent = this.z;
+                DF1Events_ValidationFailedEventHandler snapshot;
+                DF1Events_ValidationFailedEventHandler current = this.validationFailedEvent;
                 do
                 {
-                    handler2 = validationFailedEvent;
-                    DF1Events_ValidationFailedEventHandler handler3 = (DF1Events_ValidationFailedEventHandler) Delegate.Remove(handler2, value);
-                    validationFailedEvent = Interlocked.CompareExchange<DF1Events_ValidationFailedEventHandler>(ref this.z, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_ValidationFailedEventHandler updated = (DF1Events_ValidationFailedEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_ValidationFailedEventHandler>(ref this.validationFailedEvent, updated, snapshot);
                 }
-                while (validationFailedEvent != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -978,27 +978,27 @@ namespace AxVCF150
             add
             {
                 // This is the same lock-free pattern, with a field separate from ValidationFailed.
-                DF1Events_SafeValidationFailedEventHandler handler2;
-                DF1Events_SafeValidationFailedEventHandler safeValidationFailedEvent = this.aa;
+                DF1Events_SafeValidationFailedEventHandler snapshot;
+                DF1Events_SafeValidationFailedEventHandler current = this.safeValidationFailedEvent;
                 do
                 {
-                    handler2 = safeValidationFailedEvent;
-                    DF1Events_SafeValidationFailedEventHandler handler3 = (DF1Events_SafeValidationFailedEventHandler) Delegate.Combine(handler2, value);
-                    safeValidationFailedEvent = Interlocked.CompareExchange<DF1Events_SafeValidationFailedEventHandler>(ref this.aa, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_SafeValidationFailedEventHandler updated = (DF1Events_SafeValidationFailedEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_SafeValidationFailedEventHandler>(ref this.safeValidationFailedEvent, updated, snapshot);
                 }
-                while (safeValidationFailedEvent != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                DF1Events_SafeValidationFailedEventHandler handler2;
-                DF1Events_SafeValidationFailedEventHandler safeValidationFailedEvent = this.aa;
+                DF1Events_SafeValidationFailedEventHandler snapshot;
+                DF1Events_SafeValidationFailedEventHandler current = this.safeValidationFailedEvent;
                 do
                 {
-                    handler2 = safeValidationFailedEvent;
-                    DF1Events_SafeValidationFailedEventHandler handler3 = (DF1Events_SafeValidationFailedEventHandler) Delegate.Remove(handler2, value);
-                    safeValidationFailedEvent = Interlocked.CompareExchange<DF1Events_SafeValidationFailedEventHandler>(ref this.aa, handler3, handler2);
+                    snapshot = current;
+                    DF1Events_SafeValidationFailedEventHandler updated = (DF1Events_SafeValidationFailedEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<DF1Events_SafeValidationFailedEventHandler>(ref this.safeValidationFailedEvent, updated, snapshot);
                 }
-                while (safeValidationFailedEvent != handler2);
+                while (current != snapshot);
             }
         }
     }

@@ -16,7 +16,7 @@ namespace AxVCF150
             // adding the same handler twice makes it run twice.
             add
             {
-                this.ab = (DF1Events_KeyPressEventHandler)Delegate.Combine(this.ab, value);
+                this.keyPressEvent = (DF1Events_KeyPressEventHandler)Delegate.Combine(this.keyPressEvent, value);
             }
             // Delegate.Remove drops only the last matching entry, so a handler added twice has to
             // be removed twice. Removing a handler that was never added leaves the list unchanged.
@@ -24,7 +24,7 @@ namespace AxVCF150
             // first.
             remove
             {
-                this.ab = (DF1Events_KeyPressEventHandler)Delegate.Remove(this.ab, value);
+                this.keyPressEvent = (DF1Events_KeyPressEventHandler)Delegate.Remove(this.keyPressEvent, value);
             }
         }
         
@@ -34,11 +34,11 @@ namespace AxVCF150
         {
             add
             {
-                this.ac = (DF1Events_KeyDownEventHandler)Delegate.Combine(this.ac, value);
+                this.keyDownEvent = (DF1Events_KeyDownEventHandler)Delegate.Combine(this.keyDownEvent, value);
             }
             remove
             {
-                this.ac = (DF1Events_KeyDownEventHandler)Delegate.Remove(this.ac, value);
+                this.keyDownEvent = (DF1Events_KeyDownEventHandler)Delegate.Remove(this.keyDownEvent, value);
             }
         }
         
@@ -48,11 +48,11 @@ namespace AxVCF150
         {
             add
             {
-                this.ad = (DF1Events_KeyUpEventHandler)Delegate.Combine(this.ad, value);
+                this.keyUpEvent = (DF1Events_KeyUpEventHandler)Delegate.Combine(this.keyUpEvent, value);
             }
             remove
             {
-                this.ad = (DF1Events_KeyUpEventHandler)Delegate.Remove(this.ad, value);
+                this.keyUpEvent = (DF1Events_KeyUpEventHandler)Delegate.Remove(this.keyUpEvent, value);
             }
         }
         
@@ -62,11 +62,11 @@ namespace AxVCF150
         {
             add
             {
-                this.ae = (DF1Events_FoundEventHandler)Delegate.Combine(this.ae, value);
+                this.foundEvent = (DF1Events_FoundEventHandler)Delegate.Combine(this.foundEvent, value);
             }
             remove
             {
-                this.ae = (DF1Events_FoundEventHandler)Delegate.Remove(this.ae, value);
+                this.foundEvent = (DF1Events_FoundEventHandler)Delegate.Remove(this.foundEvent, value);
             }
         }
         
@@ -79,11 +79,11 @@ namespace AxVCF150
             // where the control raises it.
             add
             {
-                this.af = (DF1Events_SafeFoundEventHandler)Delegate.Combine(this.af, value);
+                this.safeFoundEvent = (DF1Events_SafeFoundEventHandler)Delegate.Combine(this.safeFoundEvent, value);
             }
             remove
             {
-                this.af = (DF1Events_SafeFoundEventHandler)Delegate.Remove(this.af, value);
+                this.safeFoundEvent = (DF1Events_SafeFoundEventHandler)Delegate.Remove(this.safeFoundEvent, value);
             }
         }
         
@@ -93,11 +93,11 @@ namespace AxVCF150
         {
             add
             {
-                this.ag = (DF1Events_BeforeReplaceEventHandler)Delegate.Combine(this.ag, value);
+                this.beforeReplaceEvent = (DF1Events_BeforeReplaceEventHandler)Delegate.Combine(this.beforeReplaceEvent, value);
             }
             remove
             {
-                this.ag = (DF1Events_BeforeReplaceEventHandler)Delegate.Remove(this.ag, value);
+                this.beforeReplaceEvent = (DF1Events_BeforeReplaceEventHandler)Delegate.Remove(this.beforeReplaceEvent, value);
             }
         }
         
@@ -109,11 +109,11 @@ namespace AxVCF150
             // Found and SafeFound pair.
             add
             {
-                this.ah = (DF1Events_SafeBeforeReplaceEventHandler)Delegate.Combine(this.ah, value);
+                this.safeBeforeReplaceEvent = (DF1Events_SafeBeforeReplaceEventHandler)Delegate.Combine(this.safeBeforeReplaceEvent, value);
             }
             remove
             {
-                this.ah = (DF1Events_SafeBeforeReplaceEventHandler)Delegate.Remove(this.ah, value);
+                this.safeBeforeReplaceEvent = (DF1Events_SafeBeforeReplaceEventHandler)Delegate.Remove(this.safeBeforeReplaceEvent, value);
             }
         }
         
@@ -123,11 +123,11 @@ namespace AxVCF150
         {
             add
             {
-                this.ai = (DF1Events_ODBCExecuteErrorEventHandler)Delegate.Combine(this.ai, value);
+                this.odbcExecuteErrorEvent = (DF1Events_ODBCExecuteErrorEventHandler)Delegate.Combine(this.odbcExecuteErrorEvent, value);
             }
             remove
             {
-                this.ai = (DF1Events_ODBCExecuteErrorEventHandler)Delegate.Remove(this.ai, value);
+                this.odbcExecuteErrorEvent = (DF1Events_ODBCExecuteErrorEventHandler)Delegate.Remove(this.odbcExecuteErrorEvent, value);
             }
         }
         
@@ -137,11 +137,11 @@ namespace AxVCF150
         {
             add
             {
-                this.aj = (DF1Events_SafeODBCExecuteErrorEventHandler)Delegate.Combine(this.aj, value);
+                this.safeOdbcExecuteErrorEvent = (DF1Events_SafeODBCExecuteErrorEventHandler)Delegate.Combine(this.safeOdbcExecuteErrorEvent, value);
             }
             remove
             {
-                this.aj = (DF1Events_SafeODBCExecuteErrorEventHandler)Delegate.Remove(this.aj, value);
+                this.safeOdbcExecuteErrorEvent = (DF1Events_SafeODBCExecuteErrorEventHandler)Delegate.Remove(this.safeOdbcExecuteErrorEvent, value);
             }
         }
         

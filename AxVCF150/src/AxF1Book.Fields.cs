@@ -16,71 +16,71 @@ namespace AxVCF150 {
         
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
         
-        private DF1Events_ClickEventHandler a;
+        private DF1Events_ClickEventHandler clickEvent;
         
-        private DF1Events_DblClickEventHandler b;
+        private DF1Events_DblClickEventHandler dblClickEvent;
         
-        private EventHandler c;
+        private EventHandler cancelEditEvent;
         
-        private EventHandler d;
+        private EventHandler selChangeEvent;
         
-        private DF1Events_StartEditEventHandler f;
+        private DF1Events_StartEditEventHandler startEditEvent;
         
-        private DF1Events_SafeStartEditEventHandler g;
+        private DF1Events_SafeStartEditEventHandler safeStartEditEvent;
         
-        private DF1Events_EndEditEventHandler h;
+        private DF1Events_EndEditEventHandler endEditEvent;
         
-        private DF1Events_SafeEndEditEventHandler i;
+        private DF1Events_SafeEndEditEventHandler safeEndEditEvent;
         
-        private EventHandler j;
+        private EventHandler startRecalcEvent;
         
-        private EventHandler k;
+        private EventHandler endRecalcEvent;
         
-        private EventHandler l;
+        private EventHandler topLeftChangedEvent;
         
-        private DF1Events_ObjClickEventHandler m;
+        private DF1Events_ObjClickEventHandler objClickEvent;
         
-        private DF1Events_ObjDblClickEventHandler n;
+        private DF1Events_ObjDblClickEventHandler objDblClickEvent;
         
-        private DF1Events_RClickEventHandler o;
+        private DF1Events_RClickEventHandler rClickEvent;
         
-        private DF1Events_RDblClickEventHandler p;
+        private DF1Events_RDblClickEventHandler rDblClickEvent;
         
-        private DF1Events_ObjValueChangedEventHandler q;
+        private DF1Events_ObjValueChangedEventHandler objValueChangedEvent;
         
-        private EventHandler r;
+        private EventHandler modifiedEvent;
         
-        private DF1Events_MouseDownEventHandler s;
+        private DF1Events_MouseDownEventHandler mouseDownEvent;
         
-        private DF1Events_MouseUpEventHandler t;
+        private DF1Events_MouseUpEventHandler mouseUpEvent;
         
-        private DF1Events_MouseMoveEventHandler u;
+        private DF1Events_MouseMoveEventHandler mouseMoveEvent;
         
-        private DF1Events_ObjGotFocusEventHandler v;
+        private DF1Events_ObjGotFocusEventHandler objGotFocusEvent;
         
-        private DF1Events_ObjLostFocusEventHandler w;
+        private DF1Events_ObjLostFocusEventHandler objLostFocusEvent;
         
-        private DF1Events_ValidationFailedEventHandler z;
+        private DF1Events_ValidationFailedEventHandler validationFailedEvent;
         
-        private DF1Events_SafeValidationFailedEventHandler aa;
+        private DF1Events_SafeValidationFailedEventHandler safeValidationFailedEvent;
         
-        private DF1Events_KeyPressEventHandler ab;
+        private DF1Events_KeyPressEventHandler keyPressEvent;
         
-        private DF1Events_KeyDownEventHandler ac;
+        private DF1Events_KeyDownEventHandler keyDownEvent;
         
-        private DF1Events_KeyUpEventHandler ad;
+        private DF1Events_KeyUpEventHandler keyUpEvent;
         
-        private DF1Events_FoundEventHandler ae;
+        private DF1Events_FoundEventHandler foundEvent;
         
-        private DF1Events_SafeFoundEventHandler af;
+        private DF1Events_SafeFoundEventHandler safeFoundEvent;
         
-        private DF1Events_BeforeReplaceEventHandler ag;
+        private DF1Events_BeforeReplaceEventHandler beforeReplaceEvent;
         
-        private DF1Events_SafeBeforeReplaceEventHandler ah;
+        private DF1Events_SafeBeforeReplaceEventHandler safeBeforeReplaceEvent;
         
-        private DF1Events_ODBCExecuteErrorEventHandler ai;
+        private DF1Events_ODBCExecuteErrorEventHandler odbcExecuteErrorEvent;
         
-        private DF1Events_SafeODBCExecuteErrorEventHandler aj;
+        private DF1Events_SafeODBCExecuteErrorEventHandler safeOdbcExecuteErrorEvent;
         
         /// <summary>
         ///  The control's class id. The code does not state it; it follows IF1Book (13E51001) and

@@ -813,187 +813,187 @@ namespace AxVCF150
 		// Raises the On<Event> events
 		internal void RaiseOnCancelEditEvent(object sender, System.EventArgs e)
 		{
-			if (c != null) c(sender, e);
+			if (cancelEditEvent != null) cancelEditEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnSelChange(object sender, System.EventArgs e)
 		{
-			if (d != null) d(sender, e);
+			if (selChangeEvent != null) selChangeEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnStartEditEvent(object sender, DF1Events_StartEditEvent e)
 		{
-			if (f != null) f(sender, e);
+			if (startEditEvent != null) startEditEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnSafeStartEdit(object sender, DF1Events_SafeStartEditEvent e)
 		{
-			if (g != null) g(sender, e);
+			if (safeStartEditEvent != null) safeStartEditEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnEndEditEvent(object sender, DF1Events_EndEditEvent e)
 		{
-			if (h != null) h(sender, e);
+			if (endEditEvent != null) endEditEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnSafeEndEdit(object sender, DF1Events_SafeEndEditEvent e)
 		{
-			if (i != null) i(sender, e);
+			if (safeEndEditEvent != null) safeEndEditEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnStartRecalc(object sender, System.EventArgs e)
 		{
-			if (j != null) j(sender, e);
+			if (startRecalcEvent != null) startRecalcEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnEndRecalc(object sender, System.EventArgs e)
 		{
-			if (k != null) k(sender, e);
+			if (endRecalcEvent != null) endRecalcEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnTopLeftChanged(object sender, System.EventArgs e)
 		{
-			if (l != null) l(sender, e);
+			if (topLeftChangedEvent != null) topLeftChangedEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnObjClick(object sender, DF1Events_ObjClickEvent e)
 		{
-			if (m != null) m(sender, e);
+			if (objClickEvent != null) objClickEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnObjDblClick(object sender, DF1Events_ObjDblClickEvent e)
 		{
-			if (n != null) n(sender, e);
+			if (objDblClickEvent != null) objDblClickEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnRClick(object sender, DF1Events_RClickEvent e)
 		{
-			if (o != null) o(sender, e);
+			if (rClickEvent != null) rClickEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnRDblClick(object sender, DF1Events_RDblClickEvent e)
 		{
-			if (p != null) p(sender, e);
+			if (rDblClickEvent != null) rDblClickEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnObjValueChanged(object sender, DF1Events_ObjValueChangedEvent e)
 		{
-			if (q != null) q(sender, e);
+			if (objValueChangedEvent != null) objValueChangedEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnModifiedEvent(object sender, System.EventArgs e)
 		{
-			if (r != null) r(sender, e);
+			if (modifiedEvent != null) modifiedEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnMouseDownEvent(object sender, DF1Events_MouseDownEvent e)
 		{
-			if (s != null) s(sender, e);
+			if (mouseDownEvent != null) mouseDownEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnMouseUpEvent(object sender, DF1Events_MouseUpEvent e)
 		{
-			if (t != null) t(sender, e);
+			if (mouseUpEvent != null) mouseUpEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnMouseMoveEvent(object sender, DF1Events_MouseMoveEvent e)
 		{
-			if (u != null) u(sender, e);
+			if (mouseMoveEvent != null) mouseMoveEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnObjGotFocus(object sender, DF1Events_ObjGotFocusEvent e)
 		{
-			if (v != null) v(sender, e);
+			if (objGotFocusEvent != null) objGotFocusEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnObjLostFocus(object sender, DF1Events_ObjLostFocusEvent e)
 		{
-			if (w != null) w(sender, e);
+			if (objLostFocusEvent != null) objLostFocusEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnValidationFailed(object sender, DF1Events_ValidationFailedEvent e)
 		{
-			if (z != null) z(sender, e);
+			if (validationFailedEvent != null) validationFailedEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnSafeValidationFailed(object sender, DF1Events_SafeValidationFailedEvent e)
 		{
-			if (aa != null) aa(sender, e);
+			if (safeValidationFailedEvent != null) safeValidationFailedEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnKeyPressEvent(object sender, DF1Events_KeyPressEvent e)
 		{
-			if (ab != null) ab(sender, e);
+			if (keyPressEvent != null) keyPressEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnKeyDownEvent(object sender, DF1Events_KeyDownEvent e)
 		{
-			if (ac != null) ac(sender, e);
+			if (keyDownEvent != null) keyDownEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnKeyUpEvent(object sender, DF1Events_KeyUpEvent e)
 		{
-			if (ad != null) ad(sender, e);
+			if (keyUpEvent != null) keyUpEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnFound(object sender, DF1Events_FoundEvent e)
 		{
-			if (ae != null) ae(sender, e);
+			if (foundEvent != null) foundEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnSafeFound(object sender, DF1Events_SafeFoundEvent e)
 		{
-			if (af != null) af(sender, e);
+			if (safeFoundEvent != null) safeFoundEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnBeforeReplace(object sender, DF1Events_BeforeReplaceEvent e)
 		{
-			if (ag != null) ag(sender, e);
+			if (beforeReplaceEvent != null) beforeReplaceEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnSafeBeforeReplace(object sender, DF1Events_SafeBeforeReplaceEvent e)
 		{
-			if (ah != null) ah(sender, e);
+			if (safeBeforeReplaceEvent != null) safeBeforeReplaceEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnODBCExecuteError(object sender, DF1Events_ODBCExecuteErrorEvent e)
 		{
-			if (ai != null) ai(sender, e);
+			if (odbcExecuteErrorEvent != null) odbcExecuteErrorEvent(sender, e);
 		}
 
 		// Raises the On<Event> events
 		internal void RaiseOnSafeODBCExecuteError(object sender, DF1Events_SafeODBCExecuteErrorEvent e)
 		{
-			if (aj != null) aj(sender, e);
+			if (safeOdbcExecuteErrorEvent != null) safeOdbcExecuteErrorEvent(sender, e);
 		}
 	}
 

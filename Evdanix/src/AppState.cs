@@ -6,10 +6,10 @@ using System.Windows.Forms;
 internal static class AppState
 {
 	///<summary>メイン画面</summary>
-	public static Form lg;
+	public static Form MainWindow;
 
 	///<summary>アプリケーションのデータフォルダ（区切り文字で終わる）</summary>
-	public static string lm = CreateDataFolder();
+	public static string DataFolder = CreateDataFolder();
 
 	///<summary>開いているプロジェクトのフルパス（拡張子なし）</summary>
 	public static string PrjFullName { get; set; } = string.Empty;
@@ -29,18 +29,18 @@ internal static class AppState
 	}
 
 	///<summary>初期化（プロジェクトを開き、プランナー画面を表示してスプラッシュ画面を閉じる）</summary>
-	public static void lu(string filePath)
+	public static void OpenProject(string filePath)
 	{
-		Evdanix.VDDefaults settings = bgb();
+		Evdanix.VDDefaults settings = GetDefaults();
 		if (filePath == string.Empty)
 		{
 			//新しい無題のプロジェクト
 			int number = 1;
-			while (File.Exists(lm + "untitled" + number + StringTable.DBFileExtension))
+			while (File.Exists(DataFolder + "untitled" + number + StringTable.DBFileExtension))
 			{
 				number++;
 			}
-			PrjFullName = lm + "untitled" + number;
+			PrjFullName = DataFolder + "untitled" + number;
 		}
 		else
 		{
@@ -51,7 +51,7 @@ internal static class AppState
 		settings.Recents.Insert(0, PrjFullName);
 		Planner = new EditorHostForm();
 		Planner.Show();
-		MainForm main = lg as MainForm;
+		MainForm main = MainWindow as MainForm;
 		if (main != null && main.Splash != null)
 		{
 			main.Splash.Close();
@@ -59,26 +59,26 @@ internal static class AppState
 	}
 
 	///<summary>メッセージの表示</summary>
-	public static void lu(string message, MessageBoxIcon icon)
+	public static void ShowMessage(string message, MessageBoxIcon icon)
 	{
 		MessageBox.Show(message, Application.ProductName, MessageBoxButtons.OK, icon);
 	}
 
 	///<summary>書式を指定したメッセージの表示</summary>
-	public static void lu(string format, object[] args)
+	public static void ShowFormattedMessage(string format, object[] args)
 	{
-		lu(string.Format(format, args), MessageBoxIcon.Asterisk);
+		ShowMessage(string.Format(format, args), MessageBoxIcon.Asterisk);
 	}
 
 	///<summary>予期しない例外の表示と記録</summary>
-	public static void lu(Exception ex, string context)
+	public static void ShowError(Exception ex, string context)
 	{
-		lu(context + ex.Message, MessageBoxIcon.Error);
+		ShowMessage(context + ex.Message, MessageBoxIcon.Error);
 		LogError(ex, context);
 	}
 
 	///<summary>文字列の入力（キャンセルなら空文字列）</summary>
-	public static string lu(string title, string prompt, string defaultText)
+	public static string InputText(string title, string prompt, string defaultText)
 	{
 		using (InputDialog3 dialog = new InputDialog3(title, prompt, defaultText))
 		{
@@ -88,13 +88,13 @@ internal static class AppState
 	}
 
 	///<summary>はい・いいえの確認</summary>
-	public static DialogResult bgk(string question)
+	public static DialogResult AskYesNo(string question)
 	{
 		return MessageBox.Show(question, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 	}
 
 	///<summary>ファイルを開くダイアログ（キャンセルなら空文字列）</summary>
-	public static string bgq(string title, string filter)
+	public static string ChooseFile(string title, string filter)
 	{
 		using (OpenFileDialog dialog = new OpenFileDialog())
 		{
@@ -105,31 +105,31 @@ internal static class AppState
 	}
 
 	///<summary>グラフの範囲を読み込んだ（開いているプロジェクトを変更ありにする）</summary>
-	public static void lw()
+	public static void MarkProjectModified()
 	{
 		Planner.MarkModified();
 	}
 
 	///<summary>フォルダの削除</summary>
-	public static void lu(string path, bool recursive)
+	public static void DeleteFolder(string path, bool recursive)
 	{
 		Directory.Delete(path, recursive);
 	}
 
 	///<summary>例外をログファイルへ記録する</summary>
-	public static void lw(Exception ex)
+	public static void LogException(Exception ex)
 	{
-		File.AppendAllText(lm + "error.log", DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " " + ex + Environment.NewLine);
+		File.AppendAllText(DataFolder + "error.log", DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " " + ex + Environment.NewLine);
 	}
 
 	///<summary>例外をメッセージと共にログファイルへ記録する</summary>
 	public static void LogError(Exception ex, string message)
 	{
-		lw(message == string.Empty ? ex : new Exception(message, ex));
+		LogException(message == string.Empty ? ex : new Exception(message, ex));
 	}
 
 	///<summary>共通設定の取得（全体で一つのインスタンス）</summary>
-	public static Evdanix.VDDefaults bgb()
+	public static Evdanix.VDDefaults GetDefaults()
 	{
 		if (defaults == null)
 		{

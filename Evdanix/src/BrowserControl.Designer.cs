@@ -28,10 +28,10 @@ partial class BrowserControl
         this.toolbtn_Search = new System.Windows.Forms.ToolStripButton();
         this.toolbtn_Home = new System.Windows.Forms.ToolStripButton();
         this.Browser = new System.Windows.Forms.WebBrowser();
-        this.webBrowserrefresh = new System.Windows.Forms.PictureBox();
-        this.favoriteToggle = new FullscreenHost();
+        this.loadingIndicator = new System.Windows.Forms.PictureBox();
+        this.dockToggle = new FullscreenHost();
         this.toolBar1.SuspendLayout();
-        ((System.ComponentModel.ISupportInitialize)(this.webBrowserrefresh)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.loadingIndicator)).BeginInit();
         this.SuspendLayout();
         // 
         // toolBar1
@@ -93,7 +93,7 @@ partial class BrowserControl
         this.AddressBox.AcceptsReturn = true;
         this.AddressBox.Name = "toolbar_URL";
         this.AddressBox.Size = new System.Drawing.Size(400, 25);
-        this.AddressBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.toolbtn_KeyDown);
+        this.AddressBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AddressBox_KeyDown);
         // 
         // toolbtn_Go
         // 
@@ -211,41 +211,41 @@ partial class BrowserControl
         this.Browser.Navigated += new System.Windows.Forms.WebBrowserNavigatedEventHandler(this.webBrowser_Navigated);
         this.Browser.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.webBrowser_Navigating);
         // 
-        // webBrowserrefresh
+        // loadingIndicator
         // 
-        this.webBrowserrefresh.Image = ((System.Drawing.Image)(resources.GetObject("pic_Loading.Image")));
-        this.webBrowserrefresh.Location = new System.Drawing.Point(300, 5);
-        this.webBrowserrefresh.Name = "pic_Loading";
-        this.webBrowserrefresh.Size = new System.Drawing.Size(146, 16);
-        this.webBrowserrefresh.TabIndex = 6;
-        this.webBrowserrefresh.TabStop = false;
-        this.webBrowserrefresh.Visible = false;
+        this.loadingIndicator.Image = ((System.Drawing.Image)(resources.GetObject("pic_Loading.Image")));
+        this.loadingIndicator.Location = new System.Drawing.Point(300, 5);
+        this.loadingIndicator.Name = "pic_Loading";
+        this.loadingIndicator.Size = new System.Drawing.Size(146, 16);
+        this.loadingIndicator.TabIndex = 6;
+        this.loadingIndicator.TabStop = false;
+        this.loadingIndicator.Visible = false;
         // 
-        // favoriteToggle
+        // dockToggle
         // 
-        this.favoriteToggle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-        this.favoriteToggle.BackColor = System.Drawing.SystemColors.Control;
-        this.favoriteToggle.SetFullscreenState(false);
-        this.favoriteToggle.Location = new System.Drawing.Point(711, 28);
-        this.favoriteToggle.Name = "DockButton";
-        this.favoriteToggle.Size = new System.Drawing.Size(17, 17);
-        this.favoriteToggle.TabIndex = 20;
-        this.favoriteToggle.Click += new System.EventHandler(this.DockButton_Click);
+        this.dockToggle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.dockToggle.BackColor = System.Drawing.SystemColors.Control;
+        this.dockToggle.SetFullscreenState(false);
+        this.dockToggle.Location = new System.Drawing.Point(711, 28);
+        this.dockToggle.Name = "DockButton";
+        this.dockToggle.Size = new System.Drawing.Size(17, 17);
+        this.dockToggle.TabIndex = 20;
+        this.dockToggle.Click += new System.EventHandler(this.DockButton_Click);
         // 
         // BrowserControl
         // 
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-        this.Controls.Add(this.favoriteToggle);
-        this.Controls.Add(this.webBrowserrefresh);
+        this.Controls.Add(this.dockToggle);
+        this.Controls.Add(this.loadingIndicator);
         this.Controls.Add(this.toolBar1);
         this.Controls.Add(this.Browser);
         this.Name = "HTMLRendererControl";
         this.Size = new System.Drawing.Size(744, 155);
-        this.Load += new System.EventHandler(this.webBrowser_DocumentCompleted);
+        this.Load += new System.EventHandler(this.CaptureDocument);
         this.toolBar1.ResumeLayout(false);
         this.toolBar1.PerformLayout();
-        ((System.ComponentModel.ISupportInitialize)(this.webBrowserrefresh)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.loadingIndicator)).EndInit();
         this.ResumeLayout(false);
         this.PerformLayout();
 
@@ -267,7 +267,7 @@ partial class BrowserControl
     private System.Windows.Forms.ToolStripButton toolbtn_Search;
     private System.Windows.Forms.ToolStripButton toolbtn_Home;
     internal System.Windows.Forms.WebBrowser Browser;
-    private System.Windows.Forms.PictureBox webBrowserrefresh;
+    private System.Windows.Forms.PictureBox loadingIndicator;
     private System.Windows.Forms.ToolStripButton bt_MenuDocking;
-    internal FullscreenHost favoriteToggle;
+    internal FullscreenHost dockToggle;
 }

@@ -24,7 +24,7 @@ public sealed partial class BrowserControl : UserControl
     /// Wired to Load, and run again by the browser's DocumentCompleted, so objDoc, which View
     /// Source uses, is the page now shown. At Load no page may have loaded yet.
     /// </summary>
-    private void webBrowser_DocumentCompleted(object sender, EventArgs e)
+    private void CaptureDocument(object sender, EventArgs e)
     {
         if (Browser.Document != null)
         { objDoc = (mshtml.IHTMLDocument2)Browser.Document.DomDocument; }
@@ -53,7 +53,7 @@ public sealed partial class BrowserControl : UserControl
     private void toolbtn_Stop_Click(object sender, EventArgs e)
     {
         Browser.Stop();
-        webBrowserrefresh.Visible = false;
+        loadingIndicator.Visible = false;
     }
 
     private void toolbtn_Search_Click(object sender, EventArgs e)
@@ -89,7 +89,7 @@ public sealed partial class BrowserControl : UserControl
     private void webBrowser_Navigating(object sender, WebBrowserNavigatingEventArgs e)
     {
         toolbtn_Stop.Enabled = true;
-        webBrowserrefresh.Visible = true;
+        loadingIndicator.Visible = true;
     }
 
     private void webBrowser_Navigated(object sender, WebBrowserNavigatedEventArgs e)
@@ -109,14 +109,14 @@ public sealed partial class BrowserControl : UserControl
     /// </summary>
     private void webBrowser_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
     {
-        webBrowser_DocumentCompleted(sender, (EventArgs)e);
+        CaptureDocument(sender, (EventArgs)e);
         toolbtn_Back.Enabled = Browser.CanGoBack;
         toolbtn_Foward.Enabled = Browser.CanGoForward;
         toolbtn_Stop.Enabled = false;
-        webBrowserrefresh.Visible = false;
+        loadingIndicator.Visible = false;
     }
 
-    private void toolbtn_KeyDown(object sender, KeyEventArgs e)
+    private void AddressBox_KeyDown(object sender, KeyEventArgs e)
     {
         // Enter in the address box acts like the Go button.
         if (e.KeyCode == Keys.Enter) { toolbtn_Go_Click(null, null); }
@@ -152,9 +152,9 @@ public sealed partial class BrowserControl : UserControl
 
     private void bt_MenuDocking_Click(Object sender, EventArgs e)
     {
-        this.favoriteToggle.ToggleFullscreen(this.TopLevelControl, this, false);
+        this.dockToggle.ToggleFullscreen(this.TopLevelControl, this, false);
         // The image is read after the toggle so that it matches the new state.
-        this.bt_MenuDocking.Image = this.favoriteToggle.GetCurrentImage();
+        this.bt_MenuDocking.Image = this.dockToggle.GetCurrentImage();
     }
 
     protected override void Dispose(bool disposing)

@@ -30,7 +30,7 @@ public sealed class CellAlignmentDialog: Form {
     private AlignmentComboBox verticalAlignComboBox;
     private AlignmentComboBox horizontalAlignComboBox;
     private Label label2;
-    private SettingsStore editContext;
+    private SettingsStore settings;
     private readonly System.Collections.Generic.List<IHTMLTableCell> cells = new System.Collections.Generic.List<IHTMLTableCell>();
 
     /// <summary>
@@ -63,12 +63,12 @@ public sealed class CellAlignmentDialog: Form {
         this.widthUnitComboBox.SelectedIndex = 0;
         this.heightUnitComboBox.SelectedIndex = 0;
     }
-    internal SettingsStore EditContext() {
-        return this.editContext;
+    internal SettingsStore Settings() {
+        return this.settings;
     }
 
-    internal void EditContext(SettingsStore value) {
-        this.editContext = value;
+    internal void Settings(SettingsStore value) {
+        this.settings = value;
     }
     /// <summary>
     /// Each Add* call appends to the same list and overwrites the title, so the last call decides
@@ -142,14 +142,14 @@ public sealed class CellAlignmentDialog: Form {
                 string tagName = element.tagName.ToLowerInvariant();
                 // Alignment is compared case-insensitively. Width and height are compared as raw
                 // attribute text.
-                string cellAlign = ValueConverter.iv(cell.align, string.Empty).ToLowerInvariant();
+                string cellAlign = ValueConverter.ToText(cell.align, string.Empty).ToLowerInvariant();
                 if (alignCount == 0) {
                     align = cellAlign;
                     alignCount++;
                 } else if (align != cellAlign) {
                     alignCount++;
                 }
-                string cellVAlign = ValueConverter.iv(cell.vAlign, string.Empty).ToLowerInvariant();
+                string cellVAlign = ValueConverter.ToText(cell.vAlign, string.Empty).ToLowerInvariant();
                 if (vAlignCount == 0) {
                     vAlign = cellVAlign;
                     vAlignCount++;

@@ -68,8 +68,8 @@ public sealed class ChartEditorControl : UserControl {
         CheckForIllegalCrossThreadCalls = false;
 
         this.Host = host;
-        this.Workbook = host.amt;
-        this.chartView.ahm = this;
+        this.Workbook = host.Workbook;
+        this.chartView.Editor = this;
     }
 
     public void ApplyDefaultChart(bool newLine, string Message, float begin, float end) {
@@ -83,12 +83,12 @@ public sealed class ChartEditorControl : UserControl {
 
     public void EnsureSplitterVisible() {
 
-        if (!this.splitter.agp()) {
-            this.splitter.agr(false);
+        if (!this.splitter.IsExpanded()) {
+            this.splitter.SetCollapsed(false);
         }
     }
 
-    private void diMResultClose_Click(object sender, EventArgs e) {
+    private void ChartEditorControl_Load(object sender, EventArgs e) {
 
         // This handler is attached to Load, so the bottom panel and splitter are removed when the
         // control first loads. The host is not notified, since bRep is false.
@@ -98,21 +98,21 @@ public sealed class ChartEditorControl : UserControl {
         this.ApplyGradientType(false);
     }
     
-    private void SwitchFormula_CheckedChanged(object sender, EventArgs e) {
+    private void LegendPanel_Click(object sender, EventArgs e) {
         this.legendToggleButton.PerformClick();
     }
-    private void FindRep_Click(object sender, EventArgs e) {
+    private void LegendToggleButton_Click(object sender, EventArgs e) {
         this.legendPanel.ToggleFullscreen(this.TopLevelControl, this.chartPanel, false);
         this.legendToggleButton.Image = this.legendPanel.GetCurrentImage();
         // While the legend panel is full screen, the options and delete buttons stay disabled.
         this.optionsToggleButton.Enabled = this.deleteButton.Enabled = !this.legendPanel.IsFullscreen;
     }
-    private void dm1LastNoteReplace_Click(object sender, EventArgs e) {
+    private void OptionsToggleButton_Click(object sender, EventArgs e) {
         this.optionsPanel.ToggleFullscreen(this.TopLevelControl, this.basePanel, false);
         this.optionsToggleButton.Image = this.optionsPanel.GetCurrentImage();
         this.deleteButton.Enabled = !this.optionsPanel.IsFullscreen;
     }
-    private void dm1LastNoteFill_Click(object sender, EventArgs e) {
+    private void HeaderStrip_DoubleClick(object sender, EventArgs e) {
         this.optionsToggleButton.PerformClick();
     }
 
@@ -124,7 +124,7 @@ public sealed class ChartEditorControl : UserControl {
         // name must end in a single digit that matches the item's position in gradientTypeMenu,
         // because ApplyGradientType indexes the drop-down by this value. An empty name or a
         // non-digit throws.
-        AppState.bgb().LGradType = int.Parse(name.Substring(name.Length - 1, 1));
+        AppState.GetDefaults().LGradType = int.Parse(name.Substring(name.Length - 1, 1));
         
         this.ApplyGradientType(true);
     }
@@ -136,9 +136,9 @@ public sealed class ChartEditorControl : UserControl {
     ///  Set the gradient type.<br>
     ///  グラデーションの種類を設定する
     /// </summary>
-    public void ApplyGradientType(bool bRep)
+    public void ApplyGradientType(bool notifyHost)
     {
-        chartView.aid(AppState.bgb().LGradType);
+        chartView.SetGradientType(AppState.GetDefaults().LGradType);
 
         // Every drop-down item is cast to ToolStripMenuItem, so a separator added to this menu
         // would throw here. All items are unchecked first, so exactly one stays checked
@@ -146,10 +146,10 @@ public sealed class ChartEditorControl : UserControl {
         foreach (ToolStripMenuItem element in gradientTypeMenu.DropDownItems) {
             element.Checked = false;
         }
-        (gradientTypeMenu.DropDownItems[AppState.bgb().LGradType] as ToolStripMenuItem).Checked = true;
+        (gradientTypeMenu.DropDownItems[AppState.GetDefaults().LGradType] as ToolStripMenuItem).Checked = true;
         
-        if (bRep) {
-            Host.aqy(GetRangeLabel());
+        if (notifyHost) {
+            Host.NotifyGradientChanged(GetRangeLabel());
         }
     }
 
@@ -157,14 +157,14 @@ public sealed class ChartEditorControl : UserControl {
     /// Apply background transparency.<br>
     /// 背景の透明度を設定する
     /// </summary>
-    public void ApplyTransparency(bool bRep) {
+    public void ApplyTransparency(bool notifyHost) {
         
-        int loadingTransparency = AppState.bgb().BGTrans;
+        int loadingTransparency = AppState.GetDefaults().BGTrans;
     
-        chartView.aie(loadingTransparency);
+        chartView.SetTransparency(loadingTransparency);
 
-        if (bRep) {
-            Host.aqz(GetRangeLabel());
+        if (notifyHost) {
+            Host.NotifyTransparencyChanged(GetRangeLabel());
         }
     }
 
@@ -180,32 +180,32 @@ public sealed class ChartEditorControl : UserControl {
 
             // Options are stored separately for each exportKind. They are written back below only
             // after OK, so cancelling leaves the stored options unchanged.
-            var session = ConfigStore.mo<ChartExportOptions>(exportKind, ENConfigType.General, StringTable.se(-2113310219));
+            var options = ConfigStore.mo<ChartExportOptions>(exportKind, ENConfigType.General, StringTable.se(-2113310219));
            
-            using var co = new ExportOptionsDialog(session);
+            using var dialog = new ExportOptionsDialog(options);
 
-            if (co.ShowDialog() == DialogResult.OK) {
+            if (dialog.ShowDialog() == DialogResult.OK) {
 
                 Bitmap bitmap = null;
                 // A bitmap is rendered only for this export kind. For any other kind, the exporter
                 // receives a null bitmap.
                 if (exportKind == StringTable.se(-2113310712)) {
-                    chartView.aid(session.Width, session.Height, out bitmap);
+                    chartView.RenderToBitmap(options.Width, options.Height, out bitmap);
                 }
                 
-                if (session.ExportFormat == ChartExportType.pdf) {
-                    ChartExporter.bmc(session, bitmap);
+                if (options.ExportFormat == ChartExportType.pdf) {
+                    ChartExporter.WritePdf(options, bitmap);
                 }
                 else {
-                    ChartExporter.bcj(session, bitmap);
+                    ChartExporter.WriteImage(options, bitmap);
                 }
                 bitmap?.Dispose();
                 
                 // The exported file is opened only when it exists and co.avz is checked.
-                if (File.Exists(session.FilePath) && co.avz.Checked) {
+                if (File.Exists(options.FilePath) && dialog.avz.Checked) {
 
                     try {
-                        Process.Start(session.FilePath);
+                        Process.Start(options.FilePath);
 
                     }
                     catch (Exception ex) {
@@ -213,23 +213,23 @@ public sealed class ChartEditorControl : UserControl {
                         // If the file cannot be opened, its folder is opened instead. An exception
                         // from that call reaches the outer handlers, so the method then returns
                         // false and the options are not saved.
-                        AppState.lu(session.FilePath + StringTable.se(-2113310692) + ex.Message, MessageBoxIcon.Asterisk);
+                        AppState.ShowMessage(options.FilePath + StringTable.se(-2113310692) + ex.Message, MessageBoxIcon.Asterisk);
                        
                         //フォルダを開く.
-                        Process.Start(Path.GetDirectoryName(session.FilePath));
+                        Process.Start(Path.GetDirectoryName(options.FilePath));
                     }
                 }
                 
-                ConfigStore.mo(exportKind, session, ENConfigType.General, StringTable.se(-2113310219));
+                ConfigStore.mo(exportKind, options, ENConfigType.General, StringTable.se(-2113310219));
 
                 return true;
             }
         }
         catch (IOException ex) {
-            AppState.lu(StringTable.se(-2113310514) + ex.Message, MessageBoxIcon.Asterisk);
+            AppState.ShowMessage(StringTable.se(-2113310514) + ex.Message, MessageBoxIcon.Asterisk);
         }
         catch (Exception e) {
-            AppState.lu(e, string.Empty);
+            AppState.ShowError(e, string.Empty);
         }
         return false;
     }
@@ -273,7 +273,7 @@ public sealed class ChartEditorControl : UserControl {
                if (row != activeSelectionRowBegin - 1 && col != activeSelectionColBegin - 1 && 
                    !float.TryParse(newval, out val)) {
                    
-                   AppState.lu(StringTable.se(-2113310470), MessageBoxIcon.Asterisk);
+                   AppState.ShowMessage(StringTable.se(-2113310470), MessageBoxIcon.Asterisk);
                    return false;
                }
 
@@ -288,7 +288,7 @@ public sealed class ChartEditorControl : UserControl {
     /// Select the charted range in the workbook and redraw the chart. <br>
     /// グラフの範囲をワークブックで選択し、グラフを再描画する
     /// </summary>
-    private void diFullView_Click(object sender, EventArgs e) {
+    private void RangeButton_Click(object sender, EventArgs e) {
 
         if (this.rangeSpec != string.Empty) {
 
@@ -305,8 +305,8 @@ public sealed class ChartEditorControl : UserControl {
 
             this.Workbook.Sheet = selectionTab;
 
-            // When aln is set, the workbook's fixed panes and scroll position are left untouched.
-            if (!this.Host.aln) {
+            // When BatchLoading is set, the workbook's fixed panes and scroll position are left untouched.
+            if (!this.Host.BatchLoading) {
                 this.Workbook.FixedRows = 0;
                 this.Workbook.FixedCols = 0;
                 this.Workbook.TopRow = selectionRowBegin;
@@ -315,7 +315,7 @@ public sealed class ChartEditorControl : UserControl {
             this.Workbook.Focus();
             this.Workbook.SetSelection(selectionRowBegin, selectionColBegin, selectionRowEnd, selectionColEnd);
 
-            this.chartView.aid(null, false);
+            this.chartView.Redraw(null, false);
         }
     }
 
@@ -325,23 +325,23 @@ public sealed class ChartEditorControl : UserControl {
     /// </summary>
     /// <param name="selCellColumn">シート番号</param>
     /// <param name="nextIsRight">true:指定番号 / false:次の番号</param>
-    public void UpdateRangeSheet(int selCellColumn, bool nextIsRight) {
+    public void UpdateRangeSheet(int sheetNumber, bool useGivenNumber) {
 
         if (this.rangeSpec != string.Empty) {
             // Only the leading sheet number is replaced. The rest of rangeSpec after the first
             // separator is kept as it is.
             int separator = this.rangeSpec.IndexOf(':');
 
-            int selHead = int.Parse(this.rangeSpec.Substring(0, separator));
+            int currentSheet = int.Parse(this.rangeSpec.Substring(0, separator));
 
             int set = 0;
             // Example: rangeSpec sheet 3, selCellColumn 2, nextIsRight false gives sheet 4. A
             // result of 0 means no change, so passing 0 with nextIsRight true does nothing.
-            if (nextIsRight) {
-                set = selCellColumn;
+            if (useGivenNumber) {
+                set = sheetNumber;
             }
-            else if (selCellColumn <= selHead) {
-                set = selHead + 1;
+            else if (sheetNumber <= currentSheet) {
+                set = currentSheet + 1;
             }
 
             if (set != 0) {
@@ -359,9 +359,9 @@ public sealed class ChartEditorControl : UserControl {
     public bool LoadRangeData(string query, string range, string cellValue) {
 
         bool bResult = false;
-        // When aln is set, the range argument is ignored and the stored rangeSpec is used. If
+        // When BatchLoading is set, the range argument is ignored and the stored rangeSpec is used. If
         // rangeSpec is empty, the current selection is read instead.
-        if (this.Host.aln) {
+        if (this.Host.BatchLoading) {
             range = this.rangeSpec;
         }
         else if (this.Workbook.SelectionCount == 0) {
@@ -381,7 +381,7 @@ public sealed class ChartEditorControl : UserControl {
 
             // The workbook selection is moved only for a plain reload, not when applying an edited
             // cell.
-            if (cellValue == string.Empty && !this.Host.aln) {
+            if (cellValue == string.Empty && !this.Host.BatchLoading) {
                 this.Workbook.Sheet = selectionTab;
                 this.Workbook.SetSelection(selectionRowBegin, selectionColBegin, selectionRowEnd, selectionColEnd);
             }
@@ -397,20 +397,20 @@ public sealed class ChartEditorControl : UserControl {
         int colCount = values.GetLength(1);
 
         // A single cell cannot be charted. The message is shown only when a range was given and
-        // aln is not set.
+        // BatchLoading is not set.
         if (rowCount < 2 && colCount < 2) {
 
-            if (range != string.Empty && !this.Host.aln) {
-                AppState.lu(StringTable.se(-2113309759) + query, MessageBoxIcon.Asterisk);
+            if (range != string.Empty && !this.Host.BatchLoading) {
+                AppState.ShowMessage(StringTable.se(-2113309759) + query, MessageBoxIcon.Asterisk);
             }
         }
         else {
 
-            if (!this.Host.aln) {
+            if (!this.Host.BatchLoading) {
                 // At most 5 rows and 5 columns are allowed. Example: a 6 x 2 range is rejected.
-                // The limit does not apply when aln is set.
+                // The limit does not apply when BatchLoading is set.
                 if (rowCount > 5 || colCount > 5) {
-                    AppState.lu(StringTable.se(-2113310205), MessageBoxIcon.Asterisk);
+                    AppState.ShowMessage(StringTable.se(-2113310205), MessageBoxIcon.Asterisk);
                     return bResult;
                 }
             }
@@ -421,17 +421,17 @@ public sealed class ChartEditorControl : UserControl {
             for (j = selectionColBegin; j <= selectionColEnd; j++) {
                 for (k = selectionRowBegin; k <= selectionRowEnd; k++) {
 
-                    // Loops run column by column, but values are stored as [row, column]. When aln
+                    // Loops run column by column, but values are stored as [row, column]. When BatchLoading
                     // is set, an unparsable cell is not reported, and TryParse leaves val at 0.
                     bool check = float.TryParse(this.Workbook.get_TextSRC(selectionTab, k, j), out val);
-                    if (!this.Host.aln) {
+                    if (!this.Host.BatchLoading) {
 
                         if (!check) {
-                            AppState.lu(StringTable.se(-2113310158), new object[] { this.FormatRangeAddress(selectionTab, selectionColBegin, selectionRowBegin, selectionColEnd, selectionRowEnd), query });
+                            AppState.ShowFormattedMessage(StringTable.se(-2113310158), new object[] { this.FormatRangeAddress(selectionTab, selectionColBegin, selectionRowBegin, selectionColEnd, selectionRowEnd), query });
                             return bResult;
                         }
                         else if (this.Workbook.get_TextSRC(selectionTab, k, j).Trim() == string.Empty) {
-                            AppState.lu(StringTable.se(-2113310072), new object[] { this.FormatRangeAddress(selectionTab, selectionColBegin, selectionRowBegin, selectionColEnd, selectionRowEnd), query });
+                            AppState.ShowFormattedMessage(StringTable.se(-2113310072), new object[] { this.FormatRangeAddress(selectionTab, selectionColBegin, selectionRowBegin, selectionColEnd, selectionRowEnd), query });
                             return bResult;
                         }
                     }
@@ -447,15 +447,15 @@ public sealed class ChartEditorControl : UserControl {
             // exactly empty cell. The largest such row over all columns is kept, and labels are
             // read from the row after it. Example: nearest empty rows 2 and 3 give labels from row
             // 4. With no empty cell, labels come from row 1.
-            int iMinXCell = 0;
+            int blankRow = 0;
             for (k = selectionColBegin; k <= selectionColEnd; k++) {
                 for (j = selectionRowBegin - 1; j > 0; j--) {
                     if (this.Workbook.get_TextSRC(selectionTab, j, k) == string.Empty) {
-                        if (j <= iMinXCell) {
+                        if (j <= blankRow) {
                             break;
                         }
                         else {
-                            iMinXCell = j;
+                            blankRow = j;
                             break;
                         }
                     }
@@ -466,41 +466,41 @@ public sealed class ChartEditorControl : UserControl {
             // data row. Stepping back makes them come from that empty row instead, so fallback
             // names are used. Example: range starts at row 5 and row 4 is empty, so labels are
             // read from row 4.
-            if ((iMinXCell + 1) == selectionRowBegin && iMinXCell > 0) {
-                iMinXCell--;
+            if ((blankRow + 1) == selectionRowBegin && blankRow > 0) {
+                blankRow--;
             }
 
             for (k = selectionColBegin; k <= selectionColEnd; k++) {
-                string get_TextSRC = this.Workbook.get_TextSRC(selectionTab, iMinXCell + 1, k);
+                string labelText = this.Workbook.get_TextSRC(selectionTab, blankRow + 1, k);
                 // Fallback label is the string-table prefix plus the 1-based column position
                 // within the range.
-                label.Add((get_TextSRC != string.Empty) ? get_TextSRC : (StringTable.se(-2113309969) + ((k - selectionColBegin) + 1).ToString()));
+                label.Add((labelText != string.Empty) ? labelText : (StringTable.se(-2113309969) + ((k - selectionColBegin) + 1).ToString()));
             }
 
             // Same search as for labels, done leftward, to find the column that holds legend
             // names.
-            int iMinYCell = 0;
+            int blankCol = 0;
             for (k = selectionRowBegin; k <= selectionRowEnd; k++) {
                 for (j = selectionColBegin - 1; j > 0; j--) {
                     if (this.Workbook.get_TextSRC(selectionTab, k, j) == string.Empty) {
-                        if (j <= iMinYCell) {
+                        if (j <= blankCol) {
                             break;
                         }
                         else {
-                            iMinYCell = j;
+                            blankCol = j;
                             break;
                         }
                     }
                 }
             }
 
-            if ((iMinYCell + 1) == selectionColBegin && iMinYCell > 0) {
-                iMinYCell--;
+            if ((blankCol + 1) == selectionColBegin && blankCol > 0) {
+                blankCol--;
             }
 
             for (j = selectionRowBegin; j <= selectionRowEnd; j++) {
-                string get_TextSRC2 = this.Workbook.get_TextSRC(selectionTab, j, iMinYCell + 1);
-                legend.Add((get_TextSRC2 != string.Empty) ? get_TextSRC2 : (StringTable.se(-2113309983) + ((j - selectionRowBegin) + 1).ToString()));
+                string legendText = this.Workbook.get_TextSRC(selectionTab, j, blankCol + 1);
+                legend.Add((legendText != string.Empty) ? legendText : (StringTable.se(-2113309983) + ((j - selectionRowBegin) + 1).ToString()));
             }
 
             // The edited value replaces what was read at the workbook's current cell. A cell in
@@ -526,10 +526,10 @@ public sealed class ChartEditorControl : UserControl {
             float Legend_Min = 0f;
             float Legend_Max = 0f;
 
-            // The legend range is recomputed only when alo is set or aln is not set. Otherwise
+            // The legend range is recomputed only when AlwaysRecalcLegend is set or BatchLoading is not set. Otherwise
             // chartView keeps its previous minimum and maximum. The range always has at least two
             // cells here, so both limits get set.
-            if (this.Host.alo || !this.Host.aln) {
+            if (this.Host.AlwaysRecalcLegend || !this.Host.BatchLoading) {
 
                 Legend_Min = float.MaxValue;
                 Legend_Max = float.MinValue;
@@ -546,7 +546,7 @@ public sealed class ChartEditorControl : UserControl {
                     }
                 }
 
-                this.chartView.aid(Legend_Min, Legend_Max);
+                this.chartView.SetValueRange(Legend_Min, Legend_Max);
             }
 
             // 1次元配列を2次元配列に転換する
@@ -583,9 +583,9 @@ public sealed class ChartEditorControl : UserControl {
                 this.waitLabel.Visible = false;
             }
             
-            this.chartView.ahh = this.Data;
+            this.chartView.Data = this.Data;
             this.chartView.SetAxisTexts(label, legend);
-            this.chartView.aid(null, false);
+            this.chartView.Redraw(null, false);
 
             bResult = true;
             // rangeSpec is stored only after a successful load. rangeButton shows the address form
@@ -593,8 +593,8 @@ public sealed class ChartEditorControl : UserControl {
             this.rangeSpec = string.Format(StringTable.se(-2113309957), selectionTab, selectionRowBegin, selectionColBegin, selectionRowEnd, selectionColEnd);
             this.rangeButton.Text = this.FormatRangeAddress(selectionTab, selectionColBegin, selectionRowBegin, selectionColEnd, selectionRowEnd);
 
-            if (!this.Host.aln) {
-                AppState.lw();
+            if (!this.Host.BatchLoading) {
+                AppState.MarkProjectModified();
             }
         }
 
@@ -637,14 +637,14 @@ public sealed class ChartEditorControl : UserControl {
     public void RedrawChart()
     {
 
-        this.chartView.aid(null, false);
+        this.chartView.Redraw(null, false);
     }
 
     /// <summary>
     /// Behavior when the name label is clicked. <br />
     /// 名称ラベルが押された時の動作
     /// </summary>
-    private void dm1ChartPlactName_Click(object sender, EventArgs e) {
+    private void NameLabel_Click(object sender, EventArgs e) {
 
         using InputDialog3 dialog = new InputDialog3(StringTable.se(-2113309404), StringTable.se(-2113309381), nameLabel.Text);
         if (dialog.ShowDialog() == DialogResult.OK) {
@@ -666,33 +666,33 @@ public sealed class ChartEditorControl : UserControl {
     /// Set the chart name.<br/>
     /// グラフの名称を設定する
     /// </summary>
-    public void SetRangeLabel(string paletteName) {
+    public void SetRangeLabel(string chartName) {
 
-        this.nameLabel.Text = paletteName;
+        this.nameLabel.Text = chartName;
     }
 
     /// <summary>
     /// Remove this chart after confirmation.<br/>
     /// 確認後にこのグラフを削除する
     /// </summary>
-    private void historyClear_Click(object sender, EventArgs e)
+    private void DeleteButton_Click(object sender, EventArgs e)
     {
         // Any result other than No goes on to remove the chart.
-        if (AppState.bgk(string.Format(StringTable.se(-2113309365), this.GetRangeLabel())) == DialogResult.No) {
+        if (AppState.AskYesNo(string.Format(StringTable.se(-2113309365), this.GetRangeLabel())) == DialogResult.No) {
             return;
         }
 
-        this.Host.aqr(this);
+        this.Host.RemoveChart(this);
     }
 
     /// <summary>
     /// Activate this chart and select its range.<br/>
     /// このグラフをアクティブにし、範囲を選択する
     /// </summary>
-    private void Histroy_Click(object sender, EventArgs e)
+    private void ChartView_Click(object sender, EventArgs e)
     {
-        this.Host.aqs(this);
-        // Clicking rangeButton runs diFullView_Click, which selects the range in the workbook and
+        this.Host.ActivateChart(this);
+        // Clicking rangeButton runs RangeButton_Click, which selects the range in the workbook and
         // redraws.
         this.rangeButton.PerformClick();
     }
@@ -701,26 +701,26 @@ public sealed class ChartEditorControl : UserControl {
     /// Activate this chart.<br/>
     /// このグラフをアクティブにする
     /// </summary>
-    private void Histroy_DropDownClosed(object sender, EventArgs e)
+    private void HeaderStrip_Click(object sender, EventArgs e)
     {
-        this.Host.aqs(this);
+        this.Host.ActivateChart(this);
     }
 
     /// <summary>
     /// Behavior when the wait label is clicked.<br>
     /// 待機ラベルが押された時の動作
     /// </summary>
-    private void pnHelp_DoubleClick(object sender, EventArgs e) {
-        this.Histroy_Click(null, null);
+    private void WaitLabel_Click(object sender, EventArgs e) {
+        this.ChartView_Click(null, null);
     }
 
     /// <summary>
     /// Highlight the tool strip. <br>
     /// ツールストリップを強調表示する
     /// </summary>
-    public void SetToolStripHighlight(bool bFormulaMaxResize) {
+    public void SetToolStripHighlight(bool highlight) {
 
-        if (bFormulaMaxResize) {
+        if (highlight) {
             // The false branch restores the designer's default strip colour.
             headerStrip.BackColor = Color.FromArgb(175, 205, 198);
         }
@@ -733,13 +733,13 @@ public sealed class ChartEditorControl : UserControl {
     /// Behavior when the splitter is clicked.<br>
     /// 分割バーが押された時の動作
     /// </summary>
-    private void dm1ResultView_Click(object sender, EventArgs e)
+    private void Splitter_Click(object sender, EventArgs e)
     {
         this.ActivateRange();
         // The bottom panel takes half of the control's current height.
         this.bottomPanel.Height = this.Height / 2;
 
-        if (!this.splitter.agp()) {
+        if (!this.splitter.IsExpanded()) {
             this.UpdateState(true, true, true);
         }
     }
@@ -750,7 +750,7 @@ public sealed class ChartEditorControl : UserControl {
     /// </summary>
     public void ActivateRange()
     {
-        this.Host.aqs(this);
+        this.Host.ActivateChart(this);
         this.rangeButton.PerformClick();
     }
 
@@ -758,7 +758,7 @@ public sealed class ChartEditorControl : UserControl {
     /// Behavior when the band panel is clicked.<br>
     /// 下部パネルが押された時の動作
     /// </summary>
-    private void dm1ResultMin_Click(object sender, EventArgs e) {
+    private void BandPanel_Click(object sender, EventArgs e) {
         this.ActivateRange();
     }
 
@@ -770,18 +770,18 @@ public sealed class ChartEditorControl : UserControl {
     /// Behavior when the control gets focus.<br>
     /// usercontrolにフォーカスを与えた時の動作
     /// </summary>
-    private void PlactWork_Enter(object sender, EventArgs e) {
-        this.Host.aqr(true, StringTable.se(-2113309357));
+    private void ChartEditorControl_Enter(object sender, EventArgs e) {
+        this.Host.NotifyFocus(true, StringTable.se(-2113309357));
     }
 
     /// <summary>
     /// Clear the range selection after confirmation.<br>
     /// 確認後に範囲選択を解除する
     /// </summary>
-    private void SeasonNON_Click(object sender, EventArgs e) {
+    private void ClearRangeItem_Click(object sender, EventArgs e) {
 
         // Any result other than No clears the range. Chart data already loaded stays as it is.
-        if (AppState.bgk(StringTable.se(-2113309342)) == DialogResult.No) {
+        if (AppState.AskYesNo(StringTable.se(-2113309342)) == DialogResult.No) {
             return;
         }
 
@@ -794,10 +794,10 @@ public sealed class ChartEditorControl : UserControl {
     /// Behavior when the export item is clicked.<br>
     /// エクスポートメニューが押された時の動作
     /// </summary>
-    private void FormulaOut_Click(object sender, EventArgs e) {
+    private void ExportItem_Click(object sender, EventArgs e) {
 
         if (this.ExportChart(StringTable.se(-2113310712))) {
-            this.Host.aqy();
+            this.Host.NotifyChartExported();
         }
     }
 
@@ -805,25 +805,25 @@ public sealed class ChartEditorControl : UserControl {
     /// Set the background image and its transparency.<br>
     /// 背景画像と透明度を設定する
     /// </summary>
-    private void FormulaImage_Click(object sender, EventArgs e) {
+    private void BackgroundItem_Click(object sender, EventArgs e) {
 
-        string chartPlactPath;
+        string imagePath;
         // With no background image yet, the user must answer Yes and pick a file. Otherwise
         // nothing opens. With an image already set, the transparency dialog opens directly.
-        if (this.chartView.aho == string.Empty) {
+        if (this.chartView.ImagePath == string.Empty) {
 
-            if (AppState.bgk(StringTable.se(-2113309287)) != DialogResult.Yes) {
+            if (AppState.AskYesNo(StringTable.se(-2113309287)) != DialogResult.Yes) {
                 return;
             }
 
-            chartPlactPath = AppState.bgq(StringTable.se(-2113309579), StringTable.se(-2113309548));
-            if (chartPlactPath == string.Empty) {
+            imagePath = AppState.ChooseFile(StringTable.se(-2113309579), StringTable.se(-2113309548));
+            if (imagePath == string.Empty) {
                 return;
             }
-            this.chartView.aid(chartPlactPath);
+            this.chartView.SetImage(imagePath);
         }
 
-        using TransferLimitDialog dialog = new TransferLimitDialog(StringTable.se(-2113309527), StringTable.se(-2113309495), AppState.bgb().BGTrans, this);
+        using TransferLimitDialog dialog = new TransferLimitDialog(StringTable.se(-2113309527), StringTable.se(-2113309495), AppState.GetDefaults().BGTrans, this);
         dialog.ShowDialog();
     }
 
@@ -916,7 +916,7 @@ public sealed class ChartEditorControl : UserControl {
         this.waitLabel.Size = new System.Drawing.Size(402, 236);
         this.waitLabel.TabIndex = 50;
         this.waitLabel.Text = StringTable.se(-2113308910);
-        this.waitLabel.Click += new System.EventHandler(this.pnHelp_DoubleClick);
+        this.waitLabel.Click += new System.EventHandler(this.WaitLabel_Click);
         // 
         // headerStrip
         // 
@@ -934,8 +934,8 @@ public sealed class ChartEditorControl : UserControl {
         this.headerStrip.Name = StringTable.se(-2113308730);
         this.headerStrip.Size = new System.Drawing.Size(402, 25);
         this.headerStrip.TabIndex = 9;
-        this.headerStrip.Click += new System.EventHandler(this.Histroy_DropDownClosed);
-        this.headerStrip.DoubleClick += new System.EventHandler(this.dm1LastNoteFill_Click);
+        this.headerStrip.Click += new System.EventHandler(this.HeaderStrip_Click);
+        this.headerStrip.DoubleClick += new System.EventHandler(this.HeaderStrip_DoubleClick);
         // 
         // menuButton
         // 
@@ -993,7 +993,7 @@ public sealed class ChartEditorControl : UserControl {
         this.backgroundItem.Size = new System.Drawing.Size(152, 22);
         this.backgroundItem.Text = StringTable.se(-2113308979);
         this.backgroundItem.ToolTipText = StringTable.se(-2113308967);
-        this.backgroundItem.Click += new System.EventHandler(this.FormulaImage_Click);
+        this.backgroundItem.Click += new System.EventHandler(this.BackgroundItem_Click);
         // 
         // menuSeparator
         // 
@@ -1007,7 +1007,7 @@ public sealed class ChartEditorControl : UserControl {
         this.clearRangeItem.Size = new System.Drawing.Size(152, 22);
         this.clearRangeItem.Text = StringTable.se(-2113308376);
         this.clearRangeItem.ToolTipText = StringTable.se(-2113308353);
-        this.clearRangeItem.Click += new System.EventHandler(this.SeasonNON_Click);
+        this.clearRangeItem.Click += new System.EventHandler(this.ClearRangeItem_Click);
         // 
         // exportItem
         // 
@@ -1016,7 +1016,7 @@ public sealed class ChartEditorControl : UserControl {
         this.exportItem.Size = new System.Drawing.Size(152, 22);
         this.exportItem.Text = StringTable.se(-2113308329);
         this.exportItem.ToolTipText = StringTable.se(-2113308310);
-        this.exportItem.Click += new System.EventHandler(this.FormulaOut_Click);
+        this.exportItem.Click += new System.EventHandler(this.ExportItem_Click);
         // 
         // deleteButton
         // 
@@ -1027,7 +1027,7 @@ public sealed class ChartEditorControl : UserControl {
         this.deleteButton.Name = StringTable.se(-2113308302);
         this.deleteButton.Size = new System.Drawing.Size(23, 22);
         this.deleteButton.Text = StringTable.se(-2113308259);
-        this.deleteButton.Click += new System.EventHandler(this.historyClear_Click);
+        this.deleteButton.Click += new System.EventHandler(this.DeleteButton_Click);
         // 
         // legendToggleButton
         // 
@@ -1038,7 +1038,7 @@ public sealed class ChartEditorControl : UserControl {
         this.legendToggleButton.Name = StringTable.se(-2113308271);
         this.legendToggleButton.Size = new System.Drawing.Size(23, 22);
         this.legendToggleButton.Text = StringTable.se(-2113308226);
-        this.legendToggleButton.Click += new System.EventHandler(this.FindRep_Click);
+        this.legendToggleButton.Click += new System.EventHandler(this.LegendToggleButton_Click);
         // 
         // rangeButton
         // 
@@ -1049,7 +1049,7 @@ public sealed class ChartEditorControl : UserControl {
         this.rangeButton.Name = StringTable.se(-2113308181);
         this.rangeButton.Size = new System.Drawing.Size(23, 22);
         this.rangeButton.ToolTipText = StringTable.se(-2113308172);
-        this.rangeButton.Click += new System.EventHandler(this.diFullView_Click);
+        this.rangeButton.Click += new System.EventHandler(this.RangeButton_Click);
         // 
         // nameLabel
         // 
@@ -1061,7 +1061,7 @@ public sealed class ChartEditorControl : UserControl {
         this.nameLabel.Size = new System.Drawing.Size(33, 22);
         this.nameLabel.Text = StringTable.se(-2113308628);
         this.nameLabel.ToolTipText = StringTable.se(-2113308640);
-        this.nameLabel.Click += new System.EventHandler(this.dm1ChartPlactName_Click);
+        this.nameLabel.Click += new System.EventHandler(this.NameLabel_Click);
         // 
         // optionsToggleButton
         // 
@@ -1071,7 +1071,7 @@ public sealed class ChartEditorControl : UserControl {
         this.optionsToggleButton.Name = StringTable.se(-2113308599);
         this.optionsToggleButton.Size = new System.Drawing.Size(23, 22);
         this.optionsToggleButton.Text = StringTable.se(-2113308592);
-        this.optionsToggleButton.Click += new System.EventHandler(this.dm1LastNoteReplace_Click);
+        this.optionsToggleButton.Click += new System.EventHandler(this.OptionsToggleButton_Click);
         // 
         // bottomPanel
         // 
@@ -1093,7 +1093,7 @@ public sealed class ChartEditorControl : UserControl {
         this.bandPanel.Name = StringTable.se(-2113308544);
         this.bandPanel.Size = new System.Drawing.Size(402, 200);
         this.bandPanel.TabIndex = 21;
-        this.bandPanel.Click += new System.EventHandler(this.dm1ResultMin_Click);
+        this.bandPanel.Click += new System.EventHandler(this.BandPanel_Click);
         // 
         // legendPanel
         // 
@@ -1105,7 +1105,7 @@ public sealed class ChartEditorControl : UserControl {
         this.legendPanel.Size = new System.Drawing.Size(17, 17);
         this.legendPanel.TabIndex = 49;
         this.legendPanel.Visible = false;
-        this.legendPanel.Click += new System.EventHandler(this.SwitchFormula_CheckedChanged);
+        this.legendPanel.Click += new System.EventHandler(this.LegendPanel_Click);
         // 
         // chartView
         // 
@@ -1120,7 +1120,7 @@ public sealed class ChartEditorControl : UserControl {
         this.chartView.Name = StringTable.se(-2113308495);
         this.chartView.Size = new System.Drawing.Size(403, 236);
         this.chartView.TabIndex = 2;
-        this.chartView.Click += new System.EventHandler(this.Histroy_Click);
+        this.chartView.Click += new System.EventHandler(this.ChartView_Click);
         // 
         // optionsPanel
         // 
@@ -1135,19 +1135,19 @@ public sealed class ChartEditorControl : UserControl {
         // 
         // splitter
         // 
-        this.splitter.agp(20);
-        this.splitter.agq(20);
-        this.splitter.agp(System.Windows.Forms.Border3DStyle.Flat);
-        this.splitter.agp(this.bottomPanel);
+        this.splitter.SetAnimationDelay(20);
+        this.splitter.SetAnimationStep(20);
+        this.splitter.SetBorderStyle3D(System.Windows.Forms.Border3DStyle.Flat);
+        this.splitter.SetControlToHide(this.bottomPanel);
         this.splitter.Dock = System.Windows.Forms.DockStyle.Bottom;
-        this.splitter.agq(false);
+        this.splitter.SetExpandParentForm(false);
         this.splitter.Location = new System.Drawing.Point(0, 261);
         this.splitter.Name = StringTable.se(-2113308444);
         this.splitter.TabIndex = 47;
         this.splitter.TabStop = false;
-        this.splitter.agp(false);
-        this.splitter.agp(BorderStyleKind.None);
-        this.splitter.Click += new System.EventHandler(this.dm1ResultView_Click);
+        this.splitter.SetUseAnimations(false);
+        this.splitter.SetVisualStyle(BorderStyleKind.None);
+        this.splitter.Click += new System.EventHandler(this.Splitter_Click);
         // 
         // ChartEditorControl
         // 
@@ -1156,8 +1156,8 @@ public sealed class ChartEditorControl : UserControl {
         this.Controls.Add(this.basePanel);
         this.Name = StringTable.se(-2113308429);
         this.Size = new System.Drawing.Size(402, 469);
-        this.Load += new System.EventHandler(this.diMResultClose_Click);
-        this.Enter += new System.EventHandler(this.PlactWork_Enter);
+        this.Load += new System.EventHandler(this.ChartEditorControl_Load);
+        this.Enter += new System.EventHandler(this.ChartEditorControl_Enter);
         this.basePanel.ResumeLayout(false);
         this.mainPanel.ResumeLayout(false);
         this.chartPanel.ResumeLayout(false);

@@ -49,7 +49,7 @@ internal static class ChartExporter {
     /// Write the bitmap as an image; ImageSaver takes the image format from the file's extension.<br/>
     /// ビットマップを画像として書き込む
     /// </summary>
-    public static void bcj(ChartExportOptions options, Bitmap bitmap) {
+    public static void WriteImage(ChartExportOptions options, Bitmap bitmap) {
         ImageSaver.SaveImage(bitmap, options.FilePath);
     }
 
@@ -57,7 +57,7 @@ internal static class ChartExporter {
     /// Write the bitmap as a PDF page of its own size (one pixel to one point).<br/>
     /// ビットマップをPDFの1ページとして書き込む
     /// </summary>
-    public static void bmc(ChartExportOptions options, Bitmap bitmap) {
+    public static void WritePdf(ChartExportOptions options, Bitmap bitmap) {
 
         using (MemoryStream png = new MemoryStream())
         using (PdfDocument document = new PdfDocument()) {

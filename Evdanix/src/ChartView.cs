@@ -20,13 +20,13 @@ public sealed class ChartView : UserControl {
     /// Owner chart editor.<br/>
     /// 所有するグラフエディタ
     /// </summary>
-    public ChartEditorControl ahm;
+    public ChartEditorControl Editor;
 
     /// <summary>
     /// Data to draw [row, column].<br/>
     /// 描画するデータ[行, 列]
     /// </summary>
-    public float[,] ahh;
+    public float[,] Data;
 
     private List<string> labels = new List<string>();
     private List<string> legend = new List<string>();
@@ -58,7 +58,7 @@ public sealed class ChartView : UserControl {
     /// Path of the background image, "" when none.<br/>
     /// 背景画像のパス（無ければ空文字列）
     /// </summary>
-    public string aho {
+    public string ImagePath {
         get { return this.imagePath; }
     }
 
@@ -66,7 +66,7 @@ public sealed class ChartView : UserControl {
     /// Set the background image ("" clears it).<br/>
     /// 背景画像を設定する（空文字列で解除）
     /// </summary>
-    public void aid(string path) {
+    public void SetImage(string path) {
 
         Bitmap loaded = (path == string.Empty) ? null : ImageResizer.CopyBitmapFromFile(path);
         if (this.image != null) {
@@ -81,7 +81,7 @@ public sealed class ChartView : UserControl {
     /// Set the gradient type.<br/>
     /// グラデーションの種類を設定する
     /// </summary>
-    public void aid(int type) {
+    public void SetGradientType(int type) {
         this.gradientType = type;
         this.Invalidate();
     }
@@ -90,7 +90,7 @@ public sealed class ChartView : UserControl {
     /// Set the values at the two ends of the gradient.<br/>
     /// グラデーションの両端の値を設定する
     /// </summary>
-    public void aid(float min, float max) {
+    public void SetValueRange(float min, float max) {
         this.minimum = min;
         this.maximum = max;
         this.Invalidate();
@@ -100,7 +100,7 @@ public sealed class ChartView : UserControl {
     /// Set the transparency over the background image.<br/>
     /// 背景画像に対する透明度を設定する
     /// </summary>
-    public void aie(int value) {
+    public void SetTransparency(int value) {
         this.transparency = value;
         this.Invalidate();
     }
@@ -118,7 +118,7 @@ public sealed class ChartView : UserControl {
     /// Redraw (the whole control when region is null).<br/>
     /// 再描画する
     /// </summary>
-    public void aid(Region region, bool invalidateChildren) {
+    public void Redraw(Region region, bool invalidateChildren) {
 
         if (region == null) {
             this.Invalidate(invalidateChildren);
@@ -132,7 +132,7 @@ public sealed class ChartView : UserControl {
     /// Draw the chart into a new bitmap of the given size.<br/>
     /// 指定の大きさの新しいビットマップにグラフを描画する
     /// </summary>
-    public void aid(int width, int height, out Bitmap bitmap) {
+    public void RenderToBitmap(int width, int height, out Bitmap bitmap) {
 
         bitmap = new Bitmap(width, height);
         using (Graphics g = Graphics.FromImage(bitmap)) {
@@ -165,7 +165,7 @@ public sealed class ChartView : UserControl {
             }
         }
 
-        if (this.ahh == null) {
+        if (this.Data == null) {
             return;
         }
 
@@ -238,8 +238,8 @@ public sealed class ChartView : UserControl {
     /// </summary>
     private void DrawMap(Graphics g, Rectangle plot, int alpha) {
 
-        int rows = this.ahh.GetLength(0);
-        int cols = this.ahh.GetLength(1);
+        int rows = this.Data.GetLength(0);
+        int cols = this.Data.GetLength(1);
         int[] pixels = new int[plot.Width * plot.Height];
 
         for (int y = 0; y < plot.Height; y++) {
@@ -253,8 +253,8 @@ public sealed class ChartView : UserControl {
                 float fx = (float)x * (cols - 1) / (plot.Width - 1);
                 int c = Math.Min((int)fx, cols - 2);
                 float tx = fx - c;
-                float top = this.ahh[r, c] + (this.ahh[r, c + 1] - this.ahh[r, c]) * tx;
-                float bottom = this.ahh[r + 1, c] + (this.ahh[r + 1, c + 1] - this.ahh[r + 1, c]) * tx;
+                float top = this.Data[r, c] + (this.Data[r, c + 1] - this.Data[r, c]) * tx;
+                float bottom = this.Data[r + 1, c] + (this.Data[r + 1, c + 1] - this.Data[r + 1, c]) * tx;
                 pixels[y * plot.Width + x] = Color.FromArgb(alpha, this.ColorAt(top + (bottom - top) * ty)).ToArgb();
             }
         }

@@ -10,7 +10,7 @@ internal static class ConfigStore
 	///<summary>設定の読み込み（保存されていなければ新しいインスタンス）。textは呼び出し元の説明文で、保存先には使わない</summary>
 	public static T Load<T>(string key, ENConfigType type, string text) where T : new()
 	{
-		using (DataStore store = new DataStore(AppState.lm + SettingsDBName))
+		using (DataStore store = new DataStore(AppState.DataFolder + SettingsDBName))
 		{
 			T value = store.GetVDAQConfig<T>(key, type, Environment.MachineName);
 			return value == null ? new T() : value;
@@ -20,7 +20,7 @@ internal static class ConfigStore
 	///<summary>設定の保存（同じキーがあれば上書き）</summary>
 	public static void Save<T>(string key, T value, ENConfigType type, string text)
 	{
-		using (DataStore store = new DataStore(AppState.lm + SettingsDBName))
+		using (DataStore store = new DataStore(AppState.DataFolder + SettingsDBName))
 		{
 			object data = value;
 			store.SaveConfigJson(key, type, ref data, Environment.MachineName, true);

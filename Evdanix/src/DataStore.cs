@@ -8,7 +8,7 @@ internal sealed class DataStore : IDisposable
 {
 	/// <summary>
 	/// The file name is the project full name plus the extension. CryptoPW is passed as
-	/// projectPath, which makes the helper set the SQLite password. The dbName constructor passes
+	/// password, which makes the helper set the SQLite password. The dbName constructor passes
 	/// "", so no password is set.
 	/// </summary>
 	public DataStore()
@@ -96,7 +96,7 @@ internal sealed class DataStore : IDisposable
 	/// <summary>
 	/// Removes the file row and this machine's persData row for the key. Nothing is inserted.
 	/// </summary>
-	public void ReplaceFileRecord(string keyName, string machine)
+	public void DeleteRecords(string keyName, string machine)
 	{
 		this.dbOp.ExecuteNonQueryWithArray(CommandType.Text, "DELETE FROM file WHERE name=@name", new object[,] { { "@name", keyName } });
 		this.dbOp.ExecuteNonQueryWithArray(CommandType.Text, "DELETE FROM persData WHERE key=@key AND machine=@machine", new object[,] { { "@key", keyName }, { "@machine", machine } });
@@ -145,13 +145,13 @@ internal sealed class DataStore : IDisposable
 		return result;
 	}
 
-	public int GetIntValue(string tableName, string keyName)
+	public int GetIntValue(string tableName, string column)
 	{
 		// int.Parse throws when the value is NULL or not an integer.
-		return int.Parse(this.dbOp.ExecuteScalar(CommandType.Text, string.Format("SELECT {0} FROM {1}", keyName, tableName)).ToString());
+		return int.Parse(this.dbOp.ExecuteScalar(CommandType.Text, string.Format("SELECT {0} FROM {1}", column, tableName)).ToString());
 	}
 
-	public void ClearAll()
+	public void Compact()
 	{
 		// VACUUM rebuilds the database file to reclaim space. SQLite refuses it while a
 		// transaction is open on the connection.
@@ -192,8 +192,8 @@ internal sealed class DataStore : IDisposable
 			// pass uses REPLACE, which removes the conflicting row and inserts the new one.
 			while (true)
 			{
-				int num = this.dbOp.ExecuteNonQueryWithArray(CommandType.Text, string.Format(commandFormat, "key", "configtype", "config_dat"), parameters);
-				if (num != 0)
+				int rowsAffected = this.dbOp.ExecuteNonQueryWithArray(CommandType.Text, string.Format(commandFormat, "key", "configtype", "config_dat"), parameters);
+				if (rowsAffected != 0)
 				{
 					break;
 				}

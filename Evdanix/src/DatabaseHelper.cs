@@ -12,12 +12,12 @@ internal sealed partial class DatabaseHelper : IDisposable
 	/// Builds the provider factory first, then stores the connection string. No connection is
 	/// opened until OpenConnection or a command call.
 	/// </summary>
-	public DatabaseHelper(DatabaseKind dbType, string connectionStr, string providerName = "", string projectPath = "")
+	public DatabaseHelper(DatabaseKind dbType, string connectionStr, string providerName = "", string password = "")
 	{
-		// A non-empty projectPath makes OpenConnection cast the connection to SQLiteConnection and
+		// A non-empty password makes OpenConnection cast the connection to SQLiteConnection and
 		// set a password. Give it only together with DatabaseKind.SQLite. providerName is used only
 		// by DatabaseKind.ExtendProvider, as the provider's invariant name.
-		this.projectPath = projectPath;
+		this.password = password;
 		this.InitializeFactory(dbType, providerName);
 		this.SetConnectionString(connectionStr);
 	}
@@ -27,7 +27,7 @@ internal sealed partial class DatabaseHelper : IDisposable
 	/// the second argument is looked up as a provider invariant name in DbProviderFactories, and
 	/// GetFactory throws if that name is not registered.
 	/// </summary>
-	public void InitializeFactory(DatabaseKind dbType, string connectionStr)
+	public void InitializeFactory(DatabaseKind dbType, string providerName)
 	{
 		try
 		{
@@ -49,7 +49,7 @@ internal sealed partial class DatabaseHelper : IDisposable
 						this.dbFactory = new SQLiteFactory();
 						break;
 					case DatabaseKind.ExtendProvider:
-						this.dbFactory = DbProviderFactories.GetFactory(connectionStr);
+						this.dbFactory = DbProviderFactories.GetFactory(providerName);
 						break;
 				}
 			}
@@ -106,7 +106,7 @@ internal sealed partial class DatabaseHelper : IDisposable
 			}
 			if (this.Connection.State == ConnectionState.Closed)
 			{
-				if (this.projectPath != string.Empty)
+				if (this.password != string.Empty)
 				{
 					(this.Connection as SQLiteConnection).SetPassword(StringTable.CryptoPW);
 				}
@@ -121,7 +121,7 @@ internal sealed partial class DatabaseHelper : IDisposable
 			// object in place.
 			throw ex;
 		}
-		catch (Exception ex2)
+		catch (Exception ex)
 		{
 			// Any other failure discards the connection completely, so the next call starts from a
 			// fresh one.
@@ -134,7 +134,7 @@ internal sealed partial class DatabaseHelper : IDisposable
 				this.Connection.Dispose();
 				this.Connection = null;
 			}
-			throw ex2;
+			throw ex;
 		}
 	}
 
@@ -157,9 +157,9 @@ internal sealed partial class DatabaseHelper : IDisposable
 		{
 			throw new Exception(ex.Message);
 		}
-		catch (NullReferenceException ex2)
+		catch (NullReferenceException ex)
 		{
-			throw new Exception(ex2.Message);
+			throw new Exception(ex.Message);
 		}
 		finally
 		{
@@ -212,9 +212,9 @@ internal sealed partial class DatabaseHelper : IDisposable
 					this.dbTransaction.Commit();
 					this.isTransaction = false;
 				}
-				catch (InvalidOperationException ex2)
+				catch (InvalidOperationException ex)
 				{
-					throw new Exception(StringTable.TransactionErrorMsg + ex2.Message);
+					throw new Exception(StringTable.TransactionErrorMsg + ex.Message);
 				}
 				return;
 			}
@@ -227,9 +227,9 @@ internal sealed partial class DatabaseHelper : IDisposable
 				this.isTransaction = true;
 				return;
 			}
-			catch (InvalidOperationException ex3)
+			catch (InvalidOperationException ex)
 			{
-				throw new Exception(StringTable.TransactionErrorMsg + ex3.Message);
+				throw new Exception(StringTable.TransactionErrorMsg + ex.Message);
 			}
 		}
 	}
@@ -722,7 +722,7 @@ internal sealed partial class DatabaseHelper : IDisposable
 
 	private string connectionStr;
 
-	private string projectPath;
+	private string password;
 
 	/// <summary>
 	/// The two-argument constructor sets the direction to Input.

@@ -8,7 +8,7 @@ public sealed class EditorContext
     /// <summary>
     /// The per-user values the dialogs read and save.
     /// </summary>
-    internal SettingsStore oq()
+    internal SettingsStore GetSettings()
     {
         return settings;
     }

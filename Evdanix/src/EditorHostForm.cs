@@ -23,16 +23,16 @@ public sealed class EditorHostForm : Form
 	private const string NotesRecord = "notes";
 
 	///<summary>ワークブック</summary>
-	public AxVCF150.AxF1Book amt;
+	public AxVCF150.AxF1Book Workbook;
 
 	///<summary>一括読込中（グラフは保存済みの範囲を使い、メッセージを出さない）</summary>
-	public bool aln;
+	public bool BatchLoading;
 
 	///<summary>一括読込中も凡例の最小値・最大値を計算し直す</summary>
-	public bool alo;
+	public bool AlwaysRecalcLegend;
 
 	///<summary>プロジェクトの作業フォルダ（区切り文字で終わる）</summary>
-	public string aly;
+	public string WorkFolder;
 
 	///<summary>プロジェクトDB</summary>
 	private DataStore store;
@@ -66,10 +66,10 @@ public sealed class EditorHostForm : Form
 	public EditorHostForm()
 	{
 		string typeName = Environment.GetEnvironmentVariable(WorkbookTypeVariable);
-		amt = string.IsNullOrEmpty(typeName) ? new AxVCF150.AxF1Book() : (AxVCF150.AxF1Book)Activator.CreateInstance(Type.GetType(typeName, true));
+		Workbook = string.IsNullOrEmpty(typeName) ? new AxVCF150.AxF1Book() : (AxVCF150.AxF1Book)Activator.CreateInstance(Type.GetType(typeName, true));
 		InitializeComponent();
-		aly = AppState.PrjFullName + "_work" + Path.DirectorySeparatorChar;
-		Directory.CreateDirectory(aly);
+		WorkFolder = AppState.PrjFullName + "_work" + Path.DirectorySeparatorChar;
+		Directory.CreateDirectory(WorkFolder);
 		store = new DataStore();
 		LoadProject();
 	}
@@ -81,10 +81,10 @@ public sealed class EditorHostForm : Form
 		string param, fileType;
 		if (store.TryReadFile(WorkbookRecord, out data, out param, out fileType))
 		{
-			string path = aly + WorkbookRecord + fileType;
+			string path = WorkFolder + WorkbookRecord + fileType;
 			File.WriteAllBytes(path, data);
 			short readType;
-			amt.Read(path, out readType);
+			Workbook.Read(path, out readType);
 		}
 		sources = store.GetVDAQConfig<Dictionary<string, string>>(SourcesKey, ENConfigType.DevSource, Environment.MachineName) ?? new Dictionary<string, string>();
 		Text = Path.GetFileName(AppState.PrjFullName);
@@ -93,16 +93,16 @@ public sealed class EditorHostForm : Form
 	///<summary>ワークブック、データソース、共通設定を保存する</summary>
 	public bool SaveProject()
 	{
-		string path = aly + WorkbookRecord + ".vts";
-		amt.Write(path, (short)VCF150.F1FileTypeConstants.F1FileFormulaOne);
+		string path = WorkFolder + WorkbookRecord + ".vts";
+		Workbook.Write(path, (short)VCF150.F1FileTypeConstants.F1FileFormulaOne);
 		object data = sources;
 		string error = store.SaveFileData(WorkbookRecord, path, string.Empty, ".vts") + store.SaveConfigJson(SourcesKey, ENConfigType.DevSource, ref data, Environment.MachineName, true) + SaveNotes();
 		if (error != string.Empty)
 		{
-			AppState.lu(error, MessageBoxIcon.Asterisk);
+			AppState.ShowMessage(error, MessageBoxIcon.Asterisk);
 			return false;
 		}
-		AppState.bgb().SetConfig();
+		AppState.GetDefaults().SetConfig();
 		modified = false;
 		return true;
 	}
@@ -143,32 +143,32 @@ public sealed class EditorHostForm : Form
 		{
 			return string.Empty;
 		}
-		string path = aly + NotesRecord + ".html";
+		string path = WorkFolder + NotesRecord + ".html";
 		notes.SaveToFile(path);
 		notes.SetModified(false);
 		return store.SaveFileData(NotesRecord, path, string.Empty, ".html");
 	}
 
 	///<summary>グラフの設定が変わった（グラデーションの種類）</summary>
-	public void aqy(string chartName)
+	public void NotifyGradientChanged(string chartName)
 	{
 		modified = true;
 	}
 
 	///<summary>グラフをエクスポートした</summary>
-	public void aqy()
+	public void NotifyChartExported()
 	{
 		modified = true;
 	}
 
 	///<summary>グラフの設定が変わった（背景の透明度）</summary>
-	public void aqz(string chartName)
+	public void NotifyTransparencyChanged(string chartName)
 	{
 		modified = true;
 	}
 
 	///<summary>フォーカスの通知（状態表示）</summary>
-	public void aqr(bool active, string text)
+	public void NotifyFocus(bool active, string text)
 	{
 		if (active)
 		{
@@ -188,11 +188,11 @@ public sealed class EditorHostForm : Form
 		chart.Dock = DockStyle.Top;
 		charts.Add(chart);
 		splitContainer.Panel2.Controls.Add(chart);
-		aqs(chart);
+		ActivateChart(chart);
 	}
 
 	///<summary>グラフをアクティブにする</summary>
-	public void aqs(ChartEditorControl chart)
+	public void ActivateChart(ChartEditorControl chart)
 	{
 		foreach (ChartEditorControl each in charts)
 		{
@@ -201,7 +201,7 @@ public sealed class EditorHostForm : Form
 	}
 
 	///<summary>グラフを削除する</summary>
-	public void aqr(ChartEditorControl chart)
+	public void RemoveChart(ChartEditorControl chart)
 	{
 		charts.Remove(chart);
 		splitContainer.Panel2.Controls.Remove(chart);
@@ -220,10 +220,10 @@ public sealed class EditorHostForm : Form
 	{
 		modified = true;
 		int top, left, bottom, right;
-		amt.GetSelection(0, out top, out left, out bottom, out right);
+		Workbook.GetSelection(0, out top, out left, out bottom, out right);
 		foreach (ChartEditorControl chart in charts)
 		{
-			if (!chart.TryApplyCellValue(amt.Row, amt.Col, left, bottom, e.editString))
+			if (!chart.TryApplyCellValue(Workbook.Row, Workbook.Col, left, bottom, e.editString))
 			{
 				e.cancel = 1;
 				return;
@@ -234,10 +234,10 @@ public sealed class EditorHostForm : Form
 	///<summary>現在のセルにデータソースを追加する</summary>
 	private void AddSourceButton_Click(object sender, EventArgs e)
 	{
-		string key = CellKey(amt.Sheet, amt.Row, amt.Col);
+		string key = CellKey(Workbook.Sheet, Workbook.Row, Workbook.Col);
 		string current;
 		sources.TryGetValue(key, out current);
-		string param = AppState.lu(addSourceButton.Text, amt.FormatRCNr(amt.Row, amt.Col, false) + ": ファイル、URL、または「接続文字列^SQL」", current ?? string.Empty);
+		string param = AppState.InputText(addSourceButton.Text, Workbook.FormatRCNr(Workbook.Row, Workbook.Col, false) + ": ファイル、URL、または「接続文字列^SQL」", current ?? string.Empty);
 		if (param == string.Empty)
 		{
 			return;
@@ -258,7 +258,7 @@ public sealed class EditorHostForm : Form
 		{
 			readers[source.Key] = CreateReader(source.Value);
 		}
-		readTimer.Interval = AppState.bgb().ReadInterval;
+		readTimer.Interval = AppState.GetDefaults().ReadInterval;
 		readTimer.Start();
 		readButton.Checked = true;
 	}
@@ -292,13 +292,13 @@ public sealed class EditorHostForm : Form
 	///<summary>各データソースの値をそのセルへ書き込み、グラフを一括で読み込み直す</summary>
 	private void ReadTimer_Tick(object sender, EventArgs e)
 	{
-		aln = true;
+		BatchLoading = true;
 		try
 		{
 			foreach (KeyValuePair<string, CDAQRead> reader in readers)
 			{
 				string[] cell = reader.Key.Split(Separators.SepValue);
-				amt.set_TextSRC(int.Parse(cell[0]), int.Parse(cell[1]), int.Parse(cell[2]), reader.Value.ReadValues().Trim());
+				Workbook.set_TextSRC(int.Parse(cell[0]), int.Parse(cell[1]), int.Parse(cell[2]), reader.Value.ReadValues().Trim());
 			}
 			foreach (ChartEditorControl chart in charts)
 			{
@@ -309,11 +309,11 @@ public sealed class EditorHostForm : Form
 		{
 			//読み取りを止めて知らせる（Monoではタイマーの例外がスレッド例外の処理へ届かない）
 			StopReading();
-			AppState.lu(ex, string.Empty);
+			AppState.ShowError(ex, string.Empty);
 		}
 		finally
 		{
-			aln = false;
+			BatchLoading = false;
 		}
 	}
 
@@ -334,7 +334,7 @@ public sealed class EditorHostForm : Form
 	///<summary>変更があれば保存を確認する</summary>
 	private void EditorHostForm_FormClosing(object sender, FormClosingEventArgs e)
 	{
-		if (modified && AppState.bgk("保存しますか？") == DialogResult.Yes && !SaveProject())
+		if (modified && AppState.AskYesNo("保存しますか？") == DialogResult.Yes && !SaveProject())
 		{
 			e.Cancel = true;
 		}
@@ -346,7 +346,7 @@ public sealed class EditorHostForm : Form
 		if (m.Msg == 74)
 		{
 			WindowMessenger.CopyDataStruct data = (WindowMessenger.CopyDataStruct)m.GetLParam(typeof(WindowMessenger.CopyDataStruct));
-			AppState.lu(data.Message);
+			AppState.OpenProject(data.Message);
 		}
 		base.WndProc(ref m);
 	}
@@ -356,9 +356,9 @@ public sealed class EditorHostForm : Form
 	{
 		StopReading();
 		store.Dispose();
-		if (AppState.lg != null)
+		if (AppState.MainWindow != null)
 		{
-			AppState.lg.Close();
+			AppState.MainWindow.Close();
 		}
 	}
 
@@ -373,7 +373,7 @@ public sealed class EditorHostForm : Form
 		statusLabel = new ToolStripStatusLabel();
 		splitContainer = new SplitContainer();
 		readTimer = new Timer();
-		((ISupportInitialize)amt).BeginInit();
+		((ISupportInitialize)Workbook).BeginInit();
 		splitContainer.SuspendLayout();
 		SuspendLayout();
 		saveButton.Text = "保存";
@@ -386,10 +386,10 @@ public sealed class EditorHostForm : Form
 		addChartButton.Click += AddChartButton_Click;
 		toolStrip.Items.AddRange(new ToolStripItem[] { saveButton, addSourceButton, readButton, addChartButton });
 		statusStrip.Items.Add(statusLabel);
-		amt.Dock = DockStyle.Fill;
-		amt.EndEditEvent += Workbook_EndEdit;
+		Workbook.Dock = DockStyle.Fill;
+		Workbook.EndEditEvent += Workbook_EndEdit;
 		splitContainer.Dock = DockStyle.Fill;
-		splitContainer.Panel1.Controls.Add(amt);
+		splitContainer.Panel1.Controls.Add(Workbook);
 		splitContainer.Panel2.AutoScroll = true;
 		readTimer.Tick += ReadTimer_Tick;
 		ClientSize = new Size(1000, 700);
@@ -400,7 +400,7 @@ public sealed class EditorHostForm : Form
 		Load += EditorHostForm_Load;
 		FormClosing += EditorHostForm_FormClosing;
 		FormClosed += EditorHostForm_FormClosed;
-		((ISupportInitialize)amt).EndInit();
+		((ISupportInitialize)Workbook).EndInit();
 		splitContainer.ResumeLayout(false);
 		ResumeLayout(false);
 		PerformLayout();

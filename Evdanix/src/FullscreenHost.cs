@@ -58,78 +58,78 @@ public sealed class FullscreenHost : UserControl
     }
     public void SetFullscreenState(bool value){IsFullscreen = value;}
 
-    public void ToggleFullscreen(Control controlToFront, Control bringControl, bool maximizeWindow)
+    public void ToggleFullscreen(Control host, Control panel, bool maximizeWindow)
     {
         // Without a host, walk up to the first ancestor whose type is named UserForm and use its
         // second child. If there is no such ancestor, Parent becomes null and the loop throws.
-        if (controlToFront == null){
-            controlToFront = bringControl;
+        if (host == null){
+            host = panel;
             do{
-                controlToFront = controlToFront.Parent;
-            }while (controlToFront.GetType().Name != "UserForm");
-            controlToFront = controlToFront.Controls[1];
+                host = host.Parent;
+            }while (host.GetType().Name != "UserForm");
+            host = host.Controls[1];
         }
         // The host must then be a Form or the cast throws. This branch returns before IsFullscreen
         // is toggled.
         if (maximizeWindow){
             if (IsFullscreen){
-                ((Form)controlToFront).WindowState = FormWindowState.Normal;
+                ((Form)host).WindowState = FormWindowState.Normal;
             }else{
-                ((Form)controlToFront).WindowState = FormWindowState.Maximized;
+                ((Form)host).WindowState = FormWindowState.Maximized;
             }
             return;
         }
         // Layout stays suspended until re-parenting, bounds and dock are all set.
-        bringControl.SuspendLayout();
+        panel.SuspendLayout();
         if (IsFullscreen)
         {	//I at Fullscreen
-            if (this.savedParent != (Control)controlToFront)
+            if (this.savedParent != (Control)host)
             {
-                controlToFront.Controls.Remove(bringControl);
-                this.savedParent.Controls.Add(bringControl);
+                host.Controls.Remove(panel);
+                this.savedParent.Controls.Add(panel);
             }
             // If the host changed size while full, apply the same change to the saved size. Host
             // width 800 to 900 gives constantX -100, so a saved width of 300 becomes 400.
-            if (this.hostClientRect != controlToFront.ClientRectangle){
-                float constantX = this.hostClientRect.Width - controlToFront.ClientRectangle.Width;
-                float constantY = this.hostClientRect.Height - controlToFront.ClientRectangle.Height;
-                this.savedBounds = new Rectangle(this.savedBounds.X, this.savedBounds.Y, (int)(this.savedBounds.Width * (1 - constantX / this.savedBounds.Width)), (int)(this.savedBounds.Height * (1 - constantY / this.savedBounds.Height)));
+            if (this.hostClientRect != host.ClientRectangle){
+                float widthDecrease = this.hostClientRect.Width - host.ClientRectangle.Width;
+                float heightDecrease = this.hostClientRect.Height - host.ClientRectangle.Height;
+                this.savedBounds = new Rectangle(this.savedBounds.X, this.savedBounds.Y, (int)(this.savedBounds.Width * (1 - widthDecrease / this.savedBounds.Width)), (int)(this.savedBounds.Height * (1 - heightDecrease / this.savedBounds.Height)));
             }
-            bringControl.Location = this.savedLocation;
-            bringControl.Bounds = this.savedBounds;
+            panel.Location = this.savedLocation;
+            panel.Bounds = this.savedBounds;
             // Dock is restored after Bounds so a docked panel takes its docked size again.
-            bringControl.Dock = this.savedDock;
-            bringControl.Anchor = this.savedAnchor;
+            panel.Dock = this.savedDock;
+            panel.Anchor = this.savedAnchor;
         }
         else
         {	//II not at Fullscreen
             // Saved before re-parenting, which changes Parent.
-            this.savedLocation = bringControl.Location;
-            this.savedBounds = bringControl.Bounds;
-            this.savedParent = bringControl.Parent;
-            if (this.savedParent != controlToFront)
+            this.savedLocation = panel.Location;
+            this.savedBounds = panel.Bounds;
+            this.savedParent = panel.Parent;
+            if (this.savedParent != host)
             {
-                this.savedParent.Controls.Remove(bringControl);	
-                controlToFront.Controls.Add(bringControl);	
+                this.savedParent.Controls.Remove(panel);	
+                host.Controls.Add(panel);	
             }
-            this.hostLocation = controlToFront.Location;
-            this.hostClientRect = controlToFront.ClientRectangle;
-            this.savedDock = bringControl.Dock;
-            this.savedAnchor = bringControl.Anchor;
+            this.hostLocation = host.Location;
+            this.hostClientRect = host.ClientRectangle;
+            this.savedDock = panel.Dock;
+            this.savedAnchor = panel.Anchor;
             // Dock must be None or the new Bounds would be overridden.
-            bringControl.Dock = DockStyle.None;
-            bringControl.Bounds = this.hostClientRect;
-            bringControl.Location = new Point(0, 0);
+            panel.Dock = DockStyle.None;
+            panel.Bounds = this.hostClientRect;
+            panel.Location = new Point(0, 0);
             // A formerly filled panel is anchored on all sides so it follows the host's resizing.
             if (this.savedDock == DockStyle.Fill){
-                bringControl.Anchor = ((((AnchorStyles.Top |
+                panel.Anchor = ((((AnchorStyles.Top |
                                           AnchorStyles.Bottom) |
                                              AnchorStyles.Left) |
                                                 AnchorStyles.Right));
             }
         }
-        bringControl.ResumeLayout();
-        bringControl.BringToFront();
+        panel.ResumeLayout();
+        panel.BringToFront();
         IsFullscreen = !IsFullscreen;
         // Repaint so the icon matches the new state.
         this.Refresh();

@@ -5,7 +5,7 @@ internal static class HelpService {
     /// Opens helpFile at the keyword's topic (showTopic) or at its contents. Without a help file
     /// there is nothing to open.
     /// </summary>
-    public static void kr(string helpFile, string keyword, bool showTopic) {
+    public static void ShowHelp(string helpFile, string keyword, bool showTopic) {
         if (string.IsNullOrEmpty(helpFile)) {
             return;
         }
@@ -19,9 +19,9 @@ internal static class HelpService {
     /// <summary>
     /// True when no control inside container carries an error message of errorProvider.
     /// </summary>
-    public static bool kr(Control container, ErrorProvider errorProvider) {
+    public static bool HasNoErrors(Control container, ErrorProvider errorProvider) {
         foreach (Control control in container.Controls) {
-            if (errorProvider.GetError(control).Length > 0 || !kr(control, errorProvider)) {
+            if (errorProvider.GetError(control).Length > 0 || !HasNoErrors(control, errorProvider)) {
                 return false;
             }
         }

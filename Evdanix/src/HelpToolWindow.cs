@@ -22,7 +22,7 @@ public class HelpToolWindow: Form {
     }
 
     private void HelpToolWindow_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs e) {
-        HelpService.kr(HelpFile(), HelpKeyword(), true);
+        HelpService.ShowHelp(HelpFile(), HelpKeyword(), true);
     }
 
     public string HelpFile() {
@@ -42,25 +42,25 @@ public class HelpToolWindow: Form {
     }
 
     public bool ValidateInput() {
-        return HelpService.kr(this, this.errorProvider);
+        return HelpService.HasNoErrors(this, this.errorProvider);
     }
     
     private void HelpButton_MouseDown(object sender, MouseEventArgs e) {
         // A right click or a double click opens the topic directly. A single left click only opens
         // the drop-down.
         if (e.Button == MouseButtons.Right || e.Clicks == 2) {
-            HelpService.kr(HelpFile(), HelpKeyword(), true);
+            HelpService.ShowHelp(HelpFile(), HelpKeyword(), true);
         }
     }
     
     private void HelpButton_DropDownItemClicked(object sender, ToolStripItemClickedEventArgs e) {
         // The topic item opens the keyword's topic; the contents item passes false.
-        HelpService.kr(HelpFile(), HelpKeyword(), e.ClickedItem == this.helpTopicMenuItem);
+        HelpService.ShowHelp(HelpFile(), HelpKeyword(), e.ClickedItem == this.helpTopicMenuItem);
     }
     
     public void ShowHelpForKeyword(string keyword) {
         // The topic item's Enabled state decides whether the topic or the contents is opened.
-        HelpService.kr(HelpFile(), keyword, this.helpTopicMenuItem.Enabled);
+        HelpService.ShowHelp(HelpFile(), keyword, this.helpTopicMenuItem.Enabled);
     }
     
     private void HelpToolWindow_SizeChanged(object sender, EventArgs e) {

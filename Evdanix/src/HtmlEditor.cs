@@ -205,17 +205,17 @@ public sealed class HtmlEditor : UserControl
     }
 
     /// <summary>
-    /// Strips every occurrence of a fixed prefix followed by the host form's aly path, with
+    /// Strips every occurrence of a fixed prefix followed by the host form's WorkFolder path, with
     /// backslashes turned into forward slashes, so saved HTML does not carry that absolute prefix.
     /// A null innerHTML yields an empty string. This throws if hostForm is null, which happens when
     /// the parent form is not an EditorHostForm.
     /// </summary>
     public string GetCleanHtml()
     {
-        string str = htmlDocument.body.innerHTML;
-        if (str == null)
+        string html = htmlDocument.body.innerHTML;
+        if (html == null)
             return string.Empty;
-        return str.Replace(StringTable.se(-2113307973) + this.hostForm.aly.Replace('\\', '/'), string.Empty);
+        return html.Replace(StringTable.se(-2113307973) + this.hostForm.WorkFolder.Replace('\\', '/'), string.Empty);
     }
 
     /// <summary>
@@ -489,8 +489,8 @@ public sealed class HtmlEditor : UserControl
             if (Clipboard.ContainsImage())
             {
                 Image img = Clipboard.GetImage();
-                string path = ImageToEmbed(img, System.Drawing.Imaging.ImageFormat.Png);
-                string insertHtml = "<img hql=\"1\" src=\"data:image/png;base64," + path;
+                string base64 = ImageToEmbed(img, System.Drawing.Imaging.ImageFormat.Png);
+                string insertHtml = "<img hql=\"1\" src=\"data:image/png;base64," + base64;
                 insertHtml += "\">";
                 IHTMLTxtRange range = (IHTMLTxtRange)htmlDocument.selection.createRange();
                 range.pasteHTML(insertHtml);
@@ -512,10 +512,10 @@ public sealed class HtmlEditor : UserControl
         MemoryStream ms = new MemoryStream();
         img.Save(ms, format);
         ms.Position = 0;
-        byte[] bt = ms.ToArray();
+        byte[] bytes = ms.ToArray();
         ms.Close();
-        base64 = Convert.ToBase64String(bt);
-        bt = null;
+        base64 = Convert.ToBase64String(bytes);
+        bytes = null;
         ms.Dispose();
         ms = null;
         return base64;
@@ -874,14 +874,14 @@ public sealed class HtmlEditor : UserControl
     }
 
     /// <summary>
-    /// Only a non-empty result from AppState.lu adds a menu item.
+    /// Only a non-empty result from AppState.InputText adds a menu item.
     /// </summary>
     private void AddFontItem_Click(object sender, EventArgs e)
     {
-        string s = AppState.lu("内容", "{p}内容{/p}", string.Empty);
-        if (s.Length != 0)
+        string fontName = AppState.InputText("内容", "{p}内容{/p}", string.Empty);
+        if (fontName.Length != 0)
         {
-            this.AddFontMenuItem(s);
+            this.AddFontMenuItem(fontName);
         }
     }
 
@@ -891,13 +891,13 @@ public sealed class HtmlEditor : UserControl
     /// </summary>
     public void AddFontMenuItem(string fontName)
     {
-        ToolStripMenuItem tss = new ToolStripMenuItem();
-        tss.Font = new Font(fontName, (System.Single)9);
-        tss.Name = fontName + "ToolStripMenuItem";
-        tss.Size = new Size(167, 22);
-        tss.Text = fontName;
-        tss.Click += new EventHandler(this.FontMenuItem_Click);
-        fontFamilyButton.DropDownItems.Add(tss);
+        ToolStripMenuItem item = new ToolStripMenuItem();
+        item.Font = new Font(fontName, (System.Single)9);
+        item.Name = fontName + "ToolStripMenuItem";
+        item.Size = new Size(167, 22);
+        item.Text = fontName;
+        item.Click += new EventHandler(this.FontMenuItem_Click);
+        fontFamilyButton.DropDownItems.Add(item);
     }
 
     private void FontMenuItem_Click(object sender, EventArgs e)
@@ -914,10 +914,10 @@ public sealed class HtmlEditor : UserControl
     {
         if (this.editable)
         {
-            using ColorDialog ctd = new ColorDialog();
-            if (ctd.ShowDialog() != DialogResult.Cancel)
+            using ColorDialog dialog = new ColorDialog();
+            if (dialog.ShowDialog() != DialogResult.Cancel)
             {
-                htmlDocument.execCommand("ForeColor", false, ColorTranslator.ToHtml(ctd.Color).ToString());
+                htmlDocument.execCommand("ForeColor", false, ColorTranslator.ToHtml(dialog.Color).ToString());
             }
         }
     }
@@ -929,10 +929,10 @@ public sealed class HtmlEditor : UserControl
     {
         if (this.editable)
         {
-            using ColorDialog ctd = new ColorDialog();
-            if (ctd.ShowDialog() != DialogResult.Cancel)
+            using ColorDialog dialog = new ColorDialog();
+            if (dialog.ShowDialog() != DialogResult.Cancel)
             {
-                htmlDocument.execCommand("BackColor", false, ColorTranslator.ToHtml(ctd.Color).ToString());
+                htmlDocument.execCommand("BackColor", false, ColorTranslator.ToHtml(dialog.Color).ToString());
             }
         }
     }
@@ -973,16 +973,16 @@ public sealed class HtmlEditor : UserControl
 
     /// <summary>
     /// Index 1 is the preview tab, added second in InitializeComponent. Each switch to it
-    /// overwrites the file "txt.html" under the host's aly path and loads it in the preview
+    /// overwrites the file "txt.html" under the host's WorkFolder path and loads it in the preview
     /// browser.
     /// </summary>
     private void TabControl_SelectedIndexChanged(object sender, EventArgs e)
     {
         if (tabControl.SelectedIndex == 1)
         {
-            string sourFile = hostForm.aly + "txt.html";
-            this.SaveToFile(sourFile);
-            previewBrowser.OpenUrl(sourFile);
+            string previewFile = hostForm.WorkFolder + "txt.html";
+            this.SaveToFile(previewFile);
+            previewBrowser.OpenUrl(previewFile);
         }
     }
 
@@ -1020,7 +1020,7 @@ public sealed class HtmlEditor : UserControl
     /// Inserts an image, optionally wrapped in a link that opens in a new window. An ImageUrl
     /// without the marker string is prefixed with the host path and a fixed segment. The hspace,
     /// vspace and border attributes are written only for positive values, align is written only
-    /// when it is not nm, and title only when it is non-empty.
+    /// when it is not Default, and title only when it is non-empty.
     /// </summary>
     private void ImageButton_Click(object sender, EventArgs e)
     {
@@ -1028,21 +1028,21 @@ public sealed class HtmlEditor : UserControl
         if (item != null)
         {
             if (!item.ImageUrl.Contains(StringTable.se(-2113309751)))
-                item.ImageUrl = hostForm.aly + StringTable.se(-2113329910) + item.ImageUrl;
-            string text1 = (item.HorizontalSpace > 0) ? ("hspace=\"" + item.HorizontalSpace.ToString() + "\"") : string.Empty;
-            string text2 = (item.VerticalSpace > 0) ? ("vspace=\"" + item.VerticalSpace.ToString() + "\"") : string.Empty;
-            string text3 = (item.BorderSize > 0) ? ("border=\"" + item.BorderSize.ToString() + "\"") : string.Empty;
-            string text4 = (item.Alignment != ImageAlignment.nm) ? ("align=\"" + item.Alignment.Value + "\"") : string.Empty;
-            string text5 = (!string.IsNullOrEmpty(item.TitleText)) ? ("title=\"" + HtmlText.jz(item.TitleText) + "\"") : string.Empty;
+                item.ImageUrl = hostForm.WorkFolder + StringTable.se(-2113329910) + item.ImageUrl;
+            string hspaceAttr = (item.HorizontalSpace > 0) ? ("hspace=\"" + item.HorizontalSpace.ToString() + "\"") : string.Empty;
+            string vspaceAttr = (item.VerticalSpace > 0) ? ("vspace=\"" + item.VerticalSpace.ToString() + "\"") : string.Empty;
+            string borderAttr = (item.BorderSize > 0) ? ("border=\"" + item.BorderSize.ToString() + "\"") : string.Empty;
+            string alignAttr = (item.Alignment != ImageAlignment.Default) ? ("align=\"" + item.Alignment.Value + "\"") : string.Empty;
+            string titleAttr = (!string.IsNullOrEmpty(item.TitleText)) ? ("title=\"" + HtmlText.Encode(item.TitleText) + "\"") : string.Empty;
             string html = string.Empty;
             if (string.IsNullOrEmpty(item.LinkUrl))
             {
-                html = string.Format("<img src=\"{0}\" alt=\"{1}\" width=\"{2}\" height=\"{3}\" {4} {5} {6} {7} {8}>", new object[] { item.ImageUrl, HtmlText.jz(item.AltText), item.Width, item.Height, text5, text1, text2, text3, text4 });
+                html = string.Format("<img src=\"{0}\" alt=\"{1}\" width=\"{2}\" height=\"{3}\" {4} {5} {6} {7} {8}>", new object[] { item.ImageUrl, HtmlText.Encode(item.AltText), item.Width, item.Height, titleAttr, hspaceAttr, vspaceAttr, borderAttr, alignAttr });
             }
             else
             {
-                item.ImageUrl = HtmlText.jz(item.ImageUrl);
-                html = string.Format("<a href=\"{0}\" target=\"_blank\"><img src=\"{1}\" alt=\"{2}\" width=\"{3}\" height=\"{4}\"  {5} {6} {7} {8} {9}></a>", new object[] { HtmlText.jz(item.LinkUrl), item.ImageUrl, HtmlText.jz(item.AltText), item.Width, item.Height, text5, text1, text2, text3, text4 });
+                item.ImageUrl = HtmlText.Encode(item.ImageUrl);
+                html = string.Format("<a href=\"{0}\" target=\"_blank\"><img src=\"{1}\" alt=\"{2}\" width=\"{3}\" height=\"{4}\"  {5} {6} {7} {8} {9}></a>", new object[] { HtmlText.Encode(item.LinkUrl), item.ImageUrl, HtmlText.Encode(item.AltText), item.Width, item.Height, titleAttr, hspaceAttr, vspaceAttr, borderAttr, alignAttr });
             }
             PasteHtml(html);
         }
@@ -1051,7 +1051,7 @@ public sealed class HtmlEditor : UserControl
     /// <summary>
     /// Replaces the current selection with the markup, then collapses to its end and selects, so
     /// the caret lands just after the inserted content. Any failure, for example from a control
-    /// selection, is shown through AppState.lu instead of being thrown.
+    /// selection, is shown through AppState.ShowMessage instead of being thrown.
     /// </summary>
     private void PasteHtml(string html)
     {
@@ -1064,7 +1064,7 @@ public sealed class HtmlEditor : UserControl
         }
         catch
         {
-            AppState.lu(StringTable.se(-2113333876), MessageBoxIcon.Asterisk);
+            AppState.ShowMessage(StringTable.se(-2113333876), MessageBoxIcon.Asterisk);
         }
     }
 
@@ -1074,9 +1074,9 @@ public sealed class HtmlEditor : UserControl
     /// </summary>
     private void TableButton_Click(object sender, EventArgs e)
     {
-        TableSettings kk = ShowTableDialog();
-        if (kk != null)
-            this.PasteHtml(GetTableHtml(kk));
+        TableSettings settings = ShowTableDialog();
+        if (settings != null)
+            this.PasteHtml(GetTableHtml(settings));
     }
 
     /// <summary>
@@ -1097,30 +1097,30 @@ public sealed class HtmlEditor : UserControl
     {
         Evdanix.Controls.Html.ImageDialog dialog = new Evdanix.Controls.Html.ImageDialog(host);
         bool? result = dialog.ShowDialog();
-        return (result.GetValueOrDefault() && result.HasValue) ? dialog.bed() : null;
+        return (result.GetValueOrDefault() && result.HasValue) ? dialog.GetImageSettings() : null;
     }
 
     /// <summary>
     /// The TABLE markup for the dialog's settings.
     /// </summary>
-    internal static string GetTableHtml(TableSettings kk)
+    internal static string GetTableHtml(TableSettings settings)
     {
-        int rows = kk.Rows;
-        int cols = kk.Columns;
-        string wi = string.Format("width=\"{0}{1}\"", kk.Width, kk.WidthUnit.Value);
-        string he = string.Format("height=\"{0}{1}\"", kk.Height, kk.HeightUnit.Value);
+        int rows = settings.Rows;
+        int cols = settings.Columns;
+        string widthAttr = string.Format("width=\"{0}{1}\"", settings.Width, settings.WidthUnit.Value);
+        string heightAttr = string.Format("height=\"{0}{1}\"", settings.Height, settings.HeightUnit.Value);
         // Spacing and padding use the same format string. The unit is appended only for a
         // positive value, so a spacing of 0 gives just "0", while 2 with a px unit gives
         // "2px".
-        string cs = string.Format(StringTable.se(-2113334259), kk.Spacing, kk.Spacing > 0 ? kk.SpacingUnit.Value : string.Empty);
-        string cp = string.Format(StringTable.se(-2113334259), kk.Padding, kk.Padding > 0 ? kk.PaddingUnit.Value : string.Empty);
-        string bo = string.Format("border=\"{0}\"", kk.Border);
-        string ti = !string.IsNullOrEmpty(kk.Title) ? string.Format("title=\"{0}\"", HtmlText.jz(kk.Title)) : string.Empty;
-        string al = kk.Alignment != TableAlignment.Left2 ? string.Format("align=\"{0}\"", kk.Alignment.Value) : string.Empty;
+        string spacingAttr = string.Format(StringTable.se(-2113334259), settings.Spacing, settings.Spacing > 0 ? settings.SpacingUnit.Value : string.Empty);
+        string paddingAttr = string.Format(StringTable.se(-2113334259), settings.Padding, settings.Padding > 0 ? settings.PaddingUnit.Value : string.Empty);
+        string borderAttr = string.Format("border=\"{0}\"", settings.Border);
+        string titleAttr = !string.IsNullOrEmpty(settings.Title) ? string.Format("title=\"{0}\"", HtmlText.Encode(settings.Title)) : string.Empty;
+        string alignAttr = settings.Alignment != TableAlignment.Left ? string.Format("align=\"{0}\"", settings.Alignment.Value) : string.Empty;
 
         StringBuilder sb = new StringBuilder();
 
-        sb.AppendFormat("<TABLE {0} {1} {2} {3} {4} {5} {6} style=\"border-collapse: collapse\">", wi, he, cs, cp, bo, al, ti);
+        sb.AppendFormat("<TABLE {0} {1} {2} {3} {4} {5} {6} style=\"border-collapse: collapse\">", widthAttr, heightAttr, spacingAttr, paddingAttr, borderAttr, alignAttr, titleAttr);
 
         // Zero rows produce an empty TABLE element, and zero columns produce rows with no
         // cells.
@@ -1132,7 +1132,7 @@ public sealed class HtmlEditor : UserControl
             // left-column option puts it in column 0 of the other rows. For 3 rows and 2
             // columns with TopRowAndLeftColumn, row 0 gets 2 header cells and rows 1 and 2
             // each get 1 header plus 1 plain cell.
-            if (r == 0 && (kk.HeaderOption == HeaderOption.TopRow || kk.HeaderOption == HeaderOption.TopRowAndLeftColumn))
+            if (r == 0 && (settings.HeaderOption == HeaderOption.TopRow || settings.HeaderOption == HeaderOption.TopRowAndLeftColumn))
             {
                 for (int c = 0; c < cols; c++)
                 {
@@ -1144,7 +1144,7 @@ public sealed class HtmlEditor : UserControl
                 for (int c = 0; c < cols; c++)
                 {
                     if (c == 0)
-                        if (kk.HeaderOption == HeaderOption.LeftColumn || kk.HeaderOption == HeaderOption.TopRowAndLeftColumn)
+                        if (settings.HeaderOption == HeaderOption.LeftColumn || settings.HeaderOption == HeaderOption.TopRowAndLeftColumn)
                         {
                             sb.Append(StringTable.se(-2113334148));
                             // continue skips the plain cell fragment so column 0 gets exactly
@@ -1226,7 +1226,7 @@ public sealed class HtmlEditor : UserControl
     {
         using (TableSettingsDialog dialog = new TableSettingsDialog())
         {
-            dialog.Store2(GetEditorContext() == null ? null : GetEditorContext().oq());
+            dialog.Settings(GetEditorContext() == null ? null : GetEditorContext().GetSettings());
             if (dialog.ShowDialog(this.FindForm()) == DialogResult.OK)
                 this.InsertHtml(dialog.GetGeneratedHtml());
         }
@@ -1287,7 +1287,7 @@ public sealed class HtmlEditor : UserControl
         {
             using (TableSettingsDialog dialog = new TableSettingsDialog())
             {
-                dialog.Store2(GetEditorContext() == null ? null : GetEditorContext().oq());
+                dialog.Settings(GetEditorContext() == null ? null : GetEditorContext().GetSettings());
                 dialog.SetTable(table);
                 dialog.ShowDialog(this.FindForm());
             }
@@ -1301,7 +1301,7 @@ public sealed class HtmlEditor : UserControl
         {
             using (CellAlignmentDialog dialog = new CellAlignmentDialog())
             {
-                dialog.EditContext(GetEditorContext() == null ? null : GetEditorContext().oq());
+                dialog.Settings(GetEditorContext() == null ? null : GetEditorContext().GetSettings());
                 dialog.AddRowCells(row);
                 dialog.ShowDialog(this.FindForm());
             }
@@ -1319,7 +1319,7 @@ public sealed class HtmlEditor : UserControl
         {
             using (CellAlignmentDialog dialog = new CellAlignmentDialog())
             {
-                dialog.EditContext(GetEditorContext() == null ? null : GetEditorContext().oq());
+                dialog.Settings(GetEditorContext() == null ? null : GetEditorContext().GetSettings());
                 dialog.AddColumnCells(table, cellIndex);
                 dialog.ShowDialog(this.FindForm());
             }
@@ -1333,7 +1333,7 @@ public sealed class HtmlEditor : UserControl
         {
             using (CellAlignmentDialog dialog = new CellAlignmentDialog())
             {
-                dialog.EditContext(GetEditorContext() == null ? null : GetEditorContext().oq());
+                dialog.Settings(GetEditorContext() == null ? null : GetEditorContext().GetSettings());
                 dialog.AddCells((IEnumerable<IHTMLTableCell>)cells);
                 dialog.ShowDialog(this.FindForm());
             }
@@ -1410,18 +1410,18 @@ public sealed class HtmlEditor : UserControl
     {
         if (GetBrowserDocument() != null && GetBrowserDocument().DomDocument != null)
         {
-            insertTableItem.Enabled = CanInsertImage();
-            insertRowItem.Enabled = CanEditCell();
-            insertColumnItem.Enabled = CanEditTable();
-            appendRowItem.Enabled = CanMergeCells();
-            appendColumnItem.Enabled = CanEditRow();
-            tablePropertiesItem.Enabled = CanSplitCell();
+            insertTableItem.Enabled = CanInsertTable();
+            insertRowItem.Enabled = CanInsertRow();
+            insertColumnItem.Enabled = CanInsertColumn();
+            appendRowItem.Enabled = CanAppendRow();
+            appendColumnItem.Enabled = CanAppendColumn();
+            tablePropertiesItem.Enabled = CanShowTableProperties();
             rowPropertiesItem.Enabled = CanEditRowProperties();
-            columnPropertiesItem.Enabled = CanDeleteCellOrRow();
+            columnPropertiesItem.Enabled = CanEditColumnProperties();
             cellPropertiesItem.Enabled = HasSelectedCells();
-            deleteRowItem.Enabled = CanEditCellProperties();
-            deleteColumnItem.Enabled = CanDeleteCell();
-            deleteTableItem.Enabled = CanEditTableProperties();
+            deleteRowItem.Enabled = CanDeleteRow();
+            deleteColumnItem.Enabled = CanDeleteColumn();
+            deleteTableItem.Enabled = CanDeleteTable();
         }
     }
 
@@ -1573,23 +1573,23 @@ public sealed class HtmlEditor : UserControl
         this.tabControl.Alignment = TabAlignment.Bottom;
         this.tabControl.Controls.Add(this.designTabPage);
         this.tabControl.Controls.Add(this.previewTabPage);
-        this.tabControl.ni(TabStyle.VisualStudio);
-        this.tabControl.ni().id(SystemColors.ControlDark);
-        this.tabControl.ni().ib(SystemColors.ControlDark);
-        this.tabControl.ni().hz(Color.FromArgb(127, 157, 185));
-        this.tabControl.ni().ir(Color.DarkGray);
-        this.tabControl.ni().hr(false);
-        this.tabControl.ni().ht(true);
-        this.tabControl.ni().hl(ContentAlignment.MiddleRight);
-        this.tabControl.ni().hx(1f);
-        this.tabControl.ni().hp(7);
-        this.tabControl.ni().Padding = new Point(14, 1);
-        this.tabControl.ni().hv(false);
-        this.tabControl.ni().ig(SystemColors.ControlText);
-        this.tabControl.ni().ik(SystemColors.ControlDark);
-        this.tabControl.ni().ii(SystemColors.ControlText);
+        this.tabControl.SetDisplayStyle(TabStyle.VisualStudio);
+        this.tabControl.GetStyleProvider().SetBorderColor(SystemColors.ControlDark);
+        this.tabControl.GetStyleProvider().SetBorderColorHot(SystemColors.ControlDark);
+        this.tabControl.GetStyleProvider().SetBorderColorSelected(Color.FromArgb(127, 157, 185));
+        this.tabControl.GetStyleProvider().SetCloserColor(Color.DarkGray);
+        this.tabControl.GetStyleProvider().SetFocusTrack(false);
+        this.tabControl.GetStyleProvider().SetHotTrack(true);
+        this.tabControl.GetStyleProvider().SetImageAlign(ContentAlignment.MiddleRight);
+        this.tabControl.GetStyleProvider().SetOpacity(1f);
+        this.tabControl.GetStyleProvider().SetOverlap(7);
+        this.tabControl.GetStyleProvider().Padding = new Point(14, 1);
+        this.tabControl.GetStyleProvider().SetShowTabCloser(false);
+        this.tabControl.GetStyleProvider().SetTextColor(SystemColors.ControlText);
+        this.tabControl.GetStyleProvider().SetTextColorDisabled(SystemColors.ControlDark);
+        this.tabControl.GetStyleProvider().SetTextColorSelected(SystemColors.ControlText);
         this.tabControl.Dock = DockStyle.Fill;
-        this.tabControl.nj(true);
+        this.tabControl.SetHotTrack(true);
         this.tabControl.Location = new Point(0, 0);
         this.tabControl.Margin = new Padding(0);
         this.tabControl.Name = StringTable.se(-2113333444);
@@ -1657,18 +1657,18 @@ public sealed class HtmlEditor : UserControl
         // 
         // contentSplitter
         // 
-        this.contentSplitter.agp(20);
-        this.contentSplitter.agq(20);
-        this.contentSplitter.agp(Border3DStyle.Flat);
-        this.contentSplitter.agp((Control)this.sourcePanel);
+        this.contentSplitter.SetAnimationDelay(20);
+        this.contentSplitter.SetAnimationStep(20);
+        this.contentSplitter.SetBorderStyle3D(Border3DStyle.Flat);
+        this.contentSplitter.SetControlToHide((Control)this.sourcePanel);
         this.contentSplitter.Dock = DockStyle.Right;
-        this.contentSplitter.agq(false);
+        this.contentSplitter.SetExpandParentForm(false);
         this.contentSplitter.Location = new Point(827, 0);
         this.contentSplitter.Name = StringTable.se(-2113333312);
         this.contentSplitter.TabIndex = 50;
         this.contentSplitter.TabStop = false;
-        this.contentSplitter.agp(false);
-        this.contentSplitter.agp(BorderStyleKind.None);
+        this.contentSplitter.SetUseAnimations(false);
+        this.contentSplitter.SetVisualStyle(BorderStyleKind.None);
         // 
         // sourcePanel
         // 
@@ -2506,35 +2506,35 @@ public sealed class HtmlEditor : UserControl
     {
         int result;
         pointer.IsLeftOf(other, out result);
-        return result == NativeMethods.bcz;
+        return result == NativeMethods.TRUE;
     }
 
     public static bool IsPointerLeftOrEqual(IMarkupPointer pointer, IMarkupPointer other)
     {
         int result;
         pointer.IsLeftOfOrEqualTo(other, out result);
-        return result == NativeMethods.bcz;
+        return result == NativeMethods.TRUE;
     }
 
     public static bool IsPointerEqual(IMarkupPointer pointer, IMarkupPointer other)
     {
         int result;
         pointer.IsEqualTo(other, out result);
-        return result == NativeMethods.bcz;
+        return result == NativeMethods.TRUE;
     }
 
     public static bool IsPointerRightOrEqual(IMarkupPointer pointer, IMarkupPointer other)
     {
         int result;
         pointer.IsRightOfOrEqualTo(other, out result);
-        return result == NativeMethods.bcz;
+        return result == NativeMethods.TRUE;
     }
 
     public static bool IsPointerRightOf(IMarkupPointer pointer, IMarkupPointer other)
     {
         int result;
         pointer.IsRightOf(other, out result);
-        return result == NativeMethods.bcz;
+        return result == NativeMethods.TRUE;
     }
 
     /// <summary>
@@ -2647,17 +2647,17 @@ public sealed class HtmlEditor : UserControl
         List<IHTMLTableCell> list = new List<IHTMLTableCell>();
         if (GetSelectedTable() != null)
         {
-            IMarkupPointer pointer1;
-            IMarkupPointer pointer2;
-            this.GetSelectionPointers(out pointer1, out pointer2);
-            IMarkupPointer pointer3 = pointer1;
-            while (IsPointerLeftOrEqual(pointer3, pointer2))
+            IMarkupPointer start;
+            IMarkupPointer end;
+            this.GetSelectionPointers(out start, out end);
+            IMarkupPointer current = start;
+            while (IsPointerLeftOrEqual(current, end))
             {
                 _MARKUP_CONTEXT_TYPE context;
                 IHTMLElement element;
-                int i = -1;
-                ushort num;
-                pointer3.right(NativeMethods.bcz, out context, out element, ref i, out num);
+                int charCount = -1;
+                ushort textChar;
+                current.right(NativeMethods.TRUE, out context, out element, ref charCount, out textChar);
                 if ((element != null) && (context == _MARKUP_CONTEXT_TYPE.CONTEXT_TYPE_EnterScope))
                 {
                     string tagName = element.tagName.ToLowerInvariant();
@@ -2685,8 +2685,8 @@ public sealed class HtmlEditor : UserControl
                 }
                 while (parentElement != null)
                 {
-                    string str2 = parentElement.tagName.ToLowerInvariant();
-                    if (str2 == "th" || str2 == "td")
+                    string tagName = parentElement.tagName.ToLowerInvariant();
+                    if (tagName == "th" || tagName == "td")
                     {
                         list.Add(parentElement as IHTMLTableCell);
                         break;
@@ -2773,7 +2773,7 @@ public sealed class HtmlEditor : UserControl
     /// Moves a fresh range onto two pointers placed inside body, so the result does not depend on
     /// the current selection despite starting from it.
     /// </summary>
-    public IHTMLTxtRange GetSelectionRange()
+    public IHTMLTxtRange GetBodyRange()
     {
         IMarkupServices services = (IMarkupServices)GetDocument();
         IMarkupPointer markupStart;
@@ -2781,9 +2781,9 @@ public sealed class HtmlEditor : UserControl
         IMarkupPointer markupEnd;
         services.CreateMarkupPointer(out markupEnd);
         IMarkupPointer2 start2 = (IMarkupPointer2)markupStart;
-        start2.MoveToContent(GetDocument().body, NativeMethods.bcz);
+        start2.MoveToContent(GetDocument().body, NativeMethods.TRUE);
         IMarkupPointer2 end2 = (IMarkupPointer2)markupEnd;
-        end2.MoveToContent(GetDocument().body, NativeMethods.bcy);
+        end2.MoveToContent(GetDocument().body, NativeMethods.FALSE);
         IHTMLTxtRange range = (IHTMLTxtRange)GetDocument().selection.createRange();
         services.MoveRangeToPointers((IMarkupPointer)start2, (IMarkupPointer)end2, range);
         return range;
@@ -2809,22 +2809,22 @@ public sealed class HtmlEditor : UserControl
     public bool IsControlSelection()
     {
         IHTMLSelectionObject selection = GetDocument().selection;
-        string str = selection.type.ToLowerInvariant();
-        return (str == "control");
+        string selectionType = selection.type.ToLowerInvariant();
+        return (selectionType == "control");
     }
 
     public bool IsTextSelection()
     {
         IHTMLSelectionObject selection = GetDocument().selection;
-        string str = selection.type.ToLowerInvariant();
-        return (str == "text");
+        string selectionType = selection.type.ToLowerInvariant();
+        return (selectionType == "text");
     }
 
     public bool IsNoSelection()
     {
         IHTMLSelectionObject selection = GetDocument().selection;
-        string str = selection.type.ToLowerInvariant();
-        return (str == "none");
+        string selectionType = selection.type.ToLowerInvariant();
+        return (selectionType == "none");
     }
 
     /// <summary>
@@ -2842,8 +2842,8 @@ public sealed class HtmlEditor : UserControl
             return false;
         }
         IHTMLElement item = range.item(0);
-        string str = item.tagName.ToLowerInvariant();
-        return (str == "table");
+        string tagName = item.tagName.ToLowerInvariant();
+        return (tagName == "table");
     }
 
     /// <summary>
@@ -2924,15 +2924,15 @@ public sealed class HtmlEditor : UserControl
         IMarkupPointer markupStart;
         services.CreateMarkupPointer(out markupStart);
         IMarkupPointer2 pointer2 = (IMarkupPointer2)markupStart;
-        pointer2.MoveToContent(element, NativeMethods.bcz);
-        IDisplayServices services2 = (IDisplayServices)GetDocument();
+        pointer2.MoveToContent(element, NativeMethods.TRUE);
+        IDisplayServices displayServices = (IDisplayServices)GetDocument();
         IDisplayPointer displayStart;
-        services2.CreateDisplayPointer(out displayStart);
+        displayServices.CreateDisplayPointer(out displayStart);
         displayStart.MoveToMarkupPointer(markupStart, null);
         IHTMLCaret ppCaret;
-        services2.GetCaret(out ppCaret);
-        ppCaret.MoveCaretToPointer(displayStart, NativeMethods.bcz, _CARET_DIRECTION.CARET_DIRECTION_SAME);
-        ppCaret.Show(NativeMethods.bcz);
+        displayServices.GetCaret(out ppCaret);
+        ppCaret.MoveCaretToPointer(displayStart, NativeMethods.TRUE, _CARET_DIRECTION.CARET_DIRECTION_SAME);
+        ppCaret.Show(NativeMethods.TRUE);
     }
 
     /// <summary>
@@ -2944,20 +2944,20 @@ public sealed class HtmlEditor : UserControl
     public void GetSelectionPointers(out IMarkupPointer markupStart, out IMarkupPointer markupEnd)
     {
         IMarkupContainer markupDocument = (IMarkupContainer)GetDocument();
-        IMarkupServices services2 = (IMarkupServices)GetDocument();
-        services2.CreateMarkupPointer(out markupStart);
-        services2.CreateMarkupPointer(out markupEnd);
-        markupStart.MoveToContainer(markupDocument, NativeMethods.bcz);
-        markupEnd.MoveToContainer(markupDocument, NativeMethods.bcz);
+        IMarkupServices markupServices = (IMarkupServices)GetDocument();
+        markupServices.CreateMarkupPointer(out markupStart);
+        markupServices.CreateMarkupPointer(out markupEnd);
+        markupStart.MoveToContainer(markupDocument, NativeMethods.TRUE);
+        markupEnd.MoveToContainer(markupDocument, NativeMethods.TRUE);
         IHTMLSelectionObject selection = GetDocument().selection;
-        string str = selection.type.ToLowerInvariant();
-        switch (str)
+        string selectionType = selection.type.ToLowerInvariant();
+        switch (selectionType)
         {
             case "none":
                 {
-                    IDisplayServices services3 = (IDisplayServices)GetDocument();
+                    IDisplayServices displayServices = (IDisplayServices)GetDocument();
                     IHTMLCaret ppCaret;
-                    services3.GetCaret(out ppCaret);
+                    displayServices.GetCaret(out ppCaret);
                     ppCaret.MoveMarkupPointerToCaret(markupStart);
                     ppCaret.MoveMarkupPointerToCaret(markupEnd);
                     // Right gravity keeps the start pointer to the right of anything later
@@ -2967,30 +2967,30 @@ public sealed class HtmlEditor : UserControl
                 }
             case "text":
                 {
-                    IHTMLSelectionObject obj3 = GetDocument().selection;
-                    IHTMLTxtRange range = (IHTMLTxtRange)obj3.createRange();
-                    services2.MovePointersToRange(range, markupStart, markupEnd);
+                    IHTMLSelectionObject textSelection = GetDocument().selection;
+                    IHTMLTxtRange range = (IHTMLTxtRange)textSelection.createRange();
+                    markupServices.MovePointersToRange(range, markupStart, markupEnd);
                     // A range made backwards can come out with start right of end. The swap
                     // restores start <= end, which the walk in GetSelectedTableCells relies on.
                     if (IsPointerRightOf(markupStart, markupEnd))
                     {
-                        IMarkupPointer pointer4 = markupStart;
+                        IMarkupPointer swap = markupStart;
                         markupStart = markupEnd;
-                        markupEnd = pointer4;
+                        markupEnd = swap;
                     }
                     markupStart.SetGravity(_POINTER_GRAVITY.POINTER_GRAVITY_Right);
                     return;
                 }
             case "control":
                 {
-                    IHTMLSelectionObject obj5 = GetDocument().selection;
-                    IHTMLControlRange range2 = obj5.createRange() as IHTMLControlRange;
-                    if ((range2 != null) && (range2.length > 0))
+                    IHTMLSelectionObject controlSelection = GetDocument().selection;
+                    IHTMLControlRange controlRange = controlSelection.createRange() as IHTMLControlRange;
+                    if ((controlRange != null) && (controlRange.length > 0))
                     {
-                        IHTMLElement element = range2.item(0);
-                        IHTMLElement element2 = range2.item(range2.length - 1);
-                        markupStart.MoveAdjacentToElement(element, _ELEMENT_ADJACENCY.ELEMENT_ADJACENCY_BeforeBegin);
-                        markupEnd.MoveAdjacentToElement(element2, _ELEMENT_ADJACENCY.ELEMENT_ADJACENCY_AfterEnd);
+                        IHTMLElement firstElement = controlRange.item(0);
+                        IHTMLElement lastElement = controlRange.item(controlRange.length - 1);
+                        markupStart.MoveAdjacentToElement(firstElement, _ELEMENT_ADJACENCY.ELEMENT_ADJACENCY_BeforeBegin);
+                        markupEnd.MoveAdjacentToElement(lastElement, _ELEMENT_ADJACENCY.ELEMENT_ADJACENCY_AfterEnd);
                     }
                     return;
                 }
@@ -3008,16 +3008,16 @@ public sealed class HtmlEditor : UserControl
         {
             return null;
         }
-        IDisplayServices services = (IDisplayServices)document;
+        IDisplayServices displayServices = (IDisplayServices)document;
         IHTMLCaret ppCaret;
-        services.GetCaret(out ppCaret);
+        displayServices.GetCaret(out ppCaret);
         if (ppCaret == null)
         {
             return null;
         }
-        IMarkupServices services2 = (IMarkupServices)document;
+        IMarkupServices markupServices = (IMarkupServices)document;
         IMarkupPointer ppPointerCaret;
-        services2.CreateMarkupPointer(out ppPointerCaret);
+        markupServices.CreateMarkupPointer(out ppPointerCaret);
         ppCaret.MoveMarkupPointerToCaret(ppPointerCaret);
         IHTMLElement ppElementCurrent;
         ppPointerCaret.CurrentScope(out ppElementCurrent);
@@ -3033,22 +3033,22 @@ public sealed class HtmlEditor : UserControl
         return (bool)GetDocument().queryCommandValue(StringTable.se(-2113335242));
     }
 
-    public bool IsItalicActive()
+    public bool IsUnderlineActive()
     {
         return (bool)GetDocument().queryCommandValue(StringTable.se(-2113335205));
     }
 
-    public bool IsUnderlineActive()
+    public bool IsItalicActive()
     {
         return (bool)GetDocument().queryCommandValue(StringTable.se(-2113335221));
     }
 
-    public bool IsStrikeActive()
+    public bool IsIndentActive()
     {
         return (bool)GetDocument().queryCommandValue(StringTable.se(-2113335058));
     }
 
-    public bool IsUnorderedListActive()
+    public bool IsOutdentActive()
     {
         return (bool)GetDocument().queryCommandValue(StringTable.se(-2113335100));
     }
@@ -3059,12 +3059,12 @@ public sealed class HtmlEditor : UserControl
     /// </summary>
     public int GetFontSizeValue()
     {
-        object generalType = GetDocument().queryCommandValue("FontSize");
-        if (!(generalType is int))
+        object value = GetDocument().queryCommandValue("FontSize");
+        if (!(value is int))
         {
             return 0;
         }
-        return (int)generalType;
+        return (int)value;
     }
 
     public string GetFontNameValue()
@@ -3082,7 +3082,7 @@ public sealed class HtmlEditor : UserControl
         return (bool)GetDocument().queryCommandValue(StringTable.se(-2113335176));
     }
 
-    public bool IsJustifyRightActive()
+    public bool IsJustifyFullActive()
     {
         return (bool)GetDocument().queryCommandValue(StringTable.se(-2113335146));
     }
@@ -3116,47 +3116,47 @@ public sealed class HtmlEditor : UserControl
         return true;
     }
 
-    public bool CanSplitCell()
+    public bool CanShowTableProperties()
     {
         return HasTableSelection();
     }
 
-    public bool CanMergeCells()
+    public bool CanAppendRow()
     {
         return HasTableSelection();
     }
 
-    public bool CanEditRow()
+    public bool CanAppendColumn()
     {
         return HasTableSelection();
     }
 
-    public bool CanInsertImage()
+    public bool CanInsertTable()
     {
         return true;
     }
 
-    public bool CanEditCell()
+    public bool CanInsertRow()
     {
         return HasTableSelection();
     }
 
-    public bool CanEditTable()
+    public bool CanInsertColumn()
     {
         return HasTableSelection();
     }
 
-    public bool CanEditCellProperties()
+    public bool CanDeleteRow()
     {
         return (this.GetSelectedTableCell() != null);
     }
 
-    public bool CanDeleteCell()
+    public bool CanDeleteColumn()
     {
         return (this.GetSelectedTableCell() != null);
     }
 
-    public bool CanEditTableProperties()
+    public bool CanDeleteTable()
     {
         return (this.GetSelectedTable() != null);
     }
@@ -3166,7 +3166,7 @@ public sealed class HtmlEditor : UserControl
         return (this.GetSelectedTableRow() != null);
     }
 
-    public bool CanDeleteCellOrRow()
+    public bool CanEditColumnProperties()
     {
         return (this.GetSelectedTableCell() != null);
     }

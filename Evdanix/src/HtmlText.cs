@@ -8,7 +8,7 @@ internal static class HtmlText
     /// <summary>
     /// HTML-encodes the text (&lt; &gt; &amp; and quotes), so it can stand in an attribute value.
     /// </summary>
-    public static string jz(string text)
+    public static string Encode(string text)
     {
         return WebUtility.HtmlEncode(text);
     }

@@ -19,12 +19,12 @@ public sealed class ImageSettings
 }
 
 /// <summary>
-/// The image's align attribute; nm is the default and writes none.
+/// The image's align attribute; Default is the default and writes none.
 /// </summary>
 public sealed class ImageAlignment : OptionObject
 {
     private ImageAlignment() { }
-    public static readonly ImageAlignment nm = new ImageAlignment() { Text = "Default", Value = string.Empty };
+    public static readonly ImageAlignment Default = new ImageAlignment() { Text = "Default", Value = string.Empty };
     public static readonly ImageAlignment Left = new ImageAlignment() { Text = "Left", Value = "left" };
     public static readonly ImageAlignment Right = new ImageAlignment() { Text = "Right", Value = "right" };
     public static readonly ImageAlignment Top = new ImageAlignment() { Text = "Top", Value = "top" };

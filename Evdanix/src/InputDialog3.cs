@@ -56,9 +56,9 @@ public sealed class InputDialog3 : System.Windows.Forms.Form
 	public string GetMessageText(){ return _message;}
 	public void SetMessageText(string value){ _message = value;}
 
-	private string _txtText = string.Empty;
-	public string GetInputResult(){ return _txtText;}
-	public void SetInputResult(string value){ _txtText = value;}
+	private string _inputResult = string.Empty;
+	public string GetInputResult(){ return _inputResult;}
+	public void SetInputResult(string value){ _inputResult = value;}
 	public string ResultText{ get { return GetInputResult();} }
 
 	private string _oldText = string.Empty;

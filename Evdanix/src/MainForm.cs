@@ -23,7 +23,7 @@ public sealed class MainForm : System.Windows.Forms.Form
 		System.Windows.Forms.Application.DoEvents();
 
 		//メイン画面インスタンスの設定
-		AppState.lg = this;
+		AppState.MainWindow = this;
 
 		//コマンドライン引数を取得
 		string[] args;
@@ -45,7 +45,7 @@ public sealed class MainForm : System.Windows.Forms.Form
 			}
 		}
 		//初期化
-		AppState.lu(filePath);
+		AppState.OpenProject(filePath);
 	}
 
 	///<summary>アプリケーション終了時</summary>

@@ -82,16 +82,16 @@ internal sealed class NumericInputControl : UserControl
 	/// </summary>
 	public void AddValueChangedHandler(EventHandler value)
 	{
-		EventHandler eventHandler = this.valueChanged;
-		EventHandler eventHandler2;
+		EventHandler current = this.valueChanged;
+		EventHandler snapshot;
 		do
 		{
-			eventHandler2 = eventHandler;
-			EventHandler eventHandler3 = (EventHandler)System.Delegate.Combine(eventHandler2, value);
-			eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.valueChanged, eventHandler3, eventHandler2);
+			snapshot = current;
+			EventHandler updated = (EventHandler)System.Delegate.Combine(snapshot, value);
+			current = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.valueChanged, updated, snapshot);
 		}
 		
-		while (eventHandler != eventHandler2);
+		while (current != snapshot);
 	}
 	/// <summary>
 	/// Same retry loop as adding; removing a handler that was never added leaves the list
@@ -99,16 +99,16 @@ internal sealed class NumericInputControl : UserControl
 	/// </summary>
 	public void RemoveValueChangedHandler(EventHandler value)
 	{
-		EventHandler eventHandler = this.valueChanged;
-		EventHandler eventHandler2;
+		EventHandler current = this.valueChanged;
+		EventHandler snapshot;
 		do
 		{
-			eventHandler2 = eventHandler;
-			EventHandler eventHandler3 = (EventHandler)System.Delegate.Remove(eventHandler2, value);
-			eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.valueChanged, eventHandler3, eventHandler2);
+			snapshot = current;
+			EventHandler updated = (EventHandler)System.Delegate.Remove(snapshot, value);
+			current = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.valueChanged, updated, snapshot);
 		}
 		
-		while (eventHandler != eventHandler2);
+		while (current != snapshot);
 	}
 	
 	private void OnTextBoxTextChanged(object sender, EventArgs e)

@@ -14,6 +14,6 @@ public sealed class PresetOption : OptionObject
     {
         Text = "About", Value = "About"
     };
-    public static readonly PresetOption Absolute2 = new PresetOption() { Text = "px", Value = "px" };
-    public static readonly PresetOption Relative2 = new PresetOption() { Text = "%", Value = "%" };
+    public static readonly PresetOption Pixels = new PresetOption() { Text = "px", Value = "px" };
+    public static readonly PresetOption Percent = new PresetOption() { Text = "%", Value = "%" };
 }

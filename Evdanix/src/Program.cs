@@ -20,7 +20,7 @@ internal static partial class Program
 			{
 				//例外処理の登録
 				AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(OnAssemblyResolve);
-				Application.ThreadException += new ThreadExceptionEventHandler(new ThreadExceptionHandler().baq);
+				Application.ThreadException += new ThreadExceptionEventHandler(new ThreadExceptionHandler().OnThreadException);
 				AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(OnUnhandledException);
 				Application.EnableVisualStyles();
 				Application.SetCompatibleTextRenderingDefault(false);
@@ -29,11 +29,11 @@ internal static partial class Program
 		}
 		catch (AccessViolationException ex)
 		{
-			AppState.lu(StringTable.se(-2113278818) + ex.Message, MessageBoxIcon.Asterisk);
+			AppState.ShowMessage(StringTable.se(-2113278818) + ex.Message, MessageBoxIcon.Asterisk);
 		}
 		catch (Exception ex)
 		{
-			AppState.lu(StringTable.se(-2113278767) + ex.Message, MessageBoxIcon.Asterisk);
+			AppState.ShowMessage(StringTable.se(-2113278767) + ex.Message, MessageBoxIcon.Asterisk);
 		}
 	}
 
@@ -57,8 +57,8 @@ internal static partial class Program
 	///<summary>例外の表示と記録</summary>
 	private static void ShowException(Exception ex, string title)
 	{
-		AppState.lu(title + StringTable.se(-2113278033) + ex.Message, MessageBoxIcon.Asterisk);
-		AppState.lw(ex);
+		AppState.ShowMessage(title + StringTable.se(-2113278033) + ex.Message, MessageBoxIcon.Asterisk);
+		AppState.LogException(ex);
 	}
 
 	///<summary>二重起動の確認（起動済みならtrue）</summary>
@@ -83,15 +83,15 @@ internal static partial class Program
 			{
 				//アーカイブの展開
 				Thread.Sleep(3000);
-				if (Directory.Exists(AppState.lm + StringTable.se(-2113326337)))
+				if (Directory.Exists(AppState.DataFolder + StringTable.se(-2113326337)))
 				{
-					AppState.lu(AppState.lm + StringTable.se(-2113326337), true);
+					AppState.DeleteFolder(AppState.DataFolder + StringTable.se(-2113326337), true);
 				}
 				using (Ionic.Zip.ZipFile archive = Ionic.Zip.ZipFile.Read(filePath))
 				{
 					foreach (Ionic.Zip.ZipEntry entry in archive)
 					{
-						entry.Extract(AppState.lm, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
+						entry.Extract(AppState.DataFolder, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
 					}
 				}
 				return false;
@@ -132,7 +132,7 @@ internal static partial class Program
 						}
 						catch
 						{
-							AppState.lu(StringTable.se(-2113277977), MessageBoxIcon.Exclamation);
+							AppState.ShowMessage(StringTable.se(-2113277977), MessageBoxIcon.Exclamation);
 						}
 					}
 				}

@@ -278,13 +278,13 @@ internal sealed class RoundedBadge : UserControl
     /// </summary>
     protected override void OnPaint(PaintEventArgs e)
     {
-        paintOnGroupBox(e.Graphics);
-        paintGroup(e.Graphics);
+        PaintBody(e.Graphics);
+        PaintCaption(e.Graphics);
     }
 
     // Private Methods (5) 
 
-    private void paintGroup(Graphics graph)
+    private void PaintCaption(Graphics graph)
     {
         // An empty label paints no caption at all, icon included.
         if (GetLabelText() == string.Empty)
@@ -335,8 +335,8 @@ internal sealed class RoundedBadge : UserControl
                           new SolidBrush(GetActiveColor()) : new SolidBrush(GetGradientStartColor());
 
         SolidBrush textBrush = new SolidBrush(this.ForeColor);
-        SolidBrush innerBrush = null;
-        GraphicsPath innerPath = null;
+        SolidBrush shadowBrush = null;
+        GraphicsPath shadowPath = null;
 
         //If this is true, paint the shadow.
         if (GetShadowEnabled())
@@ -344,16 +344,16 @@ internal sealed class RoundedBadge : UserControl
             // The caption shadow sits one pixel closer than the body shadow; the default offset 3
             // shifts it by 2.
             int shadowOffset = GetShadowOffset() - 1;
-            innerBrush = new SolidBrush(GetShadowColor());
-            innerPath = new GraphicsPath();
-            innerPath.AddArc(left + shadowOffset, top + shadowOffset, radiusX, radiusY, 180f, 90f);
-            innerPath.AddArc(right + shadowOffset, top + shadowOffset, radiusX, radiusY, 270f, 90f);
-            innerPath.AddArc(right + shadowOffset, bottom + shadowOffset, radiusX, radiusY, 360f, 90f);
-            innerPath.AddArc(left + shadowOffset, bottom + shadowOffset, radiusX, radiusY, 90f, 90f);
-            innerPath.CloseAllFigures();
+            shadowBrush = new SolidBrush(GetShadowColor());
+            shadowPath = new GraphicsPath();
+            shadowPath.AddArc(left + shadowOffset, top + shadowOffset, radiusX, radiusY, 180f, 90f);
+            shadowPath.AddArc(right + shadowOffset, top + shadowOffset, radiusX, radiusY, 270f, 90f);
+            shadowPath.AddArc(right + shadowOffset, bottom + shadowOffset, radiusX, radiusY, 360f, 90f);
+            shadowPath.AddArc(left + shadowOffset, bottom + shadowOffset, radiusX, radiusY, 90f, 90f);
+            shadowPath.CloseAllFigures();
             // The shadow is filled before the caption so the caption covers all of it but the
             // offset strip.
-            graph.FillPath(innerBrush, innerPath);
+            graph.FillPath(shadowBrush, shadowPath);
         }
 
         path.AddArc(left, top, radiusX, radiusY, 180f, 90f);
@@ -427,18 +427,18 @@ internal sealed class RoundedBadge : UserControl
             textBrush.Dispose();
         }
 
-        if (innerBrush != null)
+        if (shadowBrush != null)
         {
-            innerBrush.Dispose();
+            shadowBrush.Dispose();
         }
 
-        if (innerPath != null)
+        if (shadowPath != null)
         {
-            innerPath.Dispose();
+            shadowPath.Dispose();
         }
     }
 
-    private void paintOnGroupBox(Graphics grph)
+    private void PaintBody(Graphics grph)
     {
         //Smoothing Mode: Enhances the quality of the ellipse being graphed.
         //Graphics.AntiAlias: Specifies anti-aliased rendering.
@@ -468,20 +468,20 @@ internal sealed class RoundedBadge : UserControl
 
         Brush backBrush = new SolidBrush(GetGradientStartColor());
 
-        SolidBrush innerBrush = null;
-        GraphicsPath innerPath = null;
+        SolidBrush shadowBrush = null;
+        GraphicsPath shadowPath = null;
 
         //If this is true, paint the shadow.
         if (GetShadowEnabled())
         {
-            innerBrush = new SolidBrush(GetShadowColor());
-            innerPath = new GraphicsPath();
-            innerPath.AddArc(left + GetShadowOffset(), top + GetShadowOffset(), diameterX, diameterY, 180f, 90f);
-            innerPath.AddArc(right + GetShadowOffset(), top + GetShadowOffset(), diameterX, diameterY, 270f, 90f);
-            innerPath.AddArc(right + GetShadowOffset(), bottom + GetShadowOffset(), diameterX, diameterY, 360f, 90f);
-            innerPath.AddArc(left + GetShadowOffset(), bottom + GetShadowOffset(), diameterX, diameterY, 90f, 90f);
-            innerPath.CloseAllFigures();
-            grph.FillPath(innerBrush, innerPath);
+            shadowBrush = new SolidBrush(GetShadowColor());
+            shadowPath = new GraphicsPath();
+            shadowPath.AddArc(left + GetShadowOffset(), top + GetShadowOffset(), diameterX, diameterY, 180f, 90f);
+            shadowPath.AddArc(right + GetShadowOffset(), top + GetShadowOffset(), diameterX, diameterY, 270f, 90f);
+            shadowPath.AddArc(right + GetShadowOffset(), bottom + GetShadowOffset(), diameterX, diameterY, 360f, 90f);
+            shadowPath.AddArc(left + GetShadowOffset(), bottom + GetShadowOffset(), diameterX, diameterY, 90f, 90f);
+            shadowPath.CloseAllFigures();
+            grph.FillPath(shadowBrush, shadowPath);
         }
 
         path.AddArc(left, top, diameterX, diameterY, 180f, 90f);
@@ -535,14 +535,14 @@ internal sealed class RoundedBadge : UserControl
             backBrush.Dispose();
         }
 
-        if (innerBrush != null)
+        if (shadowBrush != null)
         {
-            innerBrush.Dispose();
+            shadowBrush.Dispose();
         }
 
-        if (innerPath != null)
+        if (shadowPath != null)
         {
-            innerPath.Dispose();
+            shadowPath.Dispose();
         }
     }
 

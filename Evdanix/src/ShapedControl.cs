@@ -4,7 +4,7 @@ using System.Drawing.Drawing2D;
 [System.ComponentModel.ToolboxItem(false)]
 public sealed class ShapedControl : ShapeHostBase
 {
-	public ShapedControl(EditorTabControl VSdc) : base(VSdc)
+	public ShapedControl(EditorTabControl tabControl) : base(tabControl)
 	{
 	}
 	/// <summary>

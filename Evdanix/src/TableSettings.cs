@@ -35,13 +35,13 @@ public sealed class HeaderOption : OptionObject
 }
 
 /// <summary>
-/// The table's align attribute; Left2 is the default and writes none.
+/// The table's align attribute; Left is the default and writes none.
 /// </summary>
 public sealed class TableAlignment : OptionObject
 {
     private TableAlignment() { }
-    public static readonly TableAlignment Left2 = new TableAlignment() { Text = "Left", Value = "left" };
+    public static readonly TableAlignment Left = new TableAlignment() { Text = "Left", Value = "left" };
     public static readonly TableAlignment Center = new TableAlignment() { Text = "Center", Value = "center" };
-    public static readonly TableAlignment Right2 = new TableAlignment() { Text = "Right", Value = "right" };
+    public static readonly TableAlignment Right = new TableAlignment() { Text = "Right", Value = "right" };
     public static readonly TableAlignment Justify = new TableAlignment() { Text = "Justify", Value = "justify" };
 }

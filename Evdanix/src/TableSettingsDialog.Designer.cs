@@ -151,7 +151,7 @@ partial class TableSettingsDialog
         // 
         resources.ApplyResources(this.CBVertAlign, "CBVertAlign");
         this.CBVertAlign.ColorButtonBorder = System.Drawing.Color.Black;
-        this.CBVertAlign.ComboBoxStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
+        this.CBVertAlign.BorderLineStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
         this.CBVertAlign.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
         this.CBVertAlign.FormattingEnabled = true;
         this.CBVertAlign.Name = "CBVertAlign";
@@ -160,7 +160,7 @@ partial class TableSettingsDialog
         // 
         resources.ApplyResources(this.CBHorAlign, "CBHorAlign");
         this.CBHorAlign.ColorButtonBorder = System.Drawing.Color.Black;
-        this.CBHorAlign.ComboBoxStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
+        this.CBHorAlign.BorderLineStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
         this.CBHorAlign.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
         this.CBHorAlign.FormattingEnabled = true;
         this.CBHorAlign.Name = "CBHorAlign";

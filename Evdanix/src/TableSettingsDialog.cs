@@ -16,10 +16,10 @@ public sealed partial class TableSettingsDialog : HelpToolWindow
         HelpKeyword("<Table from generic function>");
     }
     #region iMathControl__SUB
-    private SettingsStore windowMain;
+    private SettingsStore settings;
 
-    internal SettingsStore Store2() { return this.windowMain; }
-    internal void Store2(SettingsStore value) { this.windowMain = value; }
+    internal SettingsStore Settings() { return this.settings; }
+    internal void Settings(SettingsStore value) { this.settings = value; }
     #endregion
     /// <summary>
     /// Settings are keyed by type name, form Name and caption, so a different caption reads and
@@ -127,14 +127,14 @@ public sealed partial class TableSettingsDialog : HelpToolWindow
         CBVertAlign.Items.Add(new Tuple<string, CellAlignmentDialog.VerticalAlignmentType>(EnumDescriptions.TranslatedText(CellAlignmentDialog.VerticalAlignmentType.BaseLine, true), CellAlignmentDialog.VerticalAlignmentType.BaseLine));
         CBVertAlign.Items.Add(new Tuple<string, CellAlignmentDialog.VerticalAlignmentType>(EnumDescriptions.TranslatedText(CellAlignmentDialog.VerticalAlignmentType.Bottom, true), CellAlignmentDialog.VerticalAlignmentType.Bottom));
         if (isNewTable())
-        { if(Store2() != null)
-          { numRows.Value = (decimal)ValueConverter.ToDecimal(Store2().Setting(ControlID()+ "_"+ "RowNumberValue", numRows.Value.ToString(CultureInfo.InvariantCulture)));
-            numCols.Value = (decimal)ValueConverter.ToDecimal(Store2().Setting(ControlID() + "_" + "ColNumberValue", numCols.Value.ToString(CultureInfo.InvariantCulture)));
-            numBorder.Value = (decimal)ValueConverter.ToDecimal(Store2().Setting(ControlID() + "_" + "BorderNumberValue", numBorder.Value.ToString(CultureInfo.InvariantCulture)));
-            numCellSpace.Value = (decimal)ValueConverter.ToDecimal(Store2().Setting(ControlID() + "_" + "CellSpaceValue", numCellSpace.Value.ToString(CultureInfo.InvariantCulture)));
-            numCellPadding.Value = (decimal)ValueConverter.ToDecimal(Store2().Setting(ControlID() + "_" + "CellPaddingValue", numCellPadding.Value.ToString(CultureInfo.InvariantCulture)));
-            CBHorAlign.SelectedIndex = ValueConverter.ToInt(Store2().Setting(ControlID() + "_" + "HorAlignIndex", 0.ToString(CultureInfo.InvariantCulture)), 0);
-            CBVertAlign.SelectedIndex = ValueConverter.ToInt(Store2().Setting(ControlID() + "_" + "VertAlignIndex", 0.ToString(CultureInfo.InvariantCulture)), 0);
+        { if(Settings() != null)
+          { numRows.Value = (decimal)ValueConverter.ToDecimal(Settings().Setting(ControlID()+ "_"+ "RowNumberValue", numRows.Value.ToString(CultureInfo.InvariantCulture)));
+            numCols.Value = (decimal)ValueConverter.ToDecimal(Settings().Setting(ControlID() + "_" + "ColNumberValue", numCols.Value.ToString(CultureInfo.InvariantCulture)));
+            numBorder.Value = (decimal)ValueConverter.ToDecimal(Settings().Setting(ControlID() + "_" + "BorderNumberValue", numBorder.Value.ToString(CultureInfo.InvariantCulture)));
+            numCellSpace.Value = (decimal)ValueConverter.ToDecimal(Settings().Setting(ControlID() + "_" + "CellSpaceValue", numCellSpace.Value.ToString(CultureInfo.InvariantCulture)));
+            numCellPadding.Value = (decimal)ValueConverter.ToDecimal(Settings().Setting(ControlID() + "_" + "CellPaddingValue", numCellPadding.Value.ToString(CultureInfo.InvariantCulture)));
+            CBHorAlign.SelectedIndex = ValueConverter.ToInt(Settings().Setting(ControlID() + "_" + "HorAlignIndex", 0.ToString(CultureInfo.InvariantCulture)), 0);
+            CBVertAlign.SelectedIndex = ValueConverter.ToInt(Settings().Setting(ControlID() + "_" + "VertAlignIndex", 0.ToString(CultureInfo.InvariantCulture)), 0);
           }
             // If nothing is selected, the first entry (Standard) is chosen, so HorRowAlign and
             // VertRowAlign always find a tuple in SelectedItem.
@@ -207,65 +207,65 @@ public sealed partial class TableSettingsDialog : HelpToolWindow
         }
         // Written for both new and existing tables, under the ControlID of the caption in use at
         // that moment.
-        if(Store2() != null)
+        if(Settings() != null)
         {
-            Store2().SaveSetting(ControlID() + "_" + "RowNumberValue", numRows.Value.ToString(CultureInfo.InvariantCulture));
-            Store2().SaveSetting(ControlID() + "_" + "ColNumberValue", numCols.Value.ToString(CultureInfo.InvariantCulture));
-            Store2().SaveSetting(ControlID() + "_" + "BorderNumberValue", numBorder.Value.ToString(CultureInfo.InvariantCulture));
-            Store2().SaveSetting(ControlID() + "_" + "CellSpaceValue", numCellSpace.Value.ToString(CultureInfo.InvariantCulture));
-            Store2().SaveSetting(ControlID() + "_" + "CellPaddingValue", numCellPadding.Value.ToString(CultureInfo.InvariantCulture));
-            Store2().SaveSetting(ControlID() + "_" + "HorAlignIndex", CBHorAlign.SelectedIndex.ToString(CultureInfo.InvariantCulture));
-            Store2().SaveSetting(ControlID() + "_" + "VertAlignIndex", CBVertAlign.SelectedIndex.ToString(CultureInfo.InvariantCulture));
+            Settings().SaveSetting(ControlID() + "_" + "RowNumberValue", numRows.Value.ToString(CultureInfo.InvariantCulture));
+            Settings().SaveSetting(ControlID() + "_" + "ColNumberValue", numCols.Value.ToString(CultureInfo.InvariantCulture));
+            Settings().SaveSetting(ControlID() + "_" + "BorderNumberValue", numBorder.Value.ToString(CultureInfo.InvariantCulture));
+            Settings().SaveSetting(ControlID() + "_" + "CellSpaceValue", numCellSpace.Value.ToString(CultureInfo.InvariantCulture));
+            Settings().SaveSetting(ControlID() + "_" + "CellPaddingValue", numCellPadding.Value.ToString(CultureInfo.InvariantCulture));
+            Settings().SaveSetting(ControlID() + "_" + "HorAlignIndex", CBHorAlign.SelectedIndex.ToString(CultureInfo.InvariantCulture));
+            Settings().SaveSetting(ControlID() + "_" + "VertAlignIndex", CBVertAlign.SelectedIndex.ToString(CultureInfo.InvariantCulture));
         }
     }
     String HorRowAlign()
     {
-        String t;
+        String attribute;
         Tuple<string,CellAlignmentDialog.HorizontalAlignmentType> value = (Tuple<string, CellAlignmentDialog.HorizontalAlignmentType>)CBHorAlign.SelectedItem;
         switch (value.Item2)
         {
             case CellAlignmentDialog.HorizontalAlignmentType.Center:
-                t = "align=center";
+                attribute = "align=center";
                 break;
             case CellAlignmentDialog.HorizontalAlignmentType.Justify:
-                t = "align=justify";
+                attribute = "align=justify";
                 break;
             case CellAlignmentDialog.HorizontalAlignmentType.Left:
-                t = "align=left";
+                attribute = "align=left";
                 break;
             case CellAlignmentDialog.HorizontalAlignmentType.Right:
-                t = "align=right";
+                attribute = "align=right";
                 break;
             // Standard adds no attribute, so the cell keeps its default alignment.
-            default: t = ""; break;
+            default: attribute = ""; break;
         }
-        if(String.IsNullOrEmpty(t))
+        if(String.IsNullOrEmpty(attribute))
         { return ""; }
-        else { return t; }
+        else { return attribute; }
     }
     String VertRowAlign()
     {
-        String t;
+        String attribute;
         Tuple<string, CellAlignmentDialog.VerticalAlignmentType> value = (Tuple<string, CellAlignmentDialog.VerticalAlignmentType>)CBVertAlign.SelectedItem;
         switch (value.Item2)
         {
             case CellAlignmentDialog.VerticalAlignmentType.Top:
-                t = "align=top";
+                attribute = "align=top";
                 break;
             case CellAlignmentDialog.VerticalAlignmentType.BaseLine:
-                t = "align=baseline";
+                attribute = "align=baseline";
                 break;
             case CellAlignmentDialog.VerticalAlignmentType.Bottom:
-                t = "align=bottom";
+                attribute = "align=bottom";
                 break;
             case CellAlignmentDialog.VerticalAlignmentType.Middle:
-                t = "align=middle";
+                attribute = "align=middle";
                 break;
-            default: t = ""; break;
+            default: attribute = ""; break;
         }
-        if (String.IsNullOrEmpty(t))
+        if (String.IsNullOrEmpty(attribute))
         { return ""; }
-        else { return "v" + t; }
+        else { return "v" + attribute; }
     }
     private void numRows_ValueChanged(object sender, EventArgs e)
     {

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 public sealed class TransferLimitDialog : HelpToolWindow
 {
-    public int TransferLimit;
+    public int OriginalTransparency;
     private ChartEditorControl chartEditor;
     private System.ComponentModel.IContainer components;
     private Label messageLabel;
@@ -30,10 +30,10 @@ public sealed class TransferLimitDialog : HelpToolWindow
         Text = title;
         messageLabel.Text = message;
         chartEditor = editor;
-        // TransferLimit keeps the opening transparency so Cancel can restore it.
-        transparencySpinner.bbz(TransferLimit = transparency);
+        // OriginalTransparency keeps the opening transparency so Cancel can restore it.
+        transparencySpinner.SetValue(OriginalTransparency = transparency);
         // Transparency and Clear are usable only while an image is set.
-        transparencySpinner.Enabled = clearLinkLabel.Enabled = editor.chartView.aho != string.Empty;
+        transparencySpinner.Enabled = clearLinkLabel.Enabled = editor.chartView.ImagePath != string.Empty;
         transparencySpinner.Focus();
     }
 
@@ -41,7 +41,7 @@ public sealed class TransferLimitDialog : HelpToolWindow
     {
         // The spinner has already written each preview value to the shared state, so Cancel must
         // put back the value saved at open and redraw.
-        AppState.bgb().BGTrans = TransferLimit;
+        AppState.GetDefaults().BGTrans = OriginalTransparency;
         chartEditor.ApplyTransparency(true);
         Close();
     }
@@ -56,31 +56,31 @@ public sealed class TransferLimitDialog : HelpToolWindow
     {
         // Each change goes straight to the shared state for a live preview, so OK needs no extra
         // step.
-        AppState.bgb().BGTrans = transparencySpinner.bbz();
+        AppState.GetDefaults().BGTrans = transparencySpinner.GetValue();
         chartEditor.ApplyTransparency(true);
     }
 
     private void OnImageLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
         const string filter = "All Files (*.*)|*.*";
-        string fileName = AppState.bgq(StringTable.se(-2113309579), filter);
+        string fileName = AppState.ChooseFile(StringTable.se(-2113309579), filter);
         // An empty name leaves the image and controls unchanged.
         if (fileName == string.Empty)
         {
             return;
         }
-        chartEditor.chartView.aid(fileName);
+        chartEditor.chartView.SetImage(fileName);
         transparencySpinner.Enabled = clearLinkLabel.Enabled = true;
     }
 
     private void OnClearLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
         const string question = "Do you really want to remove the background image?";
-        if (AppState.bgk(question) != DialogResult.Yes)
+        if (AppState.AskYesNo(question) != DialogResult.Yes)
         {
             return;
         }
-        chartEditor.chartView.aid(string.Empty);
+        chartEditor.chartView.SetImage(string.Empty);
         // Transparency and Clear stay usable only while an image is set.
         transparencySpinner.Enabled = clearLinkLabel.Enabled = false;
     }
@@ -130,25 +130,25 @@ public sealed class TransferLimitDialog : HelpToolWindow
         okButton.Text = "OK";
         okButton.Click += OnOkClick;
         transparencySpinner.BackColor = SystemColors.Control;
-        transparencySpinner.bbu(SystemColors.Control);
+        transparencySpinner.SetBorderColor(SystemColors.Control);
         transparencySpinner.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point,
                             ((byte)(0)));
         transparencySpinner.ForeColor = Color.FromArgb(((byte)(123)), ((byte)(125)), ((byte)(123)));
-        transparencySpinner.bbx(6);
+        transparencySpinner.SetIndentHeight(6);
         transparencySpinner.Location = new Point(35, 29);
-        transparencySpinner.bcb(10);
-        transparencySpinner.bca(0);
+        transparencySpinner.SetMaximum(10);
+        transparencySpinner.SetMinimum(0);
         transparencySpinner.Name = "numericUpDownEx1";
-        transparencySpinner.bbs(new Size(241, 47));
+        transparencySpinner.SetSize(new Size(241, 47));
         transparencySpinner.TabIndex = 61;
-        transparencySpinner.bbs(Color.FromArgb(((byte)(148)), ((byte)(146)), ((byte)(148))));
-        transparencySpinner.bbw(4);
-        transparencySpinner.bbt(Color.FromArgb(((byte)(24)), ((byte)(130)), ((byte)(198))));
-        transparencySpinner.bbt(new Size(16, 16));
-        transparencySpinner.bbv(Color.FromArgb(((byte)(90)), ((byte)(93)), ((byte)(90))));
-        transparencySpinner.bbu(3);
-        transparencySpinner.bbz(0);
-        transparencySpinner.bbs(new DecimalValueHandler(OnTransparencyChanged));
+        transparencySpinner.SetTickColor(Color.FromArgb(((byte)(148)), ((byte)(146)), ((byte)(148))));
+        transparencySpinner.SetTickHeight(4);
+        transparencySpinner.SetTrackerColor(Color.FromArgb(((byte)(24)), ((byte)(130)), ((byte)(198))));
+        transparencySpinner.SetTrackerSize(new Size(16, 16));
+        transparencySpinner.SetTrackLineColor(Color.FromArgb(((byte)(90)), ((byte)(93)), ((byte)(90))));
+        transparencySpinner.SetTrackLineHeight(3);
+        transparencySpinner.SetValue(0);
+        transparencySpinner.AddValueChanged(new DecimalValueHandler(OnTransparencyChanged));
         imageLinkLabel.AutoSize = true;
         imageLinkLabel.Location = new Point(123, 10);
         imageLinkLabel.Name = "linkLabel1";

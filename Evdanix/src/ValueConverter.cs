@@ -29,7 +29,7 @@ internal static class ValueConverter {
         return int.TryParse(Convert.ToString(value, CultureInfo.InvariantCulture), NumberStyles.Integer, CultureInfo.InvariantCulture, out result) ? result : fallBackTo;
     }
 
-    public static string iv(object value, string fallBackTo) {
+    public static string ToText(object value, string fallBackTo) {
         return value == null ? fallBackTo : Convert.ToString(value, CultureInfo.InvariantCulture);
     }
 }

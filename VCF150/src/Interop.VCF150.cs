@@ -196,19 +196,19 @@ namespace VCF150 {
         /// were cleared between the test and the call, the local copy still holds the handler, so
         /// no NullReferenceException can occur there.
         /// </summary>
-        public void Click(int a, int b) {
+        public void Click(int nRow, int nCol) {
             DF1Events_ClickEventHandler tempDelegate;
             tempDelegate = this.m_ClickDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b);
+                tempDelegate(nRow, nCol);
             }
         }
         
-        public void DblClick(int a, int b) {
+        public void DblClick(int nRow, int nCol) {
             DF1Events_DblClickEventHandler tempDelegate;
             tempDelegate = this.m_DblClickDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b);
+                tempDelegate(nRow, nCol);
             }
         }
         
@@ -229,15 +229,15 @@ namespace VCF150 {
         }
         
         /// <summary>
-        /// a and b are passed by ref, so whatever the handler writes into them reaches the control
+        /// EditString and Cancel are passed by ref, so whatever the handler writes into them reaches the control
         /// when this method returns. Replacing ref with a by-value pass would silently drop the
         /// handler's changes.
         /// </summary>
-        public void StartEdit(ref string a, ref short b) {
+        public void StartEdit(ref string EditString, ref short Cancel) {
             DF1Events_StartEditEventHandler tempDelegate;
             tempDelegate = this.m_StartEditDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(ref a, ref b);
+                tempDelegate(ref EditString, ref Cancel);
             }
         }
         
@@ -245,27 +245,27 @@ namespace VCF150 {
         /// The Safe events carry F1EventArg values in place of a raw string or short. They still
         /// pass them by ref, so a handler's writes propagate back to the control in the same way.
         /// </summary>
-        public void SafeStartEdit(ref F1EventArg a, ref F1EventArg b) {
+        public void SafeStartEdit(ref F1EventArg EditString, ref F1EventArg CancelFlag) {
             DF1Events_SafeStartEditEventHandler tempDelegate;
             tempDelegate = this.m_SafeStartEditDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(ref a, ref b);
+                tempDelegate(ref EditString, ref CancelFlag);
             }
         }
         
-        public void EndEdit(ref string a, ref short b) {
+        public void EndEdit(ref string EditString, ref short Cancel) {
             DF1Events_EndEditEventHandler tempDelegate;
             tempDelegate = this.m_EndEditDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(ref a, ref b);
+                tempDelegate(ref EditString, ref Cancel);
             }
         }
         
-        public void SafeEndEdit(ref F1EventArg a, ref F1EventArg b) {
+        public void SafeEndEdit(ref F1EventArg EditString, ref F1EventArg CancelFlag) {
             DF1Events_SafeEndEditEventHandler tempDelegate;
             tempDelegate = this.m_SafeEndEditDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(ref a, ref b);
+                tempDelegate(ref EditString, ref CancelFlag);
             }
         }
         
@@ -294,45 +294,45 @@ namespace VCF150 {
         }
         
         /// <summary>
-        /// Only the string is by ref here. b is a plain int, so a handler cannot change it.
+        /// Only the string is by ref here. ObjID is a plain int, so a handler cannot change it.
         /// </summary>
-        public void ObjClick(ref string a, int b) {
+        public void ObjClick(ref string ObjName, int ObjID) {
             DF1Events_ObjClickEventHandler tempDelegate;
             tempDelegate = this.m_ObjClickDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(ref a, b);
+                tempDelegate(ref ObjName, ObjID);
             }
         }
         
-        public void ObjDblClick(ref string a, int b) {
+        public void ObjDblClick(ref string ObjName, int ObjID) {
             DF1Events_ObjDblClickEventHandler tempDelegate;
             tempDelegate = this.m_ObjDblClickDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(ref a, b);
+                tempDelegate(ref ObjName, ObjID);
             }
         }
         
-        public void RClick(int a, int b) {
+        public void RClick(int nRow, int nCol) {
             DF1Events_RClickEventHandler tempDelegate;
             tempDelegate = this.m_RClickDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b);
+                tempDelegate(nRow, nCol);
             }
         }
         
-        public void RDblClick(int a, int b) {
+        public void RDblClick(int nRow, int nCol) {
             DF1Events_RDblClickEventHandler tempDelegate;
             tempDelegate = this.m_RDblClickDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b);
+                tempDelegate(nRow, nCol);
             }
         }
         
-        public void ObjValueChanged(ref string a, int b) {
+        public void ObjValueChanged(ref string ObjName, int ObjID) {
             DF1Events_ObjValueChangedEventHandler tempDelegate;
             tempDelegate = this.m_ObjValueChangedDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(ref a, b);
+                tempDelegate(ref ObjName, ObjID);
             }
         }
         
@@ -348,63 +348,63 @@ namespace VCF150 {
         /// The first two values are shorts and the last two ints. This matches the delegate
         /// signature, and the parameter types must stay in step with DF1Events.
         /// </summary>
-        public void MouseDown(short a, short b, int c, int d) {
+        public void MouseDown(short Button, short Shift, int x, int y) {
             DF1Events_MouseDownEventHandler tempDelegate;
             tempDelegate = this.m_MouseDownDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b, c, d);
+                tempDelegate(Button, Shift, x, y);
             }
         }
         
-        public void MouseUp(short a, short b, int c, int d) {
+        public void MouseUp(short Button, short Shift, int x, int y) {
             DF1Events_MouseUpEventHandler tempDelegate;
             tempDelegate = this.m_MouseUpDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b, c, d);
+                tempDelegate(Button, Shift, x, y);
             }
         }
         
-        public void MouseMove(short a, short b, int c, int d) {
+        public void MouseMove(short Button, short Shift, int x, int y) {
             DF1Events_MouseMoveEventHandler tempDelegate;
             tempDelegate = this.m_MouseMoveDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b, c, d);
+                tempDelegate(Button, Shift, x, y);
             }
         }
         
-        public void ObjGotFocus(ref string a, int b) {
+        public void ObjGotFocus(ref string ObjName, int ObjID) {
             DF1Events_ObjGotFocusEventHandler tempDelegate;
             tempDelegate = this.m_ObjGotFocusDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(ref a, b);
+                tempDelegate(ref ObjName, ObjID);
             }
         }
         
-        public void ObjLostFocus(ref string a, int b) {
+        public void ObjLostFocus(ref string ObjName, int ObjID) {
             DF1Events_ObjLostFocusEventHandler tempDelegate;
             tempDelegate = this.m_ObjLostFocusDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(ref a, b);
+                tempDelegate(ref ObjName, ObjID);
             }
         }
         
         /// <summary>
-        /// a, e and f are by ref, so a handler can rewrite them and the control sees the new
-        /// values; b, c and d are inputs only.
+        /// pEntry, pShowMessage and pAction are by ref, so a handler can rewrite them and the control sees the new
+        /// values; nSheet, nRow and nCol are inputs only.
         /// </summary>
-        public void ValidationFailed(ref string a, int b, int c, int d, ref string e, ref short f) {
+        public void ValidationFailed(ref string pEntry, int nSheet, int nRow, int nCol, ref string pShowMessage, ref short pAction) {
             DF1Events_ValidationFailedEventHandler tempDelegate;
             tempDelegate = this.m_ValidationFailedDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(ref a, b, c, d, ref e, ref f);
+                tempDelegate(ref pEntry, nSheet, nRow, nCol, ref pShowMessage, ref pAction);
             }
         }
         
-        public void SafeValidationFailed(ref F1EventArg a, int b, int c, int d, ref F1EventArg e, ref F1EventArg f) {
+        public void SafeValidationFailed(ref F1EventArg EntryString, int nSheet, int nRow, int nCol, ref F1EventArg MessageString, ref F1EventArg Action) {
             DF1Events_SafeValidationFailedEventHandler tempDelegate;
             tempDelegate = this.m_SafeValidationFailedDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(ref a, b, c, d, ref e, ref f);
+                tempDelegate(ref EntryString, nSheet, nRow, nCol, ref MessageString, ref Action);
             }
         }
         
@@ -412,85 +412,85 @@ namespace VCF150 {
         /// The single short is by ref, so a handler can change or replace the value before the
         /// control uses it.
         /// </summary>
-        public void KeyPress(ref short a) {
+        public void KeyPress(ref short KeyAscii) {
             DF1Events_KeyPressEventHandler tempDelegate;
             tempDelegate = this.m_KeyPressDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(ref a);
+                tempDelegate(ref KeyAscii);
             }
         }
         
-        public void KeyDown(ref short a, short b) {
+        public void KeyDown(ref short KeyCode, short Shift) {
             DF1Events_KeyDownEventHandler tempDelegate;
             tempDelegate = this.m_KeyDownDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(ref a, b);
+                tempDelegate(ref KeyCode, Shift);
             }
         }
         
-        public void KeyUp(ref short a, short b) {
+        public void KeyUp(ref short KeyCode, short Shift) {
             DF1Events_KeyUpEventHandler tempDelegate;
             tempDelegate = this.m_KeyUpDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(ref a, b);
+                tempDelegate(ref KeyCode, Shift);
             }
         }
         
         /// <summary>
-        /// Only d is writable by the handler; a, b and c are inputs only.
+        /// Only pCancel is writable by the handler; nSheet, nRow and nCol are inputs only.
         /// </summary>
-        public void Found(int a, int b, int c, ref short d) {
+        public void Found(int nSheet, int nRow, int nCol, ref short pCancel) {
             DF1Events_FoundEventHandler tempDelegate;
             tempDelegate = this.m_FoundDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b, c, ref d);
+                tempDelegate(nSheet, nRow, nCol, ref pCancel);
             }
         }
         
-        public void SafeFound(int a, int b, int c, ref F1EventArg d) {
+        public void SafeFound(int nSheet, int nRow, int nCol, ref F1EventArg CancelFlag) {
             DF1Events_SafeFoundEventHandler tempDelegate;
             tempDelegate = this.m_SafeFoundDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b, c, ref d);
+                tempDelegate(nSheet, nRow, nCol, ref CancelFlag);
             }
         }
         
         /// <summary>
-        /// Only a and e are written back to the control; b, c and d are inputs only.
+        /// Only newString and pAction are written back to the control; nSheet, nRow and nCol are inputs only.
         /// </summary>
-        public void BeforeReplace(ref string a, int b, int c, int d, ref short e) {
+        public void BeforeReplace(ref string newString, int nSheet, int nRow, int nCol, ref short pAction) {
             DF1Events_BeforeReplaceEventHandler tempDelegate;
             tempDelegate = this.m_BeforeReplaceDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(ref a, b, c, d, ref e);
+                tempDelegate(ref newString, nSheet, nRow, nCol, ref pAction);
             }
         }
         
-        public void SafeBeforeReplace(ref F1EventArg a, int b, int c, int d, ref F1EventArg e) {
+        public void SafeBeforeReplace(ref F1EventArg newString, int nSheet, int nRow, int nCol, ref F1EventArg Action) {
             DF1Events_SafeBeforeReplaceEventHandler tempDelegate;
             tempDelegate = this.m_SafeBeforeReplaceDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(ref a, b, c, d, ref e);
+                tempDelegate(ref newString, nSheet, nRow, nCol, ref Action);
             }
         }
         
         /// <summary>
-        /// Only c is by ref, so it is the only value a handler's change can send back to the
+        /// Only pAction is by ref, so it is the only value a handler's change can send back to the
         /// control.
         /// </summary>
-        public void ODBCExecuteError(int a, int b, ref short c) {
+        public void ODBCExecuteError(int nRow, int nCol, ref short pAction) {
             DF1Events_ODBCExecuteErrorEventHandler tempDelegate;
             tempDelegate = this.m_ODBCExecuteErrorDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b, ref c);
+                tempDelegate(nRow, nCol, ref pAction);
             }
         }
         
-        public void SafeODBCExecuteError(int a, int b, ref F1EventArg c) {
+        public void SafeODBCExecuteError(int nRow, int nCol, ref F1EventArg Action) {
             DF1Events_SafeODBCExecuteErrorEventHandler tempDelegate;
             tempDelegate = this.m_SafeODBCExecuteErrorDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b, ref c);
+                tempDelegate(nRow, nCol, ref Action);
             }
         }
         

@@ -23,34 +23,34 @@ public class ContentSplitter : Splitter
 	private int animationStep;
 
 	/// <summary>Sets the animation delay (ms).</summary>
-	public void agp(int delay) { animationDelay = delay; }
+	public void SetAnimationDelay(int delay) { animationDelay = delay; }
 
 	/// <summary>Sets the animation step (pixels).</summary>
-	public void agq(int step) { animationStep = step; }
+	public void SetAnimationStep(int step) { animationStep = step; }
 
 	/// <summary>Sets the 3D border drawn around the splitter.</summary>
-	public void agp(Border3DStyle style) { borderStyle3D = style; Invalidate(); }
+	public void SetBorderStyle3D(Border3DStyle style) { borderStyle3D = style; Invalidate(); }
 
 	/// <summary>Sets the control that collapsing hides.</summary>
-	public void agp(Control control) { controlToHide = control; }
+	public void SetControlToHide(Control control) { controlToHide = control; }
 
 	/// <summary>Sets whether the parent form grows and shrinks with the hidden control.</summary>
-	public void agq(bool expand) { expandParentForm = expand; }
+	public void SetExpandParentForm(bool expand) { expandParentForm = expand; }
 
 	/// <summary>Sets whether collapsing is animated.</summary>
-	public void agp(bool animate) { useAnimations = animate; }
+	public void SetUseAnimations(bool animate) { useAnimations = animate; }
 
 	/// <summary>Sets the grip style.</summary>
-	public void agp(BorderStyleKind style) { visualStyle = style; Invalidate(); }
+	public void SetVisualStyle(BorderStyleKind style) { visualStyle = style; Invalidate(); }
 
 	/// <summary>Whether the control it hides is shown (not collapsed).</summary>
-	public bool agp()
+	public bool IsExpanded()
 	{
 		return controlToHide == null || controlToHide.Visible;
 	}
 
 	/// <summary>Collapses (true) or expands (false) the control it hides.</summary>
-	public void agr(bool collapse)
+	public void SetCollapsed(bool collapse)
 	{
 		if (controlToHide == null || controlToHide.Visible != collapse)
 		{
@@ -74,7 +74,7 @@ public class ContentSplitter : Splitter
 
 	protected override void OnClick(EventArgs e)
 	{
-		agr(agp());
+		SetCollapsed(IsExpanded());
 		base.OnClick(e);
 	}
 

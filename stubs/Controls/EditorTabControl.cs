@@ -1,6 +1,6 @@
 // Stand-in: a tab control whose tabs are drawn by a style provider (a generic third-party WinForms control
 // the program carries under the names EditorTabControl, ShapeHostBase and TabStyle). Only the members the
-// program calls are here; they keep their obfuscated names.
+// program calls are here.
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
@@ -45,19 +45,19 @@ public abstract class ShapeHostBase
 	/// <summary>Adds the outline of a tab to the path.</summary>
 	public abstract void ApplyShape(GraphicsPath path, Rectangle rect);
 
-	public void id(Color color) { BorderColor = color; TabControl.Invalidate(); }
-	public void ib(Color color) { BorderColorHot = color; TabControl.Invalidate(); }
-	public void hz(Color color) { BorderColorSelected = color; TabControl.Invalidate(); }
-	public void ir(Color color) { CloserColor = color; TabControl.Invalidate(); }
-	public void hr(bool value) { FocusTrack = value; TabControl.Invalidate(); }
-	public void ht(bool value) { HotTrack = value; TabControl.Invalidate(); }
-	public void hl(ContentAlignment align) { ImageAlign = align; TabControl.Invalidate(); }
-	public void hx(float value) { Opacity = value; TabControl.Invalidate(); }
-	public void hp(int value) { Overlap = value; TabControl.Invalidate(); }
-	public void hv(bool value) { ShowTabCloser = value; TabControl.Invalidate(); }
-	public void ig(Color color) { TextColor = color; TabControl.Invalidate(); }
-	public void ik(Color color) { TextColorDisabled = color; TabControl.Invalidate(); }
-	public void ii(Color color) { TextColorSelected = color; TabControl.Invalidate(); }
+	public void SetBorderColor(Color color) { BorderColor = color; TabControl.Invalidate(); }
+	public void SetBorderColorHot(Color color) { BorderColorHot = color; TabControl.Invalidate(); }
+	public void SetBorderColorSelected(Color color) { BorderColorSelected = color; TabControl.Invalidate(); }
+	public void SetCloserColor(Color color) { CloserColor = color; TabControl.Invalidate(); }
+	public void SetFocusTrack(bool value) { FocusTrack = value; TabControl.Invalidate(); }
+	public void SetHotTrack(bool value) { HotTrack = value; TabControl.Invalidate(); }
+	public void SetImageAlign(ContentAlignment align) { ImageAlign = align; TabControl.Invalidate(); }
+	public void SetOpacity(float value) { Opacity = value; TabControl.Invalidate(); }
+	public void SetOverlap(int value) { Overlap = value; TabControl.Invalidate(); }
+	public void SetShowTabCloser(bool value) { ShowTabCloser = value; TabControl.Invalidate(); }
+	public void SetTextColor(Color color) { TextColor = color; TabControl.Invalidate(); }
+	public void SetTextColorDisabled(Color color) { TextColorDisabled = color; TabControl.Invalidate(); }
+	public void SetTextColorSelected(Color color) { TextColorSelected = color; TabControl.Invalidate(); }
 }
 
 /// <summary>The VisualStudio style: tabs with a slanted leading edge.</summary>
@@ -99,23 +99,23 @@ public class EditorTabControl : TabControl
 	}
 
 	/// <summary>Sets the display style (None draws no tab outline).</summary>
-	public void ni(TabStyle style)
+	public void SetDisplayStyle(TabStyle style)
 	{
 		displayStyle = style;
 		Invalidate();
 	}
 
 	/// <summary>The style provider.</summary>
-	public ShapeHostBase ni()
+	public ShapeHostBase GetStyleProvider()
 	{
 		return provider;
 	}
 
 	/// <summary>Sets whether the tab under the mouse is highlighted.</summary>
-	public void nj(bool value)
+	public void SetHotTrack(bool value)
 	{
 		HotTrack = value;
-		provider.ht(value);
+		provider.SetHotTrack(value);
 	}
 
 	protected override void OnDrawItem(DrawItemEventArgs e)

@@ -1,6 +1,6 @@
 // Stand-in: a slider that picks a whole number between a minimum and a maximum (a generic third-party
 // WinForms control the program carries under the name NumericSpinner). Only the members the program calls
-// are here; they keep their obfuscated names.
+// are here.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -26,26 +26,26 @@ public class NumericSpinner : Control
 		SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.Selectable, true);
 	}
 
-	public void bbu(Color color) { borderColor = color; Invalidate(); }
-	public void bbx(int height) { indentHeight = height; Invalidate(); }
-	public void bcb(int max) { maximum = max; bbz(value); }
-	public void bca(int min) { minimum = min; bbz(value); }
-	public void bbs(Size size) { Size = size; }
-	public void bbs(Color color) { tickColor = color; Invalidate(); }
-	public void bbw(int height) { tickHeight = height; Invalidate(); }
-	public void bbt(Color color) { trackerColor = color; Invalidate(); }
-	public void bbt(Size size) { trackerSize = size; Invalidate(); }
-	public void bbv(Color color) { trackLineColor = color; Invalidate(); }
-	public void bbu(int height) { trackLineHeight = height; Invalidate(); }
+	public void SetBorderColor(Color color) { borderColor = color; Invalidate(); }
+	public void SetIndentHeight(int height) { indentHeight = height; Invalidate(); }
+	public void SetMaximum(int max) { maximum = max; SetValue(value); }
+	public void SetMinimum(int min) { minimum = min; SetValue(value); }
+	public void SetSize(Size size) { Size = size; }
+	public void SetTickColor(Color color) { tickColor = color; Invalidate(); }
+	public void SetTickHeight(int height) { tickHeight = height; Invalidate(); }
+	public void SetTrackerColor(Color color) { trackerColor = color; Invalidate(); }
+	public void SetTrackerSize(Size size) { trackerSize = size; Invalidate(); }
+	public void SetTrackLineColor(Color color) { trackLineColor = color; Invalidate(); }
+	public void SetTrackLineHeight(int height) { trackLineHeight = height; Invalidate(); }
 
 	/// <summary>Adds a handler of the value changes, called as handler(sender, decimal value).</summary>
-	public void bbs(Delegate handler) { valueChanged = Delegate.Combine(valueChanged, handler); }
+	public void AddValueChanged(Delegate handler) { valueChanged = Delegate.Combine(valueChanged, handler); }
 
 	/// <summary>The current value.</summary>
-	public int bbz() { return value; }
+	public int GetValue() { return value; }
 
 	/// <summary>Sets the value (kept within Minimum..Maximum); a change is reported.</summary>
-	public void bbz(int newValue)
+	public void SetValue(int newValue)
 	{
 		newValue = Math.Max(minimum, Math.Min(maximum, newValue));
 		if (newValue == value)
@@ -77,7 +77,7 @@ public class NumericSpinner : Control
 	{
 		base.OnMouseDown(e);
 		Focus();
-		bbz(ValueAt(e.X));
+		SetValue(ValueAt(e.X));
 	}
 
 	protected override void OnMouseMove(MouseEventArgs e)
@@ -85,7 +85,7 @@ public class NumericSpinner : Control
 		base.OnMouseMove(e);
 		if (e.Button == MouseButtons.Left)
 		{
-			bbz(ValueAt(e.X));
+			SetValue(ValueAt(e.X));
 		}
 	}
 
@@ -97,8 +97,8 @@ public class NumericSpinner : Control
 	protected override void OnKeyDown(KeyEventArgs e)
 	{
 		base.OnKeyDown(e);
-		if (e.KeyCode == Keys.Left) bbz(value - 1);
-		if (e.KeyCode == Keys.Right) bbz(value + 1);
+		if (e.KeyCode == Keys.Left) SetValue(value - 1);
+		if (e.KeyCode == Keys.Right) SetValue(value + 1);
 	}
 
 	protected override void OnPaint(PaintEventArgs e)

@@ -92,11 +92,11 @@ namespace Stubs
 		/// <summary>The corners of range nSelection (0-based), top left first.</summary>
 		public override void GetSelection(short nSelection, out int pR1, out int pC1, out int pR2, out int pC2)
 		{
-			int[] r = ranges[nSelection];
-			pR1 = Math.Min(r[0], r[2]);
-			pC1 = Math.Min(r[1], r[3]);
-			pR2 = Math.Max(r[0], r[2]);
-			pC2 = Math.Max(r[1], r[3]);
+			int[] range = ranges[nSelection];
+			pR1 = Math.Min(range[0], range[2]);
+			pC1 = Math.Min(range[1], range[3]);
+			pR2 = Math.Max(range[0], range[2]);
+			pC2 = Math.Max(range[1], range[3]);
 		}
 
 		public override string get_TextSRC(int nSheet, int nRow, int nCol)
@@ -155,8 +155,8 @@ namespace Stubs
 			cells.Clear();
 			for (int i = 1; i < lines.Length; i++)
 			{
-				string[] f = lines[i].Split('\t');
-				cells[(int.Parse(f[0]), int.Parse(f[1]), int.Parse(f[2]))] = Uri.UnescapeDataString(f[3]);
+				string[] fields = lines[i].Split('\t');
+				cells[(int.Parse(fields[0]), int.Parse(fields[1]), int.Parse(fields[2]))] = Uri.UnescapeDataString(fields[3]);
 			}
 			edit = null;
 			Invalidate();

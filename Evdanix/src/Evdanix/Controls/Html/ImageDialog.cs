@@ -14,9 +14,9 @@ namespace Evdanix.Controls.Html {
         public ImageDialog(EditorHostForm host) {
             _host = host;
             this.InitializeComponent();
-            this.AlignmentBox.ItemsSource = new List<ImageAlignment> { ImageAlignment.nm, ImageAlignment.Left, ImageAlignment.Right, ImageAlignment.Top, ImageAlignment.Middle, ImageAlignment.Bottom };
+            this.AlignmentBox.ItemsSource = new List<ImageAlignment> { ImageAlignment.Default, ImageAlignment.Left, ImageAlignment.Right, ImageAlignment.Top, ImageAlignment.Middle, ImageAlignment.Bottom };
             _settings.ImageUrl = string.Empty;
-            _settings.Alignment = ImageAlignment.nm;
+            _settings.Alignment = ImageAlignment.Default;
             this.DataContext = _settings;
             this.BrowseButton.Click += new RoutedEventHandler(this.OnBrowseExecute);
             this.OkButton.Click += new RoutedEventHandler(this.OnOKExecute);
@@ -26,7 +26,7 @@ namespace Evdanix.Controls.Html {
         /// <summary>
         /// Returns the object the dialog is bound to, so it holds the user's choices.
         /// </summary>
-        public ImageSettings bed() {
+        public ImageSettings GetImageSettings() {
             return _settings;
         }
 
@@ -39,7 +39,7 @@ namespace Evdanix.Controls.Html {
             var dialog = new OpenFileDialog();
             if (dialog.ShowDialog(this) == true) {
                 string name = Path.GetFileName(dialog.FileName);
-                string target = _host.aly + StringTable.se(-2113329910) + name;
+                string target = _host.WorkFolder + StringTable.se(-2113329910) + name;
                 Directory.CreateDirectory(Path.GetDirectoryName(target));
                 File.Copy(dialog.FileName, target, true);
                 using (System.Drawing.Image image = System.Drawing.Image.FromFile(target)) {

@@ -10,7 +10,7 @@ namespace Evdanix.Controls.Html {
     using System.Windows.Ink;
 
     public sealed partial class TableDialog : Window {
-        private TableSettings _baseline;
+        private TableSettings _settings;
         private ReadOnlyCollection<PresetOption> _RunitTypes;
         private ReadOnlyCollection<HeaderOption> _RheaderOptions;
         private ReadOnlyCollection<TableAlignment> _RalignmentOptions;
@@ -34,13 +34,13 @@ namespace Evdanix.Controls.Html {
         /// Returns the same object the dialog is bound to, so it holds the user's choices.
         /// </summary>
         public TableSettings GetTableSettings() {
-            return _baseline;
+            return _settings;
         }
 
 
         private void SetTableSettings(TableSettings value) {
-            _baseline = value;
-            this.DataContext = _baseline;
+            _settings = value;
+            this.DataContext = _settings;
         }
 
 
@@ -49,7 +49,7 @@ namespace Evdanix.Controls.Html {
 
         #region 初始化
         private void InitializeUnitTypes() {
-            var unitTypes = new List<PresetOption> { PresetOption.Absolute2, PresetOption.Relative2 };
+            var unitTypes = new List<PresetOption> { PresetOption.Pixels, PresetOption.Percent };
             _RunitTypes = new ReadOnlyCollection<PresetOption>(unitTypes);
             // The four unit boxes share one list.
             this.WidthUnitBox.ItemsSource = unitTypes;
@@ -67,7 +67,7 @@ namespace Evdanix.Controls.Html {
 
 
         private void InitializeAlignmentOptions() {
-            var res = new List<TableAlignment> { TableAlignment.Left2, TableAlignment.Center, TableAlignment.Right2, TableAlignment.Justify };
+            var res = new List<TableAlignment> { TableAlignment.Left, TableAlignment.Center, TableAlignment.Right, TableAlignment.Justify };
             _RalignmentOptions = new ReadOnlyCollection<TableAlignment>(res);
             this.AlignmentBox.ItemsSource = _RalignmentOptions;
         }
@@ -83,12 +83,12 @@ namespace Evdanix.Controls.Html {
             DefaultData.Border = 1;
             DefaultData.Width = 100;
             DefaultData.Height = 100;
-            DefaultData.WidthUnit = PresetOption.Relative2;
-            DefaultData.HeightUnit = PresetOption.Absolute2;
-            DefaultData.SpacingUnit = PresetOption.Absolute2;
-            DefaultData.PaddingUnit = PresetOption.Absolute2;
+            DefaultData.WidthUnit = PresetOption.Percent;
+            DefaultData.HeightUnit = PresetOption.Pixels;
+            DefaultData.SpacingUnit = PresetOption.Pixels;
+            DefaultData.PaddingUnit = PresetOption.Pixels;
             DefaultData.HeaderOption = HeaderOption.NoHeader;
-            DefaultData.Alignment = TableAlignment.Left2;
+            DefaultData.Alignment = TableAlignment.Left;
             this.SetTableSettings(DefaultData);
         }
 

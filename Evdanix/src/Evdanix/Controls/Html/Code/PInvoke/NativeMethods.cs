@@ -3,7 +3,7 @@ namespace Evdanix.Controls.Html.Code.PInvoke {
     /// The BOOL values MSHTML's markup and caret methods take and return.
     /// </summary>
     internal static class NativeMethods {
-        public const int bcy = 0;
-        public const int bcz = 1;
+        public const int FALSE = 0;
+        public const int TRUE = 1;
     }
 }
