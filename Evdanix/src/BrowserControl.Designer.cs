@@ -59,7 +59,7 @@ partial class BrowserControl
         this.toolBar1.TabIndex = 5;
         this.bt_MenuDocking.Alignment = ToolStripItemAlignment.Right;
         this.bt_MenuDocking.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.bt_MenuDocking.Image = ((System.Drawing.Image)(Resources2.GetBitmapResource52()));
+        this.bt_MenuDocking.Image = Resources2.GetBitmapResource52();
         this.bt_MenuDocking.ImageTransparentColor = System.Drawing.Color.Magenta;
         this.bt_MenuDocking.Name = "bt_MenuDocking";
         this.bt_MenuDocking.Size = new System.Drawing.Size(23, 22);
@@ -154,7 +154,7 @@ partial class BrowserControl
         // toolbtn_ViewSource
         // 
         this.toolbtn_ViewSource.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolbtn_ViewSource.Image = ((System.Drawing.Image)(Resources2.GetBitmapResource46()));
+        this.toolbtn_ViewSource.Image = Resources2.GetBitmapResource46();
         this.toolbtn_ViewSource.ImageTransparentColor = System.Drawing.Color.Magenta;
         this.toolbtn_ViewSource.Name = "toolbtn_ViewSource";
         this.toolbtn_ViewSource.Size = new System.Drawing.Size(23, 22);

@@ -100,7 +100,7 @@ public sealed partial class BrowserControl : UserControl
             AddressBox.ToolTipText = "Welcome";
             Navigate2Site = false;
         }
-        else { this.AddressBox.Text = this.Browser.Url.ToString(); this.AddressBox.ToolTipText = Browser.DocumentTitle.ToString(); }
+        else { this.AddressBox.Text = this.Browser.Url.ToString(); this.AddressBox.ToolTipText = Browser.DocumentTitle; }
     }
 
     /// <summary>
@@ -109,7 +109,7 @@ public sealed partial class BrowserControl : UserControl
     /// </summary>
     private void webBrowser_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
     {
-        CaptureDocument(sender, (EventArgs)e);
+        CaptureDocument(sender, e);
         toolbtn_Back.Enabled = Browser.CanGoBack;
         toolbtn_Foward.Enabled = Browser.CanGoForward;
         toolbtn_Stop.Enabled = false;

@@ -91,7 +91,7 @@ public sealed class ChartEditorControl : UserControl {
     private void ChartEditorControl_Load(object sender, EventArgs e) {
 
         // This handler is attached to Load, so the bottom panel and splitter are removed when the
-        // control first loads. The host is not notified, since bRep is false.
+        // control first loads. The host is not notified, since notifyHost is false.
         this.bottomPanel.Parent.Controls.Remove(this.bottomPanel);
         this.splitter.Parent.Controls.Remove(this.splitter);
 
@@ -159,9 +159,7 @@ public sealed class ChartEditorControl : UserControl {
     /// </summary>
     public void ApplyTransparency(bool notifyHost) {
         
-        int loadingTransparency = AppState.GetDefaults().BGTrans;
-    
-        chartView.SetTransparency(loadingTransparency);
+        chartView.SetTransparency(AppState.GetDefaults().BGTrans);
 
         if (notifyHost) {
             Host.NotifyTransparencyChanged(GetRangeLabel());
@@ -180,7 +178,7 @@ public sealed class ChartEditorControl : UserControl {
 
             // Options are stored separately for each exportKind. They are written back below only
             // after OK, so cancelling leaves the stored options unchanged.
-            var options = ConfigStore.mo<ChartExportOptions>(exportKind, ENConfigType.General, StringTable.se(-2113310219));
+            var options = ConfigStore.Load<ChartExportOptions>(exportKind, ENConfigType.General, StringTable.se(-2113310219));
            
             using var dialog = new ExportOptionsDialog(options);
 
@@ -220,7 +218,7 @@ public sealed class ChartEditorControl : UserControl {
                     }
                 }
                 
-                ConfigStore.mo(exportKind, options, ENConfigType.General, StringTable.se(-2113310219));
+                ConfigStore.Save(exportKind, options, ENConfigType.General, StringTable.se(-2113310219));
 
                 return true;
             }
@@ -244,10 +242,9 @@ public sealed class ChartEditorControl : UserControl {
         // With no charted range, the edit is accepted and nothing is reloaded.
         if (this.rangeSpec != string.Empty) {
 
-           string formulaSelection = this.rangeSpec;
            int activeTabsheet, activeSelectionColBegin, activeSelectionRowBegin, activeSelectionColEnd,
                activeSelectionRowEnd;
-           string[] sp = formulaSelection.Split(':');
+           string[] sp = this.rangeSpec.Split(':');
 
 
            // rangeSpec fields, split on ':', are sheet, first row, first column, last row, last
@@ -292,9 +289,8 @@ public sealed class ChartEditorControl : UserControl {
 
         if (this.rangeSpec != string.Empty) {
 
-            string formulaSelection = this.rangeSpec;
             int selectionTab, selectionRowBegin, selectionColBegin, selectionRowEnd, selectionColEnd;
-            string[] pointArray = formulaSelection.Split(':');
+            string[] pointArray = this.rangeSpec.Split(':');
 
             selectionTab = int.Parse(pointArray[0]);
             selectionRowBegin = int.Parse(pointArray[1]);
@@ -323,8 +319,8 @@ public sealed class ChartEditorControl : UserControl {
     /// Update the sheet number of the range selection.<br>
     /// 範囲選択のシート番号を更新する
     /// </summary>
-    /// <param name="selCellColumn">シート番号</param>
-    /// <param name="nextIsRight">true:指定番号 / false:次の番号</param>
+    /// <param name="sheetNumber">シート番号</param>
+    /// <param name="useGivenNumber">true:指定番号 / false:次の番号</param>
     public void UpdateRangeSheet(int sheetNumber, bool useGivenNumber) {
 
         if (this.rangeSpec != string.Empty) {
@@ -334,18 +330,18 @@ public sealed class ChartEditorControl : UserControl {
 
             int currentSheet = int.Parse(this.rangeSpec.Substring(0, separator));
 
-            int set = 0;
-            // Example: rangeSpec sheet 3, selCellColumn 2, nextIsRight false gives sheet 4. A
-            // result of 0 means no change, so passing 0 with nextIsRight true does nothing.
+            int newSheet = 0;
+            // Example: rangeSpec sheet 3, sheetNumber 2, useGivenNumber false gives sheet 4. A
+            // result of 0 means no change, so passing 0 with useGivenNumber true does nothing.
             if (useGivenNumber) {
-                set = sheetNumber;
+                newSheet = sheetNumber;
             }
             else if (sheetNumber <= currentSheet) {
-                set = currentSheet + 1;
+                newSheet = currentSheet + 1;
             }
 
-            if (set != 0) {
-                this.rangeSpec = set.ToString() + StringTable.se(-2113309751) + this.rangeSpec.Substring(separator + 1);
+            if (newSheet != 0) {
+                this.rangeSpec = newSheet.ToString() + StringTable.se(-2113309751) + this.rangeSpec.Substring(separator + 1);
                 this.rangeButton.Text = this.rangeSpec;
             }
         }
@@ -370,8 +366,7 @@ public sealed class ChartEditorControl : UserControl {
 
         int selectionTab, selectionRowBegin, selectionColBegin, selectionRowEnd, selectionColEnd;
         if (range != string.Empty) {
-            string formulaSelection = range;
-            string[] pointArray = formulaSelection.Split(':');
+            string[] pointArray = range.Split(':');
 
             selectionTab = int.Parse(pointArray[0]);
             selectionRowBegin = int.Parse(pointArray[1]);

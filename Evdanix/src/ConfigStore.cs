@@ -26,16 +26,4 @@ internal static class ConfigStore
 			store.SaveConfigJson(key, type, ref data, Environment.MachineName, true);
 		}
 	}
-
-	///<summary>設定の読み込み（Load と同じ）</summary>
-	public static T mo<T>(string key, ENConfigType type, string text) where T : new()
-	{
-		return Load<T>(key, type, text);
-	}
-
-	///<summary>設定の保存（Save と同じ）</summary>
-	public static void mo<T>(string key, T value, ENConfigType type, string text)
-	{
-		Save(key, value, type, text);
-	}
 }

@@ -31,10 +31,9 @@ internal sealed partial class DatabaseHelper : IDisposable
 	{
 		try
 		{
-			DatabaseKind dbType2 = dbType;
-			if (dbType2 != DatabaseKind.Unknown)
+			if (dbType != DatabaseKind.Unknown)
 			{
-				switch (dbType2)
+				switch (dbType)
 				{
 					case DatabaseKind.SQLServer:
 						this.dbFactory = SqlClientFactory.Instance;
@@ -178,12 +177,11 @@ internal sealed partial class DatabaseHelper : IDisposable
 	public void ApplyTransaction(TransactionAction transactionStatus)
 	{
 		this.OpenConnection();
-		TransactionAction transactionStatus2 = transactionStatus;
-		if (transactionStatus2 != TransactionAction.Begin)
+		if (transactionStatus != TransactionAction.Begin)
 		{
-			if (transactionStatus2 != TransactionAction.Commit)
+			if (transactionStatus != TransactionAction.Commit)
 			{
-				if (transactionStatus2 != TransactionAction.Rollback)
+				if (transactionStatus != TransactionAction.Rollback)
 				{
 					return;
 				}
@@ -378,8 +376,7 @@ internal sealed partial class DatabaseHelper : IDisposable
 		try
 		{
 			this.PrepareCommand(isTransaction, cmdType, cmdText);
-			int num = this.Command.ExecuteNonQuery();
-			result = num;
+			result = this.Command.ExecuteNonQuery();
 		}
 		catch (Exception ex)
 		{
@@ -415,8 +412,7 @@ internal sealed partial class DatabaseHelper : IDisposable
 		try
 		{
 			this.PrepareCommand(isTransaction, cmdType, cmdText, parameters);
-			int num = this.Command.ExecuteNonQuery();
-			result = num;
+			result = this.Command.ExecuteNonQuery();
 		}
 		catch (Exception ex)
 		{
@@ -457,8 +453,7 @@ internal sealed partial class DatabaseHelper : IDisposable
 		try
 		{
 			this.PrepareCommand(isTransaction, cmdType, cmdText, parameters);
-			int num = this.Command.ExecuteNonQuery();
-			result = num;
+			result = this.Command.ExecuteNonQuery();
 		}
 		catch (Exception ex)
 		{
@@ -610,8 +605,7 @@ internal sealed partial class DatabaseHelper : IDisposable
 		{
 			this.OpenConnection();
 			this.PrepareCommand(false, cmdType, cmdText);
-			object obj = this.Command.ExecuteScalar();
-			result = obj;
+			result = this.Command.ExecuteScalar();
 		}
 		catch (Exception ex)
 		{
@@ -627,8 +621,7 @@ internal sealed partial class DatabaseHelper : IDisposable
 		{
 			this.OpenConnection();
 			this.PrepareCommand(false, cmdType, cmdText, parameters);
-			object obj = this.Command.ExecuteScalar();
-			result = obj;
+			result = this.Command.ExecuteScalar();
 		}
 		catch (Exception ex)
 		{
@@ -648,8 +641,7 @@ internal sealed partial class DatabaseHelper : IDisposable
 		try
 		{
 			this.PrepareCommand(isTransaction, cmdType, cmdText, parameters);
-			object obj = this.Command.ExecuteScalar();
-			result = obj;
+			result = this.Command.ExecuteScalar();
 		}
 		catch (Exception ex)
 		{
@@ -670,8 +662,7 @@ internal sealed partial class DatabaseHelper : IDisposable
 		{
 			this.OpenConnection();
 			this.PrepareCommand(false, cmdType, cmdText, parameters);
-			object obj = this.Command.ExecuteScalar();
-			result = obj;
+			result = this.Command.ExecuteScalar();
 		}
 		catch (Exception ex)
 		{
@@ -691,8 +682,7 @@ internal sealed partial class DatabaseHelper : IDisposable
 		try
 		{
 			this.PrepareCommand(isTransaction, cmdType, cmdText, parameters);
-			object obj = this.Command.ExecuteScalar();
-			result = obj;
+			result = this.Command.ExecuteScalar();
 		}
 		catch (Exception ex)
 		{

@@ -83,13 +83,13 @@ public sealed class FullscreenHost : UserControl
         panel.SuspendLayout();
         if (IsFullscreen)
         {	//I at Fullscreen
-            if (this.savedParent != (Control)host)
+            if (this.savedParent != host)
             {
                 host.Controls.Remove(panel);
                 this.savedParent.Controls.Add(panel);
             }
             // If the host changed size while full, apply the same change to the saved size. Host
-            // width 800 to 900 gives constantX -100, so a saved width of 300 becomes 400.
+            // width 800 to 900 gives widthDecrease -100, so a saved width of 300 becomes 400.
             if (this.hostClientRect != host.ClientRectangle){
                 float widthDecrease = this.hostClientRect.Width - host.ClientRectangle.Width;
                 float heightDecrease = this.hostClientRect.Height - host.ClientRectangle.Height;

@@ -515,9 +515,7 @@ public sealed class HtmlEditor : UserControl
         byte[] bytes = ms.ToArray();
         ms.Close();
         base64 = Convert.ToBase64String(bytes);
-        bytes = null;
         ms.Dispose();
-        ms = null;
         return base64;
     }
 
@@ -892,7 +890,7 @@ public sealed class HtmlEditor : UserControl
     public void AddFontMenuItem(string fontName)
     {
         ToolStripMenuItem item = new ToolStripMenuItem();
-        item.Font = new Font(fontName, (System.Single)9);
+        item.Font = new Font(fontName, 9f);
         item.Name = fontName + "ToolStripMenuItem";
         item.Size = new Size(167, 22);
         item.Text = fontName;
@@ -917,7 +915,7 @@ public sealed class HtmlEditor : UserControl
             using ColorDialog dialog = new ColorDialog();
             if (dialog.ShowDialog() != DialogResult.Cancel)
             {
-                htmlDocument.execCommand("ForeColor", false, ColorTranslator.ToHtml(dialog.Color).ToString());
+                htmlDocument.execCommand("ForeColor", false, ColorTranslator.ToHtml(dialog.Color));
             }
         }
     }
@@ -932,7 +930,7 @@ public sealed class HtmlEditor : UserControl
             using ColorDialog dialog = new ColorDialog();
             if (dialog.ShowDialog() != DialogResult.Cancel)
             {
-                htmlDocument.execCommand("BackColor", false, ColorTranslator.ToHtml(dialog.Color).ToString());
+                htmlDocument.execCommand("BackColor", false, ColorTranslator.ToHtml(dialog.Color));
             }
         }
     }
@@ -1334,7 +1332,7 @@ public sealed class HtmlEditor : UserControl
             using (CellAlignmentDialog dialog = new CellAlignmentDialog())
             {
                 dialog.Settings(GetEditorContext() == null ? null : GetEditorContext().GetSettings());
-                dialog.AddCells((IEnumerable<IHTMLTableCell>)cells);
+                dialog.AddCells(cells);
                 dialog.ShowDialog(this.FindForm());
             }
         }
@@ -1660,7 +1658,7 @@ public sealed class HtmlEditor : UserControl
         this.contentSplitter.SetAnimationDelay(20);
         this.contentSplitter.SetAnimationStep(20);
         this.contentSplitter.SetBorderStyle3D(Border3DStyle.Flat);
-        this.contentSplitter.SetControlToHide((Control)this.sourcePanel);
+        this.contentSplitter.SetControlToHide(this.sourcePanel);
         this.contentSplitter.Dock = DockStyle.Right;
         this.contentSplitter.SetExpandParentForm(false);
         this.contentSplitter.Location = new Point(827, 0);
@@ -2638,7 +2636,7 @@ public sealed class HtmlEditor : UserControl
     }
 
     /// <summary>
-    /// Collects every td or th that lies inside the selection. pointer3 steps from the start
+    /// Collects every td or th that lies inside the selection. current steps from the start
     /// pointer toward the end pointer, and a cell is added only when the step enters its scope.
     /// That way each cell is listed once, even though its closing tag is also passed.
     /// </summary>
@@ -2765,8 +2763,7 @@ public sealed class HtmlEditor : UserControl
             return null;
         IHTMLSelectionObject selection = GetDocument().selection;
         object range = selection.createRange();
-        IHTMLTxtRange textRange = range as IHTMLTxtRange;
-        return textRange;
+        return range as IHTMLTxtRange;
     }
 
     /// <summary>
@@ -2798,8 +2795,7 @@ public sealed class HtmlEditor : UserControl
             return null;
         IHTMLSelectionObject selection = GetDocument().selection;
         object range = selection.createRange();
-        IHTMLControlRange controlRange = range as IHTMLControlRange;
-        return controlRange;
+        return range as IHTMLControlRange;
     }
 
     /// <summary>
@@ -2875,8 +2871,7 @@ public sealed class HtmlEditor : UserControl
             string tagName = element.tagName.ToLowerInvariant();
             if (tagName == "table")
             {
-                IHTMLTable2 table = element as IHTMLTable2;
-                return table;
+                return element as IHTMLTable2;
             }
             element = element.parentElement;
         }

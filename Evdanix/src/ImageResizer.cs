@@ -25,7 +25,6 @@ internal sealed class ImageResizer
         System.Drawing.Image image = System.Drawing.Image.FromFile ( path );
         System.Drawing.Bitmap bitmap = CreateResizedBitmap ( width, height, image );
         image.Dispose ( );
-        image = null;
         return bitmap;
     }
 
@@ -34,7 +33,6 @@ internal sealed class ImageResizer
         System.Drawing.Image image = System.Drawing.Image.FromFile ( path );
         System.Drawing.Bitmap bitmap = CreateResizedBitmap ( image.Width, image.Height, image );
         image.Dispose ( );
-        image = null;
         return bitmap;
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using Ionic.Zip;
 
 ///<summary>アプリケーション主処理部</summary>
 public sealed class MainForm : System.Windows.Forms.Form

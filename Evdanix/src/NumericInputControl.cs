@@ -20,8 +20,7 @@ internal sealed class NumericInputControl : UserControl
 	}
 	public double Value()
 	{
-		double result = textBox.GetDoubleValue();
-		return result;
+		return textBox.GetDoubleValue();
 	}
 	
 	public void Value(double value)
@@ -30,8 +29,7 @@ internal sealed class NumericInputControl : UserControl
 	}
 	public int IntegerValue()
 	{
-		int result = textBox.GetIntValue();
-		return result;
+		return textBox.GetIntValue();
 	}
 	public void Value(int value)
 	{
@@ -40,13 +38,11 @@ internal sealed class NumericInputControl : UserControl
 	
 	public double ClampValue(double value)
 	{
-		double result = textBox.ClampValue(value);
-		return result;
+		return textBox.ClampValue(value);
 	}
 	public double Maximum()
 	{
-		double result = textBox.GetMaxValue();
-		return result;
+		return textBox.GetMaxValue();
 	}
 	public void Maximum(double value)
 	{
@@ -54,8 +50,7 @@ internal sealed class NumericInputControl : UserControl
 	}
 	public double Minimum()
 	{
-		double result = textBox.GetMinValue();
-		return result;
+		return textBox.GetMinValue();
 	}
 	public void Minimum(double value)
 	{
@@ -121,8 +116,7 @@ internal sealed class NumericInputControl : UserControl
 	}
 	public int MaxCharacters()
 	{
-		int maxLength = this.textBox.MaxLength;
-		return maxLength;
+		return this.textBox.MaxLength;
 	}
 	public void MaxCharacters(int value)
 	{
@@ -131,8 +125,7 @@ internal sealed class NumericInputControl : UserControl
 	
 	public object GetTagData()
 	{
-		object tag = this.textBox.Tag;
-		return tag;
+		return this.textBox.Tag;
 	}
 	public void SetTagData(object value)
 	{
@@ -141,8 +134,7 @@ internal sealed class NumericInputControl : UserControl
 	
 	protected override void Dispose(bool disposing)
 	{
-		bool flag = disposing && this.components != null;
-		if (flag)
+		if (disposing && this.components != null)
 		{
 			this.components.Dispose();
 		}

@@ -80,7 +80,7 @@ internal sealed class NumericTextBox : FlatTextBox
     {
         double value;
         double.TryParse ( this.Text, out value );
-        value = ( double ) ClampValue ( value );
+        value = ClampValue ( value );
         this.Text = value.ToString ( );
         return value;
     }
@@ -115,10 +115,10 @@ internal sealed class NumericTextBox : FlatTextBox
         double result = value;
 
         if ( value < GetMinValue ( ) ) {
-            result = ( double ) GetMinValue ( );
+            result = GetMinValue ( );
         }
         else if ( result > GetMaxValue ( ) ) {
-            result = ( double ) GetMaxValue ( );
+            result = GetMaxValue ( );
         }
 
         return result;

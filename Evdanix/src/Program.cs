@@ -22,8 +22,6 @@ internal static partial class Program
 				AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(OnAssemblyResolve);
 				Application.ThreadException += new ThreadExceptionEventHandler(new ThreadExceptionHandler().OnThreadException);
 				AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(OnUnhandledException);
-				Application.EnableVisualStyles();
-				Application.SetCompatibleTextRenderingDefault(false);
 				Application.Run(new MainForm());
 			}
 		}
@@ -111,8 +109,7 @@ internal static partial class Program
 				{
 					//起動済みの画面へファイルパスを送信
 					WindowMessenger messenger = new WindowMessenger();
-					IntPtr handle = process.MainWindowHandle;
-					messenger.SendCopyData(handle.ToInt32(), 0, filePath);
+					messenger.SendCopyData(process.MainWindowHandle.ToInt32(), 0, filePath);
 					sent = true;
 					break;
 				}

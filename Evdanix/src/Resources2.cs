@@ -19,8 +19,7 @@ internal sealed class Resources2
 	{
 		if (object.ReferenceEquals(resourceMan, null))
 		{
-                global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(StringTable.se(-2113278302), typeof(Resources2).Assembly);
-			resourceMan = temp;
+			resourceMan = new global::System.Resources.ResourceManager(StringTable.se(-2113278302), typeof(Resources2).Assembly);
 		}
             return resourceMan;
 	}

@@ -128,11 +128,11 @@ public sealed partial class TableSettingsDialog : HelpToolWindow
         CBVertAlign.Items.Add(new Tuple<string, CellAlignmentDialog.VerticalAlignmentType>(EnumDescriptions.TranslatedText(CellAlignmentDialog.VerticalAlignmentType.Bottom, true), CellAlignmentDialog.VerticalAlignmentType.Bottom));
         if (isNewTable())
         { if(Settings() != null)
-          { numRows.Value = (decimal)ValueConverter.ToDecimal(Settings().Setting(ControlID()+ "_"+ "RowNumberValue", numRows.Value.ToString(CultureInfo.InvariantCulture)));
-            numCols.Value = (decimal)ValueConverter.ToDecimal(Settings().Setting(ControlID() + "_" + "ColNumberValue", numCols.Value.ToString(CultureInfo.InvariantCulture)));
-            numBorder.Value = (decimal)ValueConverter.ToDecimal(Settings().Setting(ControlID() + "_" + "BorderNumberValue", numBorder.Value.ToString(CultureInfo.InvariantCulture)));
-            numCellSpace.Value = (decimal)ValueConverter.ToDecimal(Settings().Setting(ControlID() + "_" + "CellSpaceValue", numCellSpace.Value.ToString(CultureInfo.InvariantCulture)));
-            numCellPadding.Value = (decimal)ValueConverter.ToDecimal(Settings().Setting(ControlID() + "_" + "CellPaddingValue", numCellPadding.Value.ToString(CultureInfo.InvariantCulture)));
+          { numRows.Value = ValueConverter.ToDecimal(Settings().Setting(ControlID()+ "_"+ "RowNumberValue", numRows.Value.ToString(CultureInfo.InvariantCulture)));
+            numCols.Value = ValueConverter.ToDecimal(Settings().Setting(ControlID() + "_" + "ColNumberValue", numCols.Value.ToString(CultureInfo.InvariantCulture)));
+            numBorder.Value = ValueConverter.ToDecimal(Settings().Setting(ControlID() + "_" + "BorderNumberValue", numBorder.Value.ToString(CultureInfo.InvariantCulture)));
+            numCellSpace.Value = ValueConverter.ToDecimal(Settings().Setting(ControlID() + "_" + "CellSpaceValue", numCellSpace.Value.ToString(CultureInfo.InvariantCulture)));
+            numCellPadding.Value = ValueConverter.ToDecimal(Settings().Setting(ControlID() + "_" + "CellPaddingValue", numCellPadding.Value.ToString(CultureInfo.InvariantCulture)));
             CBHorAlign.SelectedIndex = ValueConverter.ToInt(Settings().Setting(ControlID() + "_" + "HorAlignIndex", 0.ToString(CultureInfo.InvariantCulture)), 0);
             CBVertAlign.SelectedIndex = ValueConverter.ToInt(Settings().Setting(ControlID() + "_" + "VertAlignIndex", 0.ToString(CultureInfo.InvariantCulture)), 0);
           }

@@ -28,7 +28,7 @@ internal sealed class WebDataSource : CDAQRead
 		{
 			// ServicePointManager settings are process-wide and apply to every later HTTPS request
 			// in this process.
-			ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | (SecurityProtocolType)768 | (SecurityProtocolType)3072;
+			ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
 			ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None;
 		}
 	}

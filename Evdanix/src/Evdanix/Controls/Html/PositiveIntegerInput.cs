@@ -219,8 +219,7 @@ namespace Evdanix.Controls.Html {
         public object Convert(object value, Type targetType,
            object parameter, System.Globalization.CultureInfo culture) {
             // Hidden keeps the element's layout space, unlike Collapsed.
-            Visibility visibility = (value != null) ? Visibility.Hidden : Visibility.Visible;
-            return visibility;
+            return (value != null) ? Visibility.Hidden : Visibility.Visible;
         }
 
 
@@ -243,8 +242,7 @@ namespace Evdanix.Controls.Html {
         public object Convert(object value, Type targetType,
             object parameter, System.Globalization.CultureInfo culture) {
             // Null and "" both give false; any other string gives true.
-            bool result = String.IsNullOrEmpty((string)value);
-            return !result;
+            return !String.IsNullOrEmpty((string)value);
         }
 
 
