@@ -10,7 +10,7 @@ namespace VCF150 {
     /// </summary>
     [ComImport()]
     [Guid("13E5103D-A52B-11D0-86DA-00608CB9FBFB")]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(4304)]
     public interface IF1CellFormat {
         
         /// <summary>
